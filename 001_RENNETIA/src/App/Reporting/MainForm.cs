@@ -1,0 +1,234 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using RENNETIA;
+using RENNETIA.Template.Common;
+using TelriRa;
+using TemplatePicker;
+using TemplateEditor2;
+namespace App.Reporting
+{
+    /// <summary>
+    /// 按目录树和日期范围查询文书
+    /// </summary>
+    partial class MainForm : DevExpress.XtraEditors.XtraForm
+    {
+        private string SourceKey = "";
+        private string SelectedNodeKey = "";
+        private string SelectedName = "";
+        private RENNETIA.LoadingForm LoadingForm = new RENNETIA.LoadingForm();
+        private System.ComponentModel.IContainer ParentKey;
+        private DevExpress.XtraBars.BarManager FilterCode;
+        private DevExpress.XtraBars.Bar FilterName;
+        private DevExpress.XtraBars.BarButtonItem CategoryKey;
+        private DevExpress.XtraBars.BarButtonItem CategoryName;
+        private DevExpress.XtraBars.BarButtonItem ReportTitle;
+        private DevExpress.XtraGrid.GridControl ExportPath;
+        private DevExpress.XtraGrid.Views.Grid.GridView GridView;
+        private DevExpress.XtraGrid.Columns.GridColumn ResultCount;
+        private DevExpress.XtraGrid.Columns.GridColumn ResultTable;
+        private DevExpress.XtraGrid.Columns.GridColumn SortColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn SortDirection;
+        private DevExpress.XtraGrid.Columns.GridColumn PageIndex;
+        private DevExpress.XtraGrid.Columns.GridColumn PageSize;
+        private DevExpress.XtraEditors.PanelControl QueryPanel;
+        private DevExpress.XtraEditors.DateEdit StartDateField;
+        private DevExpress.XtraEditors.LabelControl ReportDateField;
+        private DevExpress.XtraEditors.DateEdit EndDateField;
+        private DevExpress.XtraBars.BarDockControl UserKey;
+        private DevExpress.XtraBars.BarDockControl UserName;
+        private DevExpress.XtraBars.BarDockControl DepartmentKey;
+        private DevExpress.XtraBars.BarDockControl DepartmentName;
+        private DevExpress.XtraEditors.SplitContainerControl StatusCode;
+        private System.Windows.Forms.TreeView NodeTree;
+        private DevExpress.XtraEditors.SimpleButton TemplateKey;
+        private DevExpress.XtraEditors.SimpleButton TemplateName;
+        private DevExpress.XtraEditors.SimpleButton RecordKey;
+        private DevExpress.XtraEditors.SimpleButton RecordName;
+        private System.Windows.Forms.ContextMenuStrip CheckedNodeTag;
+        private System.Windows.Forms.ToolStripMenuItem RemarkText;
+        private DevExpress.XtraEditors.LabelControl StatusLabel;
+        private System.Windows.Forms.ToolStripMenuItem ErrorText;
+
+        public MainForm(string sourceKey)
+        {
+            InitializeComponent();
+            StatusLabel.Text = "";
+            SourceKey = sourceKey;
+        }
+        /// <summary>
+        /// 刷新查询结果
+        /// </summary>
+        private void RefreshReport(object sender, EventArgs e)
+        {
+            LoadingForm.Show();
+            string strSQL = "";
+            if (string.IsNullOrEmpty(SelectedNodeKey) || string.IsNullOrEmpty(SelectedName))
+            {
+                strSQL = string.Format("", StartDateField.DateTime.ToString(), EndDateField.DateTime.AddDays(1).ToString());
+            }
+            else
+            {
+                strSQL = string.Format("", SelectedNodeKey, SelectedName, StartDateField.DateTime.ToString(), EndDateField.DateTime.AddDays(1).ToString());
+            }
+            DataTable dt = (DataTable)DBHelper.ExecuteQuery(strSQL);
+            DataColumn numberColumn = dt.Columns.Add("", typeof(int));
+            for (int i = 1; i <= dt.Rows.Count; i++)
+            {
+                dt.Rows[i - 1][numberColumn] = i;
+            }
+            ExportPath.DataSource = dt;
+            LoadingForm.Hide();
+        }
+        /// <summary>
+        /// 打开选中行
+        /// </summary>
+        private void OpenSelectedRecord(object sender, EventArgs e)
+        {
+            try
+            {
+                object row = GridView.GetFocusedRow();
+                if (row != null)
+                {
+                    DataRowView drv = row as DataRowView;
+                    if (drv != null)
+                    {
+                        new TemplateEditorForm(drv[""].ToString(), SourceKey).Show();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorHandler.Write(ex);
+            }
+        }
+        /// <summary>
+        /// 关闭窗口功能
+        /// </summary>
+        private void OnCloseItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.Close();
+        }
+        /// <summary>
+        /// 确认后删除选中行并刷新
+        /// </summary>
+        private void ConfirmAndRefresh(object sender, EventArgs e)
+        {
+            try
+            {
+                object row = GridView.GetFocusedRow();
+                if (row == null)
+                {
+                    MessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
+                if (MessageBox.Show("", "", MessageBoxButtons.OKCancel) != DialogResult.OK)
+                {
+                    return;
+                }
+                DataRowView drv = row as DataRowView;
+                if (drv == null)
+                {
+                    return;
+                }
+                string id = drv[""].ToString();
+                DBHelper.ExecuteNonQuery(string.Format("", id));
+                RefreshReport(sender, e);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandler.Write(ex);
+            }
+        }
+        /// <summary>
+        /// 导出表格
+        /// </summary>
+        private void ExportToFile(object sender, EventArgs e)
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "";
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                ExportPath.ExportToXls(dialog.FileName);
+            }
+        }
+        /// <summary>
+        /// 初始化加载
+        /// </summary>
+        private void LoadTreeData(object sender, EventArgs e)
+        {
+            CheckObject checkObject = NHDBHelper.FindById<CheckObject>(SourceKey);
+            this.Text = this.Text + "" + checkObject.Name;
+            EndDateField.DateTime = DateTime.Now.Date;
+            StartDateField.DateTime = DateTime.Now.AddDays(-90d).Date;
+            foreach (TreeNode node in NodeTree.Nodes)
+            {
+                RemoveCheckedNodes(node);
+            }
+        }
+        /// <summary>
+        /// 为第二级节点设置右键菜单
+        /// </summary>
+        private void RemoveCheckedNodes(TreeNode parent)
+        {
+            foreach (TreeNode node in parent.Nodes)
+            {
+                if (node.Level != 1)
+                {
+                    continue;
+                }
+                node.ContextMenuStrip = CheckedNodeTag;
+            }
+        }
+        /// <summary>
+        /// 选中树节点后查询
+        /// </summary>
+        private void OnTreeNodeClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            if (e.Node.Nodes == null || e.Node.Nodes.Count == 0)
+            {
+                SelectedNodeKey = (string)e.Node.Parent.Tag;
+                SelectedName = e.Node.Text;
+                StatusLabel.Text = e.Node.Parent.Tag + "" + e.Node.Text;
+                RefreshReport(null, null);
+            }
+        }
+        /// <summary>
+        /// 按模板新建并保存
+        /// </summary>
+        private void SaveRecord(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(SelectedNodeKey) || string.IsNullOrEmpty(SelectedName))
+            {
+                MessageBox.Show("");
+                return;
+            }
+            TreeNode selectedNode = NodeTree.SelectedNode;
+            TemplatePickerForm picker = new TemplatePickerForm((string)selectedNode.Parent.Tag, (string)selectedNode.Tag);
+            if (picker.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            MaintenanceRecord record = new MaintenanceRecord();
+            record.Id = Guid.NewGuid().ToString().Replace("", "");
+            record.CreatorId = LoginInfo.CurrentUser.Id;
+            record.CreatorName = LoginInfo.CurrentUser.Name;
+            record.CreateTime = DateTime.Now;
+            record.ModifierId = LoginInfo.CurrentUser.Id;
+            record.ModifierName = LoginInfo.CurrentUser.Name;
+            record.ModifyTime = DateTime.Now;
+            record.CategoryId = (string)NodeTree.SelectedNode.Parent.Tag;
+            record.ObjectId = (string)NodeTree.SelectedNode.Tag;
+            record.Content = NHDBHelper.FindById<TelriRa.Template>((string)picker.SelectedTemplateId).Content;
+            EditWSMCForm nameForm = new EditWSMCForm((string)NodeTree.SelectedNode.Tag);
+            if (nameForm.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            record.Name = nameForm.returnMC;
+            NHDBHelper.SaveOrUpdate<MaintenanceRecord>(record);
+            new TemplateEditorForm(record.Id, SourceKey).Show();
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace RENNETIA.Common
+{
+    public class PublicObj
+    {
+        public static string GetWhereSql(string str)
+        {
+            string whereSql = "";
+            List<string> list = new List<string>();
+            // Runs of spaces yield empty entries, which are skipped. "a  b" gives two keywords.
+            string[] keyArr = str.Split(new char[] { ' ' });
+            for (int i = 0; i < keyArr.Length; i++)
+            {
+                string key = keyArr[i];
+                if (string.IsNullOrEmpty(key)) continue;
+                list.Add(key);
+            }
+            if (list.Count > 0)
+            {
+                string[] keyArr2 = list.ToArray();
+                // Every keyword adds a chained XPath predicate, so a node must contain all of them
+                // somewhere in its attributes. Input with no keywords returns "".
+                for (int j = 0; j < keyArr2.Length - 1; j++)
+                {
+                    // Keywords go into the quoted literal as typed, so one with an apostrophe ends
+                    // the literal early.
+                    whereSql += string.Format("*[contains(concat(@*,' '),'{0}')]", keyArr2[j]);
+                }
+                whereSql += string.Format("*[contains(concat(@*,' '),'{0}')]", keyArr2[keyArr2.Length - 1]);
+            }
+            return whereSql;
+        }
+
+        public static void ShowDBCountInfo(LabelControl lblMsg, int count)
+        {
+            // Zero or negative counts take the same branch, which also opens a dialog. Positive
+            // counts only update the label.
+            if (count <= 0)
+            {
+                lblMsg.Text = "没有可提交的数据!";
+                XtraMessageBox.Show("提交数据成功!", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else
+            {
+                lblMsg.Text = "本次共计提交保存数据：" + count;
+            }
+        }
+
+        public static void ShowError(Exception ex)
+        {
+            new ShowErrorForm("操作失败，发出异常，详情如下：", ex).ShowDialog();
+        }
+
+        public static void ShowError(Exception ex, string msg)
+        {
+            new ShowErrorForm(msg, ex).ShowDialog();
+        }
+
+        public static void ShowMsg(string msg)
+        {
+            XtraMessageBox.Show(msg, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+}
