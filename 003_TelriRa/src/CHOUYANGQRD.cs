@@ -326,5 +326,6 @@ namespace TelriRa
         {
             DerivedConstructor(this);
         }
+        partial void DerivedConstructor(CHOUYANGQRD obj);
     }
 }

@@ -750,5 +750,6 @@ namespace TelriRa
             // field defaults give.
             InitializeMembers( this );
         }
+        partial void InitializeMembers(CheckProductDoc obj);
     }
 }

@@ -41,5 +41,6 @@ namespace TelriRa
         {
             DerivedConstructor(this);
         }
+        partial void DerivedConstructor(ClientSN obj);
     }
 }

@@ -199,5 +199,6 @@ namespace TelriRa
         {
             DerivedConstructor(this);
         }
+        partial void DerivedConstructor(CommonItem obj);
     }
 }

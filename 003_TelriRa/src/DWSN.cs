@@ -57,5 +57,6 @@ namespace TelriRa
         {
             DerivedConstructor(this);
         }
+        partial void DerivedConstructor(DWSN obj);
     }
 }

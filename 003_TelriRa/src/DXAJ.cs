@@ -37,6 +37,7 @@ namespace TelriRa
 			// deserialized instances never reach this call.
 			OnCreated();
         }
+        partial void OnCreated();
 		/// <summary>
 		/// No Name is given, so the property name is the wire name. Renaming a property breaks
 		/// clients built against the existing contract.

@@ -38,6 +38,7 @@ namespace TelriRa
 			// calling this constructor. Setup placed here will be missing on received instances.
 			OnCreated();
         }
+        partial void OnCreated();
 		[System.Runtime.Serialization.DataMember()]
         public virtual string ID
         {

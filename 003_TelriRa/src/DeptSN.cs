@@ -56,5 +56,6 @@ namespace TelriRa
         {
             DerivedConstructor(this);
         }
+        partial void DerivedConstructor(DeptSN obj);
     }
 }

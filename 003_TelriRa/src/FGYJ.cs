@@ -24,6 +24,7 @@ namespace TelriRa
 			// DataContractSerializer.
 			OnCreated();
         }
+        partial void OnCreated();
 		/// <summary>
 		/// NO is a string, so it sorts lexically: "10" comes before "2".
 		/// </summary>

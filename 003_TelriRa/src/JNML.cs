@@ -28,6 +28,7 @@ namespace TelriRa
 			// Skipped on deserialization, so received entries also start with Checked false.
 			OnCreated();
         }
+        partial void OnCreated();
 		[System.Runtime.Serialization.DataMember()]
         public virtual string ID
         {

@@ -177,5 +177,6 @@ namespace TelriRa
         {
             DerivedConstructor(this);
         }
+        partial void DerivedConstructor(JYCXView obj);
     }
 }

@@ -481,6 +481,7 @@ namespace TelriRa
 			// its type default: null for strings, DateTime.MinValue for dates, 0 for Version.
 			this.InitializeMembers(this);
 		}
+		partial void InitializeMembers(NCPZLAQJDCCCYGZD obj);
 
 		#endregion
 	}

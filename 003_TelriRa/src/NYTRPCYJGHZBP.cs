@@ -113,6 +113,7 @@ namespace TelriRa
 		{
 			this.InitializeMembers(this);
 		}
+		partial void InitializeMembers(NYTRPCYJGHZBP obj);
 
 		#endregion
 	}

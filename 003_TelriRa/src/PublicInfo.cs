@@ -35,6 +35,7 @@ namespace TelriRa
         {
             OnCreated();
         }
+        partial void OnCreated();
         #endregion
 
         #region 实体属性

@@ -77,6 +77,7 @@ namespace TelriRa
         {
             OnCreated();
         }
+        partial void OnCreated();
         #endregion
     }
 

@@ -42,6 +42,7 @@ namespace TelriRa
         {
             OnCreated();
         }
+        partial void OnCreated();
         #endregion
 
         #region 实体属性

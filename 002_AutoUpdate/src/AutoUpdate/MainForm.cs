@@ -111,7 +111,7 @@ namespace AutoUpdate
                     for (int i = 0; i < files.Length; i++)
                     {
                         string temp = files[i];
-                        string fileName = temp.Substring(temp.LastIndexOf('\\') + 1);
+                        string fileName = Path.GetFileName(temp);
                         if (File.Exists(Application.StartupPath + "/" + fileName))
                         {
                             MoveFileOverwrite(Application.StartupPath + "/" + fileName, Application.StartupPath + "/temp/" + fileName);
