@@ -29,7 +29,7 @@ namespace Tests
             string pkg = Path.Combine(dir + "-pkg");
             Directory.CreateDirectory(Path.Combine(dir, "sub"));
             Directory.CreateDirectory(Path.Combine(pkg, "sub"));
-            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            string bin = Path.GetDirectoryName(new Uri(typeof(UpdaterTests).Assembly.CodeBase).LocalPath);
             foreach (string f in new[] { "AutoUpdate.exe", "ICSharpCode.SharpZipLib.dll", "System.Memory.dll", "System.Buffers.dll",
                 "System.Numerics.Vectors.dll", "System.Runtime.CompilerServices.Unsafe.dll", "System.Threading.Tasks.Extensions.dll" })
                 if (File.Exists(Path.Combine(bin, f))) File.Copy(Path.Combine(bin, f), Path.Combine(dir, f));
