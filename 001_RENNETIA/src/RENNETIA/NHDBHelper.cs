@@ -1,4 +1,4 @@
-namespace RenneTia
+namespace RENNETIA
 {
     using System;
     using System.Collections;
@@ -32,8 +32,8 @@ namespace RenneTia
             {
                 NHDBHelper.connectionString = conn;
                 Dictionary<string, string> properties = new Dictionary<string, string>();
-                properties.Add("dialect", "NHibernate.Dialect.MsSql2000Dialect");
-                properties.Add("connection.driver_class", "NHibernate.Driver.SqlClientDriver");
+                properties.Add("dialect", "NHibernate.Dialect.MsSqlCeDialect");
+                properties.Add("connection.driver_class", "NHibernate.Driver.SqlServerCeDriver");
                 properties.Add("connection.connection_string", NHDBHelper.connectionString);
                 Configuration cfg = new Configuration { Properties = properties };
                 // Mappings are loaded from the assembly named "Model", so that assembly must be
@@ -64,13 +64,13 @@ namespace RenneTia
             {
                 session = sessionFactory.OpenSession();
                 t = session.BeginTransaction();
-                // The key is read through reflection: the entity must expose a public "Id"
+                // The key is read through reflection: the entity must expose a public "ID"
                 // property, and a value that is not a string gives null from the "as" cast and
                 // counts as empty, so a fresh GUID string is written into it. An Id that is
                 // neither string nor settable to a string makes SetValue throw.
-                if (string.IsNullOrEmpty(obj.GetType().GetProperty("Id").GetValue(obj, null) as string))//判断主键是否为空，如果为空则创建一个新的GUID值
+                if (string.IsNullOrEmpty(obj.GetType().GetProperty("ID").GetValue(obj, null) as string))//判断主键是否为空，如果为空则创建一个新的GUID值
                 {
-                    obj.GetType().GetProperty("Id").SetValue(obj, Guid.NewGuid().ToString(), null);
+                    obj.GetType().GetProperty("ID").SetValue(obj, Guid.NewGuid().ToString(), null);
                 }
                 // Because an empty Id has just been replaced with a new GUID, SaveOrUpdate here
                 // sees every object as having an identifier, so whether it inserts or updates
@@ -104,9 +104,9 @@ namespace RenneTia
             {
                 session = sessionFactory.OpenSession();
                 t = session.BeginTransaction();
-                if (string.IsNullOrEmpty(obj.GetType().GetProperty("Id").GetValue(obj, null) as string))//判断主键是否为空，如果为空则创建一个新的GUID值
+                if (string.IsNullOrEmpty(obj.GetType().GetProperty("ID").GetValue(obj, null) as string))//判断主键是否为空，如果为空则创建一个新的GUID值
                 {
-                    obj.GetType().GetProperty("Id").SetValue(obj, Guid.NewGuid().ToString(), null);
+                    obj.GetType().GetProperty("ID").SetValue(obj, Guid.NewGuid().ToString(), null);
                 }
                 session.Save(obj);
                 t.Commit();
@@ -152,7 +152,7 @@ namespace RenneTia
                 // be mapped entity and property names. Only the value and the id are bound as
                 // parameters. When objId is given, the record being edited is left out, so it
                 // cannot count as its own duplicate.
-                sql = string.Format(@"from {0} where  {1}=:value and Id<>:id", model, field);
+                sql = string.Format(@"from {0} where  {1}=:value and ID<>:id", model, field);
             }
             else
             {
@@ -300,10 +300,10 @@ namespace RenneTia
         {
             ISession session = sessionFactory.OpenSession();
             ICriteria criteria = session.CreateCriteria(typeof(T));
-            // Every entity queried this way must map a property named "SJ". Both bounds are
+            // The range applies to the entity's ModifiedDate. Both bounds are
             // inclusive, and Convert.ToDateTime turns a null bound into DateTime.MinValue, so a
             // null start means no lower limit in practice.
-            criteria.Add(Restrictions.Between("SJ", Convert.ToDateTime(d1), Convert.ToDateTime(d2)));
+            criteria.Add(Restrictions.Between("ModifiedDate", Convert.ToDateTime(d1), Convert.ToDateTime(d2)));
             IList<T> list = criteria.List<T>();
             session.Close();
             return list;
@@ -323,10 +323,10 @@ namespace RenneTia
 
             foreach (DictionaryEntry entry in ht)
             {
-                // The "Id" entry is treated as an exclusion, not a match: rows with that Id are
+                // The "ID" entry is treated as an exclusion, not a match: rows with that Id are
                 // skipped so an edited record is not found as a duplicate of itself. A null Id
                 // excludes only an empty-string key, so all rows stay eligible.
-                if (entry.Key.ToString() == "Id")
+                if (entry.Key.ToString() == "ID")
                 {
                     if (entry.Value == null)
                     {
@@ -402,7 +402,7 @@ namespace RenneTia
             ISession session = sessionFactory.OpenSession();
             // A query by criteria rather than Get, so no proxy is made and null comes back when
             // nothing matches.
-            list = session.CreateCriteria(Type.GetType(type)).Add(Restrictions.Eq("Id", value)).List();
+            list = session.CreateCriteria(Type.GetType(type)).Add(Restrictions.Eq("ID", value)).List();
             session.Close();
 
             if (list == null)

@@ -9,7 +9,7 @@ using System.Text;
 using System.IO;
 using System.Data;
 
-namespace RenneTia.Common
+namespace RENNETIA.Common
 {
     /// <summary>
     /// 客户端管理器

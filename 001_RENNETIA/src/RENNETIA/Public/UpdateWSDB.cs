@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.ServiceModel;
-using DWWSIServiceCloud;
 using RENNETIA.Common;
 
 namespace RENNETIA.Public

@@ -1,0 +1,68 @@
+// Stand-in for SQL Server Compact's System.Data.SqlServerCe, handing on to SQLite (Mono.Data.Sqlite); written for this project.
+using System.Data.Common;
+using System.Globalization;
+using Mono.Data.Sqlite;
+
+namespace System.Data.SqlServerCe
+{
+    public sealed class SqlCeCommand : DbCommand
+    {
+        private readonly SqliteCommand inner = new SqliteCommand();
+        private readonly SqlCeParameterCollection parameters = new SqlCeParameterCollection();
+        private SqlCeConnection connection;
+        private SqlCeTransaction transaction;
+
+        public SqlCeCommand() { }
+
+        public override string CommandText { get; set; } = "";
+        public override int CommandTimeout { get; set; }
+        public override CommandType CommandType { get; set; } = CommandType.Text;
+        public override bool DesignTimeVisible { get; set; }
+        public override UpdateRowSource UpdatedRowSource { get; set; }
+
+        protected override DbConnection DbConnection { get { return connection; } set { connection = (SqlCeConnection)value; } }
+        protected override DbTransaction DbTransaction { get { return transaction; } set { transaction = (SqlCeTransaction)value; } }
+        protected override DbParameterCollection DbParameterCollection { get { return parameters; } }
+
+        protected override DbParameter CreateDbParameter() { return new SqlCeParameter(); }
+
+        // Copies text, connection, transaction and parameters onto the SQLite command just before it runs.
+        private SqliteCommand Prepared()
+        {
+            inner.Connection = connection == null ? null : connection.Inner;
+            inner.Transaction = transaction == null ? null : transaction.Inner;
+            inner.CommandText = CommandText;
+            inner.Parameters.Clear();
+            foreach (SqlCeParameter p in parameters)
+            {
+                var sp = new SqliteParameter(p.ParameterName, p.DbType) { Direction = p.Direction, Size = p.Size, SourceColumn = p.SourceColumn, SourceVersion = p.SourceVersion };
+                object value = p.Value;
+                if (value is DateTime)
+                {
+                    // Stored as fixed text without a time-zone suffix, so values sort and compare as text and
+                    // read back (through the DATETIME column type) as the same DateTime.
+                    value = ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture);
+                    sp.DbType = DbType.String;
+                }
+                sp.Value = value ?? DBNull.Value;
+                inner.Parameters.Add(sp);
+            }
+            return inner;
+        }
+
+        public override int ExecuteNonQuery() { return Prepared().ExecuteNonQuery(); }
+        // Null when the query returns no rows, as SQL CE does.
+        public override object ExecuteScalar() { return Prepared().ExecuteScalar(); }
+        public new SqlCeDataReader ExecuteReader() { return (SqlCeDataReader)ExecuteDbDataReader(CommandBehavior.Default); }
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return new SqlCeDataReader(Prepared().ExecuteReader(behavior)); }
+
+        public override void Prepare() { }
+        public override void Cancel() { inner.Cancel(); }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) inner.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
