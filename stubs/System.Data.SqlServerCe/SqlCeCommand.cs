@@ -31,7 +31,8 @@ namespace System.Data.SqlServerCe
         {
             inner.Connection = connection == null ? null : connection.Inner;
             inner.Transaction = transaction == null ? null : transaction.Inner;
-            inner.CommandText = CommandText;
+            // SQL CE takes "DELETE table" without FROM; SQLite needs the FROM.
+            inner.CommandText = Text.RegularExpressions.Regex.Replace(CommandText, @"^(\s*delete)\s+(?!from\b)", "$1 FROM ", Text.RegularExpressions.RegexOptions.IgnoreCase);
             inner.Parameters.Clear();
             foreach (SqlCeParameter p in parameters)
             {

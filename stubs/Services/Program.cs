@@ -1,0 +1,75 @@
+// Stand-in for the registration server (PCService), written for this project: hosts MivaTor.IPCService on 127.0.0.1.
+using System;
+using System.Linq;
+using System.ServiceModel;
+using System.ServiceModel.Dispatcher;
+using System.Threading;
+using MivaTor;
+
+namespace Services
+{
+    /// <summary>
+    /// Never grants a licence, never confirms a payment; GetUpdateInfo answers what it was given.
+    /// </summary>
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    public class PCService : IPCService
+    {
+        private readonly string[] updateInfo;
+
+        /// <summary>The request code of the last call, as received.</summary>
+        public string LastRequestCode { get; private set; }
+
+        public PCService(string[] updateInfo)
+        {
+            this.updateInfo = updateInfo;
+        }
+
+        public string RegisterClient(string requestCode)
+        {
+            LastRequestCode = requestCode;
+            return "未授权：注册服务拒绝了此机器码";
+        }
+
+        public string UpdateClientToPayVersion(string requestCode)
+        {
+            LastRequestCode = requestCode;
+            return "未付款";
+        }
+
+        public string[] GetUpdateInfo(string requestCode)
+        {
+            LastRequestCode = requestCode;
+            return updateInfo;
+        }
+    }
+
+    public static class Program
+    {
+        /// <summary>
+        /// Opens the services on http://127.0.0.1:port/ over the bindings the client uses.
+        /// </summary>
+        public static ServiceHost Start(int port, PCService pcService)
+        {
+            var host = new ServiceHost(pcService, new Uri("http://127.0.0.1:" + port + "/"));
+            var binding = new WSHttpBinding();
+            binding.Security.Mode = SecurityMode.None;
+            host.AddServiceEndpoint(typeof(IPCService), binding, "");
+            host.Open();
+            // Mono's dispatcher matches the To header exactly: let any path below the base address answer.
+            foreach (ChannelDispatcher cd in host.ChannelDispatchers)
+                foreach (EndpointDispatcher ed in cd.Endpoints)
+                    ed.AddressFilter = new MatchAllMessageFilter();
+            return host;
+        }
+
+        /// <summary>
+        /// Services.exe PORT [VALUE ...]: the values are what GetUpdateInfo answers.
+        /// </summary>
+        public static void Main(string[] args)
+        {
+            Start(int.Parse(args[0]), new PCService(args.Skip(1).ToArray()));
+            Console.WriteLine("listening on http://127.0.0.1:" + args[0] + "/");
+            Thread.Sleep(Timeout.Infinite);
+        }
+    }
+}
