@@ -7,7 +7,7 @@ namespace System.Data.SqlServerCe
 {
     public sealed class SqlCeCommand : DbCommand
     {
-        private readonly SqliteCommand inner = new SqliteCommand();
+        private SqliteCommand inner = new SqliteCommand();
         private readonly SqlCeParameterCollection parameters = new SqlCeParameterCollection();
         private SqlCeConnection connection;
         private SqlCeTransaction transaction;
@@ -27,8 +27,11 @@ namespace System.Data.SqlServerCe
         protected override DbParameter CreateDbParameter() { return new SqlCeParameter(); }
 
         // Copies text, connection, transaction and parameters onto the SQLite command just before it runs.
+        // A fresh SQLite command each run: a statement left unfinalized would keep the file locked.
         private SqliteCommand Prepared()
         {
+            inner.Dispose();
+            inner = new SqliteCommand();
             inner.Connection = connection == null ? null : connection.Inner;
             inner.Transaction = transaction == null ? null : transaction.Inner;
             // SQL CE takes "DELETE table" without FROM; SQLite needs the FROM.
@@ -51,9 +54,9 @@ namespace System.Data.SqlServerCe
             return inner;
         }
 
-        public override int ExecuteNonQuery() { return Prepared().ExecuteNonQuery(); }
+        public override int ExecuteNonQuery() { using (var c = Prepared()) return c.ExecuteNonQuery(); }
         // Null when the query returns no rows, as SQL CE does.
-        public override object ExecuteScalar() { return Prepared().ExecuteScalar(); }
+        public override object ExecuteScalar() { using (var c = Prepared()) return c.ExecuteScalar(); }
         public new SqlCeDataReader ExecuteReader() { return (SqlCeDataReader)ExecuteDbDataReader(CommandBehavior.Default); }
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return new SqlCeDataReader(Prepared().ExecuteReader(behavior)); }
 

@@ -19,7 +19,7 @@ namespace System.Data.SqlServerCe
             set
             {
                 connectionString = value ?? "";
-                Inner.ConnectionString = "Data Source=" + FilePath(connectionString) + ";FailIfMissing=True";
+                Inner.ConnectionString = "Data Source=" + FilePath(connectionString) + ";FailIfMissing=True;Enlist=False";
             }
         }
 
@@ -41,6 +41,8 @@ namespace System.Data.SqlServerCe
         public override void Open() { Inner.Open(); }
         public override void Close() { Inner.Close(); }
         public override void ChangeDatabase(string databaseName) { throw new NotSupportedException(); }
+        // Takes no part in an ambient System.Transactions transaction (Mono's WCF client leaves one on the calling thread).
+        public override void EnlistTransaction(System.Transactions.Transaction transaction) { }
 
         public new SqlCeCommand CreateCommand() { return new SqlCeCommand { Connection = this }; }
         protected override DbCommand CreateDbCommand() { return CreateCommand(); }
