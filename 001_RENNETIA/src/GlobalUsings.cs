@@ -13,3 +13,4 @@ global using CheckDocObject = TelriRa.XCPSYSLWTJYXYS;
 global using NcpDocument = TelriRa.NCPSJYPWTD;
 global using CheckDocRecord = TelriRa.ZLJDCCJGTZD;
 global using PageModel = TelriRa.JNML;
+global using RenneTia = RENNETIA;

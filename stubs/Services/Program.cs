@@ -1,6 +1,8 @@
 // Stand-in for the registration server (PCService), written for this project: hosts MivaTor.IPCService on 127.0.0.1.
 using System;
+using System.IO;
 using System.Linq;
+using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Dispatcher;
 using System.Threading;
@@ -63,11 +65,47 @@ namespace Services
         }
 
         /// <summary>
-        /// Services.exe PORT [VALUE ...]: the values are what GetUpdateInfo answers.
+        /// Serves the files of a folder over HTTP at http://127.0.0.1:port/files/, as the update server does.
+        /// </summary>
+        public static HttpListener ServeFiles(int port, string folder)
+        {
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/files/");
+            listener.Start();
+            new Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext context;
+                    try { context = listener.GetContext(); }
+                    catch (HttpListenerException) { return; }
+                    catch (ObjectDisposedException) { return; }
+                    string path = Path.Combine(folder, Uri.UnescapeDataString(context.Request.Url.AbsolutePath.Substring("/files/".Length)));
+                    if (File.Exists(path))
+                    {
+                        byte[] body = File.ReadAllBytes(path);
+                        context.Response.ContentLength64 = body.Length;
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                    }
+                    else
+                    {
+                        context.Response.StatusCode = 404;
+                    }
+                    context.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+            return listener;
+        }
+
+        /// <summary>
+        /// Services.exe PORT [VALUE ...]: the values are what GetUpdateInfo answers; the files of the
+        /// folder "files" beside the program are served at http://127.0.0.1:PORT/files/.
         /// </summary>
         public static void Main(string[] args)
         {
-            Start(int.Parse(args[0]), new PCService(args.Skip(1).ToArray()));
+            int port = int.Parse(args[0]);
+            Start(port, new PCService(args.Skip(1).ToArray()));
+            ServeFiles(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files"));
             Console.WriteLine("listening on http://127.0.0.1:" + args[0] + "/");
             Thread.Sleep(Timeout.Infinite);
         }

@@ -9,22 +9,22 @@ namespace ClientUpdater
         private void CheckForUpdate(object state)
         {
             string versionText = default(string);
-            if (CanCheckForUpdate())
+            if (IsNetworkAvailable())
             {
                 try
                 {
                     System.Net.WebClient client = new System.Net.WebClient();
-                    string fileName = (string)GetText(1234);
-                    string url = (string)ConcatText(RENNETIA.Common.ClientManager.UpdateWSUrl, fileName);
-                    DownloadToFile(client, new System.Uri(url), fileName);
+                    string fileName = (string)LookupItem(1234);
+                    string url = (string)ConcatStrings(RENNETIA.Common.ClientManager.UpdateWSUrl, fileName);
+                    DownloadFileTo(client, new System.Uri(url), fileName);
 
-                    object reader = OpenDownloadedFile(GetStartupPath(), GetText(986), fileName);
-                    versionText = (string)ReadToEndOf(reader);
-                    CloseFile(reader);
+                    object reader = OpenDownloadedFile(GetStartupPath(), LookupItem(986), fileName);
+                    versionText = (string)ReadTextToEnd(reader);
+                    CloseReader(reader);
 
-                    if (IsVersionGreater(new System.Version((string)((object[])SplitText(versionText, new char[]{','}))[0]), new System.Version(RENNETIA.Common.ClientManager.WSDBVersion)))
+                    if (IsVersionNewer(new System.Version((string)((object[])SplitText(versionText, new char[]{','}))[0]), new System.Version(RENNETIA.Common.ClientManager.WSDBVersion)))
                     {
-                        InvokeOnForm(this, promptUpgradeCallback, new object[]{versionText});
+                        InvokeOnControl(this, promptUpgradeCallback, new object[]{versionText});
                     }
                 }
                 catch (System.Exception)
@@ -36,186 +36,186 @@ namespace ClientUpdater
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OpenMenuItemOne(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowOrActivateChildForm(GetTypeFromHandle(ResolveTypeHandle(33554633)));
+            ShowOrActivateChildForm(GetTypeFromHandle(GetTypeHandleByToken(33554633)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OpenMenuItemTwo(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowOrActivateChildForm(GetTypeFromHandle(ResolveTypeHandle(33554645)));
+            ShowOrActivateChildForm(GetTypeFromHandle(GetTypeHandleByToken(33554645)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OpenMenuItemThree(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowOrActivateChildForm(GetTypeFromHandle(ResolveTypeHandle(33554630)));
+            ShowOrActivateChildForm(GetTypeFromHandle(GetTypeHandleByToken(33554630)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OpenMenuItemFour(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowOrActivateChildForm(GetTypeFromHandle(ResolveTypeHandle(33554457)));
+            ShowOrActivateChildForm(GetTypeFromHandle(GetTypeHandleByToken(33554457)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OpenMenuItemFive(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowOrActivateChildForm(GetTypeFromHandle(ResolveTypeHandle(33554653)));
+            ShowOrActivateChildForm(GetTypeFromHandle(GetTypeHandleByToken(33554653)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OpenMenuItemSix(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowOrActivateChildForm(GetTypeFromHandle(ResolveTypeHandle(33554652)));
+            ShowOrActivateChildForm(GetTypeFromHandle(GetTypeHandleByToken(33554652)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OpenMenuItemSeven(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowOrActivateChildForm(GetTypeFromHandle(ResolveTypeHandle(33554475)));
+            ShowOrActivateChildForm(GetTypeFromHandle(GetTypeHandleByToken(33554475)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OpenMenuItemEight(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowOrActivateChildForm(GetTypeFromHandle(ResolveTypeHandle(33554485)));
+            ShowOrActivateChildForm(GetTypeFromHandle(GetTypeHandleByToken(33554485)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OpenMenuItemNine(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowOrActivateChildForm(GetTypeFromHandle(ResolveTypeHandle(33554471)));
+            ShowOrActivateChildForm(GetTypeFromHandle(GetTypeHandleByToken(33554471)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OpenMenuItemTen(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowOrActivateChildForm(GetTypeFromHandle(ResolveTypeHandle(33554459)));
+            ShowOrActivateChildForm(GetTypeFromHandle(GetTypeHandleByToken(33554459)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ValidateAndApplyFirst(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            string c = (string)ConcatText(GetStartupPath(), GetText(1266));
+            string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1266));
             if (FileExists(c))
             {
-                StartProcess(CreateStartInfo(GetText(1306), c));
+                StartProcess(FormatText(LookupItem(1306), c));
             }
             else
             {
-                ShowMessage(GetText(1320), GetText(1340));
+                ShowSimpleMessage(LookupItem(1320), LookupItem(1340));
             }
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ValidateAndApplySecond(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            string c = (string)ConcatText(GetStartupPath(), GetText(1348));
+            string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1348));
             if (FileExists(c))
             {
-                StartProcess(CreateStartInfo(GetText(1306), c));
+                StartProcess(FormatText(LookupItem(1306), c));
             }
             else
             {
-                ShowMessage(GetText(1320), GetText(1340));
+                ShowSimpleMessage(LookupItem(1320), LookupItem(1340));
             }
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ValidateAndApplyThird(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            string c = (string)ConcatText(GetStartupPath(), GetText(1404));
+            string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1404));
             if (FileExists(c))
             {
-                StartProcess(CreateStartInfo(GetText(1306), c));
+                StartProcess(FormatText(LookupItem(1306), c));
             }
             else
             {
-                ShowMessage(GetText(1320), GetText(1340));
+                ShowSimpleMessage(LookupItem(1320), LookupItem(1340));
             }
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ValidateAndApplyFourth(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            string c = (string)ConcatText(GetStartupPath(), GetText(1456));
+            string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1456));
             if (FileExists(c))
             {
-                StartProcess(CreateStartInfo(GetText(1306), c));
+                StartProcess(FormatText(LookupItem(1306), c));
             }
             else
             {
-                ShowMessage(GetText(1320), GetText(1340));
+                ShowSimpleMessage(LookupItem(1320), LookupItem(1340));
             }
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ValidateAndApplyFifth(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            string c = (string)ConcatText(GetStartupPath(), GetText(1490));
+            string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1490));
             if (FileExists(c))
             {
-                StartProcess(CreateStartInfo(GetText(1306), c));
+                StartProcess(FormatText(LookupItem(1306), c));
             }
             else
             {
-                ShowMessage(GetText(1320), GetText(1340));
+                ShowSimpleMessage(LookupItem(1320), LookupItem(1340));
             }
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ValidateAndApplySixth(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            string c = (string)ConcatText(GetStartupPath(), GetText(1528));
+            string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1528));
             if (FileExists(c))
             {
-                StartProcess(CreateStartInfo(GetText(1306), c));
+                StartProcess(FormatText(LookupItem(1306), c));
             }
             else
             {
-                ShowMessage(GetText(1320), GetText(1340));
+                ShowSimpleMessage(LookupItem(1320), LookupItem(1340));
             }
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ValidateAndApplySeventh(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            string c = (string)ConcatText(GetStartupPath(), GetText(1562));
+            string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1562));
             if (FileExists(c))
             {
-                StartProcess(CreateStartInfo(GetText(1306), c));
+                StartProcess(FormatText(LookupItem(1306), c));
             }
             else
             {
-                ShowMessage(GetText(1320), GetText(1340));
+                ShowSimpleMessage(LookupItem(1320), LookupItem(1340));
             }
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ValidateAndApplyEighth(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            string c = (string)ConcatText(GetStartupPath(), GetText(1596));
+            string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1596));
             if (FileExists(c))
             {
-                StartProcess(CreateStartInfo(GetText(1306), c));
+                StartProcess(FormatText(LookupItem(1306), c));
             }
             else
             {
-                ShowMessage(GetText(1320), GetText(1340));
+                ShowSimpleMessage(LookupItem(1320), LookupItem(1340));
             }
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ValidateAndApplyNinth(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            string c = (string)ConcatText(GetStartupPath(), GetText(1632));
+            string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1632));
             if (FileExists(c))
             {
-                StartProcess(CreateStartInfo(GetText(1306), c));
+                StartProcess(FormatText(LookupItem(1306), c));
             }
             else
             {
-                ShowMessage(GetText(1320), GetText(1340));
+                ShowSimpleMessage(LookupItem(1320), LookupItem(1340));
             }
         }
         
@@ -223,50 +223,50 @@ namespace ClientUpdater
         public void StartServiceHosts()
         {
             System.ServiceModel.NetTcpBinding a = new System.ServiceModel.NetTcpBinding();
-            SetSecurityMode(GetBindingSecurity(a), System.ServiceModel.SecurityMode.None);
-            SetBindingLongLimitFirst(a, 2147483647L);
-            SetBindingLongLimitSecond(a, 2147483647L);
-            SetBindingIntLimit(a, int.MaxValue);
-            SetQuotaFirst(GetReaderQuotas(a), int.MaxValue);
-            SetQuotaSecond(GetReaderQuotas(a), int.MaxValue);
-            SetBindingTimeoutFirst(a, new System.TimeSpan(0, 10, 0));
-            SetBindingTimeoutSecond(a, new System.TimeSpan(0, 10, 0));
+            SetNetTcpSecurityMode(GetNetTcpSecurity(a), System.ServiceModel.SecurityMode.None);
+            SetNetTcpMaxReceivedMessageSize(a, 2147483647L);
+            SetNetTcpMaxBufferPoolSize(a, 2147483647L);
+            SetNetTcpMaxBufferSize(a, int.MaxValue);
+            SetMaxArrayLength(GetReaderQuotas(a), int.MaxValue);
+            SetMaxStringContentLength(GetReaderQuotas(a), int.MaxValue);
+            SetReceiveTimeout(a, new System.TimeSpan(0, 10, 0));
+            SetSendTimeout(a, new System.TimeSpan(0, 10, 0));
 
-            System.ServiceModel.ServiceHost s = new System.ServiceModel.ServiceHost(GetTypeFromHandle(ResolveTypeHandle(33554724)), new System.Uri[]{});
-            AddEndpoint(s, GetTypeFromHandle(ResolveTypeHandle(33554713)), a, GetText(5260));
-            OpenHost(s);
+            System.ServiceModel.ServiceHost s = new System.ServiceModel.ServiceHost(GetTypeFromHandle(GetTypeHandleByToken(33554724)), new System.Uri[]{});
+            AddServiceEndpoint2(s, GetTypeFromHandle(GetTypeHandleByToken(33554713)), a, LookupItem(5260));
+            OpenCommunication(s);
 
-            System.ServiceModel.ServiceHost m = new System.ServiceModel.ServiceHost(GetTypeFromHandle(ResolveTypeHandle(33554726)), new System.Uri[]{});
-            AddEndpoint(m, GetTypeFromHandle(ResolveTypeHandle(33554713)), a, GetText(5324));
-            OpenHost(m);
+            System.ServiceModel.ServiceHost m = new System.ServiceModel.ServiceHost(GetTypeFromHandle(GetTypeHandleByToken(33554726)), new System.Uri[]{});
+            AddServiceEndpoint2(m, GetTypeFromHandle(GetTypeHandleByToken(33554713)), a, LookupItem(5324));
+            OpenCommunication(m);
 
-            System.ServiceModel.ServiceHost @as = new System.ServiceModel.ServiceHost(GetTypeFromHandle(ResolveTypeHandle(33554727)), new System.Uri[]{});
-            AddEndpoint(@as, GetTypeFromHandle(ResolveTypeHandle(33554713)), a, GetText(5390));
-            OpenHost(@as);
+            System.ServiceModel.ServiceHost @as = new System.ServiceModel.ServiceHost(GetTypeFromHandle(GetTypeHandleByToken(33554727)), new System.Uri[]{});
+            AddServiceEndpoint2(@as, GetTypeFromHandle(GetTypeHandleByToken(33554713)), a, LookupItem(5390));
+            OpenCommunication(@as);
 
-            System.ServiceModel.ServiceHost e = new System.ServiceModel.ServiceHost(GetTypeFromHandle(ResolveTypeHandle(33554725)), new System.Uri[]{});
-            AddEndpoint(e, GetTypeFromHandle(ResolveTypeHandle(33554713)), a, GetText(5456));
-            OpenHost(e);
+            System.ServiceModel.ServiceHost e = new System.ServiceModel.ServiceHost(GetTypeFromHandle(GetTypeHandleByToken(33554725)), new System.Uri[]{});
+            AddServiceEndpoint2(e, GetTypeFromHandle(GetTypeHandleByToken(33554713)), a, LookupItem(5456));
+            OpenCommunication(e);
 
-            System.ServiceModel.ServiceHost c = new System.ServiceModel.ServiceHost(GetTypeFromHandle(ResolveTypeHandle(33554723)), new System.Uri[]{});
-            AddEndpoint(c, GetTypeFromHandle(ResolveTypeHandle(33554713)), a, GetText(5520));
-            OpenHost(c);
+            System.ServiceModel.ServiceHost c = new System.ServiceModel.ServiceHost(GetTypeFromHandle(GetTypeHandleByToken(33554723)), new System.Uri[]{});
+            AddServiceEndpoint2(c, GetTypeFromHandle(GetTypeHandleByToken(33554713)), a, LookupItem(5520));
+            OpenCommunication(c);
 
-            System.ServiceModel.ServiceHost o = new System.ServiceModel.ServiceHost(GetTypeFromHandle(ResolveTypeHandle(33554722)), new System.Uri[]{});
-            AddEndpoint(o, GetTypeFromHandle(ResolveTypeHandle(33554712)), a, GetText(5584));
-            OpenHost(o);
+            System.ServiceModel.ServiceHost o = new System.ServiceModel.ServiceHost(GetTypeFromHandle(GetTypeHandleByToken(33554722)), new System.Uri[]{});
+            AddServiceEndpoint2(o, GetTypeFromHandle(GetTypeHandleByToken(33554712)), a, LookupItem(5584));
+            OpenCommunication(o);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowAboutForm(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowDialogOf(new RENNETIA.AboutForm());
+            ShowDialogForm(new RENNETIA.AboutForm());
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowSecondaryForm(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowDialogOf(new ClientUpdate.ClientUpdateForm());
+            ShowDialogForm(new ClientUpdate.ClientUpdateForm());
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -278,31 +278,31 @@ namespace ClientUpdater
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowUsersForm(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowDialogOf(new RENNETIA.Public.Users.UsersForm());
+            ShowDialogForm(new RENNETIA.Public.Users.UsersForm());
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowBdwxxForm(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ShowDialogOf(new RENNETIA.Public.BDWXXForm());
+            ShowDialogForm(new RENNETIA.Public.BDWXXForm());
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ApplySkinToForm(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
-            ApplySkinTo(this);
+            CloseForm(this);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ApplySkinContainers()
         {
-            System.Collections.IEnumerator a = (System.Collections.IEnumerator)GetEnumeratorOf(GetSkins(GetDefaultSkinManager()));
+            System.Collections.IEnumerator a = (System.Collections.IEnumerator)GetCollectionEnumerator(GetSkins(GetDefaultSkinManager()));
             try
             {
-                while (MoveNextOf(a))
+                while (MoveNextItem(a))
                 {
-                    DevExpress.Skins.SkinContainer b = (DevExpress.Skins.SkinContainer)CurrentOf(a);
-                    AddItem(GetItems(itemTextSource), GetSkinName(b));
+                    DevExpress.Skins.SkinContainer b = (DevExpress.Skins.SkinContainer)GetEnumeratorCurrent(a);
+                    AddString(GetBarListStrings(itemTextSource), GetSkinContainerName(b));
                 }
             }
             finally
@@ -310,7 +310,7 @@ namespace ClientUpdater
                 System.IDisposable c = (object)a as System.IDisposable;
                 if (c != null)
                 {
-                    DisposeOf(c);
+                    DisposeObject(c);
                 }
             }
         }

@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using RenneTia.Common;
+using RENNETIA.Common;
 using DevExpress.Skins;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using NHibernate;
-using RenneTia.Public;
+using RENNETIA.Public;
 using System.Diagnostics;
 using System.ServiceModel;
 using System.Xml;
@@ -54,6 +54,10 @@ namespace ClientUpdater
         internal static object OpenFile(object path, FileMode mode)
         {
             return  File.Open((string)path, (System.IO.FileMode)mode);
+        }
+        internal static object OpenDownloadedFile(object folder, object separator, object fileName)
+        {
+            return File.OpenText((string)ConcatThree(folder, separator, fileName));
         }
         internal static object ReadTextToEnd(object reader)
         {
@@ -115,6 +119,11 @@ namespace ClientUpdater
         internal static void SetMdiParent(object form, object parent)
         {
             ((Form)form).MdiParent = (System.Windows.Forms.Form)parent;
+        }
+        internal void ShowAsChild(object form)
+        {
+            SetMdiParent(form, this);
+            ShowControl(form);
         }
         internal static void ShowControl(object control)
         {
@@ -479,7 +488,7 @@ namespace ClientUpdater
         }
         internal static void DisposeForm(object form, bool disposing)
         {
-            ((DevExpress.XtraEditors.XtraForm)form).Dispose(disposing);
+            ((MainForm)form).Dispose(disposing);
         }
         /// <summary>
         /// Each BeginInit needs a matching EndInit after the properties are set. Until then the

@@ -20,73 +20,74 @@ namespace ClientUpdater
         private BackgroundCallback promptProductUpdateCallback;
         private BackgroundCallback promptUpgradeCallback;
         private IContainer components;
-        private object spareSlot02;
-        private object spareSlot03;
-        private object spareSlot04;
-        private object spareSlot05;
-        private object spareSlot06;
-        private object spareSlot07;
-        private object spareSlot08;
-        private object spareSlot09;
-        private object spareSlot10;
-        private object spareSlot11;
-        private object spareSlot12;
-        private object spareSlot13;
-        private object spareSlot14;
-        private object spareSlot15;
-        private object spareSlot16;
-        private object spareSlot17;
-        private object spareSlot18;
-        private object spareSlot19;
-        private object spareSlot20;
-        private object spareSlot21;
-        private object spareSlot22;
-        private object spareSlot23;
-        private object spareSlot24;
+        private DevExpress.XtraBars.Ribbon.RibbonControl spareSlot02;
+        private DevExpress.XtraBars.Ribbon.RibbonPage spareSlot03;
+        private DevExpress.XtraBars.Ribbon.RibbonPage spareSlot04;
+        private DevExpress.XtraBars.BarButtonItem spareSlot05;
+        private DevExpress.XtraBars.BarButtonItem spareSlot06;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup spareSlot07;
+        private DevExpress.XtraBars.BarButtonItem spareSlot08;
+        private DevExpress.XtraBars.BarButtonItem spareSlot09;
+        private DevExpress.XtraBars.BarButtonItem spareSlot10;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup spareSlot11;
+        private DevExpress.XtraBars.Ribbon.RibbonPage spareSlot12;
+        private DevExpress.XtraBars.Ribbon.RibbonPage spareSlot13;
+        private DevExpress.XtraBars.Ribbon.RibbonPage spareSlot14;
+        private DevExpress.XtraBars.BarButtonItem spareSlot15;
+        private DevExpress.XtraBars.BarButtonItem spareSlot16;
+        private DevExpress.XtraBars.BarButtonItem spareSlot17;
+        private DevExpress.XtraBars.BarButtonItem spareSlot18;
+        private DevExpress.XtraBars.BarButtonItem spareSlot19;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup spareSlot20;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup spareSlot21;
+        private DevExpress.XtraBars.BarButtonItem spareSlot22;
+        private DevExpress.XtraBars.BarButtonItem spareSlot23;
+        private DevExpress.XtraBars.BarButtonItem spareSlot24;
         private BarButtonItem menuBarItem;
-        private object spareSlot25;
-        private object spareSlot26;
+        private DevExpress.XtraBars.BarButtonItem spareSlot25;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup spareSlot26;
         private object spareSlot27;
-        private DevExpress.XtraRichEdit.RichEditControl currentDocument;
-        private object spareSlot28;
-        private object spareSlot29;
-        private object spareSlot30;
-        private object spareSlot31;
-        private object spareSlot32;
-        private object spareSlot33;
-        private object spareSlot34;
-        private object spareSlot35;
-        private object spareSlot36;
-        private object spareSlot37;
-        private object spareSlot38;
-        private object spareSlot39;
-        private object spareSlot40;
-        private object spareSlot41;
-        private object spareSlot42;
-        private object spareSlot43;
-        private BarButtonItem versionLabel;
-        private object spareSlot44;
-        private object spareSlot45;
-        private object spareSlot46;
-        private object spareSlot47;
-        private object spareSlot48;
-        private object spareSlot49;
-        private object spareSlot50;
-        private object spareSlot51;
-        private object itemTextSource;
-        private object spareSlot53;
-        private object spareSlot54;
-        private object spareSlot55;
-        private object spareSlot56;
-        private object spareSlot57;
-        private object spareSlot58;
-        private object spareSlot59;
-        private object spareSlot60;
-        private object spareSlot61;
-        private object spareSlot62;
-        private object spareSlot63;
-        private object spareSlot64;
-        private object spareSlot65;
+        private DevExpress.LookAndFeel.DefaultLookAndFeel currentDocument;
+        private DevExpress.XtraBars.BarSubItem spareSlot28;
+        private DevExpress.XtraBars.BarButtonItem spareSlot29;
+        private DevExpress.XtraBars.BarButtonItem spareSlot30;
+        private DevExpress.XtraBars.BarButtonItem spareSlot31;
+        private DevExpress.XtraBars.BarButtonItem spareSlot32;
+        private DevExpress.XtraBars.BarButtonItem spareSlot33;
+        private DevExpress.XtraBars.BarButtonItem spareSlot34;
+        private DevExpress.XtraBars.BarButtonItem spareSlot35;
+        private DevExpress.XtraBars.BarButtonItem spareSlot36;
+        private DevExpress.XtraBars.BarButtonItem spareSlot37;
+        private DevExpress.XtraBars.BarDockControl spareSlot38;
+        private DevExpress.XtraBars.BarDockControl spareSlot39;
+        private DevExpress.XtraBars.BarDockControl spareSlot40;
+        private DevExpress.XtraBars.BarDockControl spareSlot41;
+        private DevExpress.XtraBars.BarManager spareSlot42;
+        private DevExpress.XtraBars.Bar spareSlot43;
+        private BarStaticItem versionLabel;
+        private DevExpress.XtraTabbedMdi.XtraTabbedMdiManager tabbedMdiManager;
+        private DevExpress.XtraBars.BarStaticItem spareSlot44;
+        private DevExpress.XtraBars.BarStaticItem spareSlot45;
+        private DevExpress.XtraBars.BarSubItem spareSlot46;
+        private DevExpress.XtraBars.BarButtonItem spareSlot47;
+        private DevExpress.XtraBars.BarButtonItem spareSlot48;
+        private DevExpress.XtraBars.BarButtonItem spareSlot49;
+        private DevExpress.XtraBars.BarButtonItem spareSlot50;
+        private DevExpress.XtraBars.BarButtonItem spareSlot51;
+        private DevExpress.XtraBars.BarListItem itemTextSource;
+        private DevExpress.XtraBars.BarButtonItem spareSlot53;
+        private DevExpress.XtraBars.BarButtonItem spareSlot54;
+        private DevExpress.XtraBars.Ribbon.RibbonPage spareSlot55;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup spareSlot56;
+        private DevExpress.XtraBars.BarButtonItem spareSlot57;
+        private DevExpress.XtraBars.Ribbon.RibbonPage spareSlot58;
+        private DevExpress.XtraBars.BarButtonItem spareSlot59;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup spareSlot60;
+        private DevExpress.XtraBars.BarButtonItem spareSlot61;
+        private DevExpress.XtraBars.BarButtonItem spareSlot62;
+        private DevExpress.XtraBars.BarButtonItem spareSlot63;
+        private DevExpress.XtraBars.BarButtonItem spareSlot64;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit spareSlot65;
 
         public MainForm()
         {
@@ -101,14 +102,14 @@ namespace ClientUpdater
                     sr.Close();
                     fs.Close();
 
-                    currentDocument.Document.Text = fv;
+                    currentDocument.LookAndFeel.SkinName = fv;
                 }
                 catch
                 { }
             }
             else
             {
-                currentDocument.Document.Text = "丰力风光";
+                currentDocument.LookAndFeel.SkinName = "丰力风光";
             }
         }
 
@@ -145,9 +146,9 @@ namespace ClientUpdater
             ThreadPool.QueueUserWorkItem(SubmitClientInfo, "");
             ThreadPool.QueueUserWorkItem(CheckFlfgyjUpdate, "");
             ThreadPool.QueueUserWorkItem(CheckWFileUpdate, "");
-            ThreadPool.QueueUserWorkItem(CheckSoftVersion, "");
+            ThreadPool.QueueUserWorkItem(CheckForUpdate, "");
 
-            if (IsServiceNormal())
+            if (IsPaidClient())
             {
                 this.menuBarItem.Visibility = BarItemVisibility.Never;
             }
@@ -170,14 +171,14 @@ namespace ClientUpdater
                 EndpointAddress endpoint = new EndpointAddress(ClientManager.ServiceUrl);
                 PCServiceClient proxy = new PCServiceClient(binding, endpoint);
                 result = ClientManager.SoftType + "," + ClientManager.ServiceNumber + "," + ClientManager.localDbVersion + "," + DateTime.Now.Date;
-                result = ClientManager.EncryptString(result);
-                results = proxy.CheckServer(result);
+                result = ClientManager.Encrypt(result);
+                results = proxy.GetUpdateInfo(result);
 
                 if (results.Length == 1)
                 {
                     if (results[0] == "0")
                     {
-                        ClientManager.SetServiceNumber("");
+                        ClientManager.UpdateLicence("");
                         Application.Exit();
                     }
                     else if (results[0] == "1")
@@ -207,14 +208,14 @@ namespace ClientUpdater
                 EndpointAddress endpoint = new EndpointAddress(ClientManager.ServiceUrl);
                 PCServiceClient proxy = new PCServiceClient(binding, endpoint);
                 result = ClientManager.SoftType + "," + ClientManager.ServiceNumber + "," + ClientManager.localDbVersion + "," + DateTime.Now.Date;
-                result = ClientManager.EncryptString(result);
-                results = proxy.CheckServer(result);
+                result = ClientManager.Encrypt(result);
+                results = proxy.GetUpdateInfo(result);
 
                 if (results.Length == 1)
                 {
                     if (results[0] == "0")
                     {
-                        ClientManager.SetServiceNumber("");
+                        ClientManager.UpdateLicence("");
                         Application.Exit();
                     }
                     else if (results[0] == "1")
@@ -253,7 +254,7 @@ namespace ClientUpdater
 
         void CheckFlfgyjUpdate(object state)
         {
-            if (FolderOptions.IsOnline())
+            if (IsNetworkAvailable())
             {
                 try
                 {
@@ -295,7 +296,7 @@ namespace ClientUpdater
 
         void CheckWFileUpdate(object state)
         {
-            if (FolderOptions.IsOnline())
+            if (IsNetworkAvailable())
             {
                 try
                 {

@@ -41,7 +41,7 @@ namespace Core.Check.Doc.Other
 			// The range is half-open: it starts at midnight of the start day and stops before the
 			// day after the end date, so picking the same day for both loads that whole day's
 			// records.
-			dataTable = RENNETIA.NHDBHelper.GetDataTable(string.Format("select * from ZB_SYCJB where ((CJSJ>='{0}') and (CJSJ<'{1}'))", this.startDateEdit.DateTime.Date.ToString(), this.endDateEdit.DateTime.AddDays(1.0).ToString()));
+			dataTable = RENNETIA.NHDBHelper.GetDataTable(string.Format("select * from ZB_SYCJB where ((CJSJ>='{0}') and (CJSJ<'{1}'))", this.startDateEdit.DateTime.Date.ToString("yyyy-MM-dd HH:mm:ss"), this.endDateEdit.DateTime.AddDays(1.0).ToString("yyyy-MM-dd HH:mm:ss")));
 			// The number column in the grid binds to this added "XH" field, so the name must stay
 			// in step with its FieldName.
 			dataTable.Columns.Add("XH", typeof(Int32));

@@ -6,8 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RENNETIA.Common;
 using TelriRa;
-using RENNETIA.Model;
-using RENNETIA.Model.Check;
+using RENNETIA;
 using System.Data;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
@@ -269,7 +268,7 @@ SELECT  '一般风险'                      治理前按风险等级统计,   '�
    , SUM(CASE WHEN  隐患等级='轻微' AND 是否隐患='否' THEN 1 else 0 end) 轻微隐 
    , COUNT( 隐患等级) 合计 from fact_调压站专业隐患信息表  where 隐患等级 ='一般' and 隐患状态<>'废弃' and 风险等级 ='一般余' and 是否隐患='否'
 UNION ALL
-SELECT  '轻微风险'                代少风险等级统计，   '不重复调压站数',CAST(COUNT(DISTINCT 设施Code) as varchar)  数量, '轻微' 隐患等级
+SELECT  '轻微风险'                代少风险等级统计,   '不重复调压站数',CAST(COUNT(DISTINCT 设施Code) as varchar)  数量, '轻微' 隐患等级
    , SUM(CASE WHEN  隐患等级='重大' AND 是否隐患='是' THEN 1 else 0 end) 重大余  
    , SUM(CASE WHEN  隐患等级='较大' AND 是否隐患='是' THEN 1 else 0 end) 较大余
    , SUM(CASE WHEN  隐患等级='一般' AND 是否隐患='是' THEN 1 else 0 end) 一般余 
@@ -388,7 +387,7 @@ SELECT  '待核实',                               '不重复调压站数',CAST(
    , SUM(CASE WHEN  隐患等级='较大' AND 是否隐患='否' THEN 1 else 0 end) 较大隐
    , SUM(CASE WHEN  隐患等级='一般' AND 是否隐患='否' THEN 1 else 0 end) 一班隐 
    , SUM(CASE WHEN  隐患等级='轻微' AND 是否隐患='否' THEN 1 else 0 end) 轻微隐 
-   , COUNT( 隐患等级) 合计 from fact_调压站专业隐患信息表  where 隐患等级 ='/' and 隐患状态<>'废弃' and 风险等级 ='无风险' and 是否隐患='否"
+   , COUNT( 隐患等级) 合计 from fact_调压站专业隐患信息表  where 隐患等级 ='/' and 隐患状态<>'废弃' and 风险等级 ='无风险' and 是否隐患='否'"
 , type, this.dateFromDate.DateTime.Date.ToString(), this.dateToDate.DateTime.AddDays(1).ToString());
 
                 // The grid shows rows in the order the query returns them. Blocks of the UNION ALL

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
+using RENNETIA;
 
 namespace Core.Check.Doc.Other
 {   
