@@ -11,9 +11,9 @@ namespace Tests
     static class Ui
     {
         /// <summary>
-        /// Runs act on this thread; each message box it shows is recorded as "caption|text" and closed.
+        /// Runs act on this thread; each message box it shows is recorded as "caption|text" and answered.
         /// </summary>
-        public static List<string> Boxes(Action act)
+        public static List<string> Boxes(Action act, DialogResult answer = DialogResult.Cancel)
         {
             var seen = new List<string>();
             var timer = new Timer { Interval = 50 };
@@ -23,6 +23,7 @@ namespace Tests
                 {
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     seen.Add(f.Text + "|" + text?.GetValue(f));
+                    f.DialogResult = answer;
                     f.Close();
                 }
             };
@@ -30,6 +31,33 @@ namespace Tests
             try { act(); }
             finally { timer.Dispose(); }
             return seen;
+        }
+
+        /// <summary>
+        /// Runs act on this thread; when a form of type T shows, use is run on it and the form closed.
+        /// </summary>
+        public static void Modal<T>(Action act, Action<T> use) where T : Form
+        {
+            bool done = false;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (done || f == null) return;
+                done = true;
+                timer.Stop();
+                try { use(f); }
+                finally { if (!f.IsDisposed) f.Close(); }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Dispose(); }
+            if (!done) throw new InvalidOperationException(typeof(T).Name + " was not shown");
+        }
+
+        public static T Named<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
         }
 
         public static T Find<T>(Control parent, string text) where T : Control

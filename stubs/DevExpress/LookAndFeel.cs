@@ -61,9 +61,13 @@ namespace DevExpress.Skins
         public override string ToString() => SkinName;
     }
 
-    public class SkinContainerCollection : List<SkinContainer>
+    public class SkinContainerCollection : System.Collections.CollectionBase
     {
-        public SkinContainer this[string name] => Find(s => s.SkinName == name);
+        public void Add(SkinContainer skin) { List.Add(skin); }
+        public SkinContainer this[string name]
+        {
+            get { foreach (SkinContainer s in List) if (s.SkinName == name) return s; return null; }
+        }
     }
 
     public class SkinManager

@@ -99,13 +99,13 @@ namespace Services
 
         /// <summary>
         /// Services.exe PORT [VALUE ...]: the values are what GetUpdateInfo answers; the files of the
-        /// folder "files" beside the program are served at http://127.0.0.1:PORT/files/.
+        /// folder "files" beside the program are served at http://127.0.0.1:PORT+1/files/.
         /// </summary>
         public static void Main(string[] args)
         {
             int port = int.Parse(args[0]);
             Start(port, new PCService(args.Skip(1).ToArray()));
-            ServeFiles(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files"));
+            ServeFiles(port + 1, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files"));
             Console.WriteLine("listening on http://127.0.0.1:" + args[0] + "/");
             Thread.Sleep(Timeout.Infinite);
         }

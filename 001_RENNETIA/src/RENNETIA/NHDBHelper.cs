@@ -35,6 +35,8 @@ namespace RENNETIA
                 properties.Add("dialect", "NHibernate.Dialect.MsSqlCeDialect");
                 properties.Add("connection.driver_class", "NHibernate.Driver.SqlServerCeDriver");
                 properties.Add("connection.connection_string", NHDBHelper.connectionString);
+                // Sessions keep to their own ADO transactions: under Mono a WCF call leaves an ambient transaction on its thread.
+                properties.Add("transaction.factory_class", "NHibernate.Transaction.AdoNetTransactionFactory");
                 Configuration cfg = new Configuration { Properties = properties };
                 // Mappings are loaded from the assembly named "Model", so that assembly must be
                 // loadable at run time and carry the embedded mapping files for every entity used

@@ -1,0 +1,231 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using RENNETIA;
+using RENNETIA.Common;
+using RENNETIA.Public;
+using TelriRa;
+using Xunit;
+
+namespace Tests
+{
+    public class MainWindowTests
+    {
+        static readonly Type MainForm = typeof(AboutForm).Assembly.GetType("ClientUpdater.MainForm");
+
+        static Form Open()
+        {
+            TestDb.Create();
+            int port = Ui.FreePort();
+            ClientManager.ServiceUrl = ClientManager.UpdateWSUrl = ClientManager.UpdateDataUrl = ClientManager.UpdateFLFGYJFileUrl = ClientManager.UpdateFLFGYWFileUrl = "http://127.0.0.1:" + port + "/files/";
+            var form = (Form)Activator.CreateInstance(MainForm, true);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static T Item<T>(Form main, string field)
+        {
+            return (T)MainForm.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        }
+
+        static void Click(Form main, string field)
+        {
+            Item<BarItem>(main, field).PerformClick();
+        }
+
+        [Fact]
+        public void AboutShowsTheVersionsAndTheServiceNumber()
+        {
+            ClientManager.SoftVersion = "2.1.0.3";
+            ClientManager.ServiceNumber = "SN-0042";
+            using (var main = Open())
+                Ui.Modal<AboutForm>(() => Click(main, "spareSlot25"), about =>
+                {
+                    Assert.Equal("2.1.0.3", Ui.Named<Control>(about, "softVersionLabel").Text);
+                    Assert.Equal("SN-0042", Ui.Named<Control>(about, "serviceNumberTextEdit").Text);
+                });
+        }
+
+        [Fact]
+        public void UnitInformationIsSavedAndKept()
+        {
+            using (var main = Open())
+                Ui.Modal<BDWXXForm>(() => Click(main, "spareSlot24"), form =>
+                {
+                    Ui.Named<TextEdit>(form, "txtDWMC").Text = "某县农业综合执法大队";
+                    Ui.Boxes(Ui.Named<SimpleButton>(form, "btnSave").PerformClick);
+                });
+            Assert.Equal("某县农业综合执法大队", NHDBHelper.GetAll<BDWXX>().Single().DWMC);
+            Assert.Equal("某县农业综合执法大队", SysPublicObj.DWInfo.DWMC);
+        }
+
+        [Fact]
+        public void UsersAreAddedAndAnEmptyNameIsRefused()
+        {
+            using (var main = Open())
+                Ui.Modal<RENNETIA.Public.Users.UsersForm>(() => Click(main, "spareSlot23"), form =>
+                {
+                    var save = Ui.Named<SimpleButton>(form, "btnSave");
+                    Ui.Named<SimpleButton>(form, "btnAdd").PerformClick();
+                    Assert.Single(Ui.Boxes(save.PerformClick));
+                    Assert.Empty(NHDBHelper.GetAll<User>());
+
+                    Ui.Named<TextEdit>(form, "txtUserName").Text = "李四";
+                    Ui.Named<TextEdit>(form, "txtPassword").Text = "abc";
+                    Ui.Boxes(save.PerformClick);
+                });
+            Assert.Equal("abc", NHDBHelper.GetAll<User>().Single(u => u.UserName == "李四").Password);
+        }
+
+        [Fact]
+        public void CheckObjectsOpenAsAChildAndAreFoundByName()
+        {
+            NHDBHelper.SaveOrUpdate((object)new CheckObject { QYMDMC = "丰收农资公司" });
+            using (var main = Open())
+            {
+                Click(main, "spareSlot22");
+                var list = main.MdiChildren.OfType<RENNETIA.CheckObjectManage.CheckObjectListForm>().Single();
+                NHDBHelper.SaveOrUpdate((object)new CheckObject { QYMDMC = "绿野种子站" });
+                Ui.Named<TextEdit>(list, "txtName").Text = "种子";
+                Ui.Named<SimpleButton>(list, "btnFind").PerformClick();
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)Ui.Named<DevExpress.XtraGrid.GridControl>(list, "gridCheckObject").MainView;
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal("绿野种子站", view.GetRowCellValue(0, "QYMDMC"));
+            }
+        }
+
+        [Fact]
+        public void TheExportReportQueriesItsRangeIntoTheGridAndExportsIt()
+        {
+            using (var main = Open())
+            {
+                NHDBHelper.ExecuteNonQuery("insert into ZB_SYCJB(CJSJ) values('" + DateTime.Today.ToString("yyyy-MM-dd HH:mm:ss") + "')");
+                NHDBHelper.ExecuteNonQuery("insert into ZB_SYCJB(CJSJ) values('2001-01-01 00:00:00')");
+                Click(main, "spareSlot50");
+                var report = Application.OpenForms.OfType<Core.Check.Doc.Other.DateRangeExportForm>().Single();
+                string xls = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+                try
+                {
+                    Ui.Named<DateEdit>(report, "dateEdit_CXS").DateTime = DateTime.Today.AddDays(-7);
+                    Ui.Named<DateEdit>(report, "dateEdit_CZDS").DateTime = DateTime.Today;
+                    Ui.Named<SimpleButton>(report, "XXXButton_cx").PerformClick();
+                    var grid = Ui.Named<DevExpress.XtraGrid.GridControl>(report, "dataGrid_TJFXXXDataGrid");
+                    Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).RowCount);
+                    grid.ExportToXls(xls);
+                    using (var file = File.OpenRead(xls))
+                        Assert.Equal(1, new NPOI.HSSF.UserModel.HSSFWorkbook(file).GetSheetAt(0).LastRowNum);
+                }
+                finally { report.Close(); File.Delete(xls); }
+            }
+        }
+
+        [Fact]
+        public void TheChosenSkinIsAppliedAndSaved()
+        {
+            using (var main = Open())
+            {
+                var skins = Item<BarListItem>(main, "itemTextSource");
+                int index = skins.Strings.IndexOf("Caramel");
+                Assert.True(index >= 0);
+                skins.PerformListItemClick(index);
+                Assert.Equal("Caramel", UserLookAndFeel.Default.SkinName);
+                string saved = Path.Combine(Application.StartupPath, "皮肤.bin");
+                Assert.Equal("Caramel", File.ReadAllText(saved).Trim());
+                File.Delete(saved);
+            }
+        }
+
+        [Fact]
+        public void AToolItemOpensItsChildOnceAndAHiddenOneOpensNothing()
+        {
+            using (var main = Open())
+            {
+                Click(main, "spareSlot57");
+                Click(main, "spareSlot57");
+                Assert.Single(main.MdiChildren);
+                Assert.Throws<ArgumentNullException>(() => Click(main, "spareSlot08"));
+                Assert.Single(main.MdiChildren);
+            }
+        }
+
+        [Fact]
+        public void BackupAndRestoreCopyTheDatabaseOutAndBack()
+        {
+            using (var main = Open())
+            {
+                string backup = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sdf");
+                NHDBHelper.SaveOrUpdate((object)new CheckObject { QYMDMC = "备份前" });
+                MainForm.GetMethod("BackupData", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { backup });
+                NHDBHelper.ExecuteNonQuery("delete from CheckObject");
+                Assert.Empty(NHDBHelper.GetAll<CheckObject>());
+                MainForm.GetMethod("RestoreData", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { backup });
+                Assert.Equal("备份前", NHDBHelper.GetAll<CheckObject>().Single().QYMDMC);
+                File.Delete(backup);
+            }
+        }
+
+        [Fact]
+        public void AnOfferedUpdateIsDownloadedFromTheServerAndItsScriptRuns()
+        {
+            using (var main = Open())
+            {
+                System.Threading.Thread.Sleep(500);
+                int port = Ui.FreePort();
+                string served = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(Path.Combine(served, "WS"));
+                File.WriteAllText(Path.Combine(served, "WS", "upd.zip"), "update package");
+                ClientManager.SoftType = "WS";
+                ClientManager.ServiceUrl = "http://127.0.0.1:" + port + "/";
+                int filePort = Ui.FreePort();
+                ClientManager.UpdateDataUrl = "http://127.0.0.1:" + filePort + "/files/";
+                string downloaded = Path.Combine(Application.StartupPath, "DownLoad", "upd.zip");
+                string cwd = Environment.CurrentDirectory;
+                Environment.CurrentDirectory = Application.StartupPath;
+                using (var host = Services.Program.Start(port, new Services.PCService(new[] { "upd" })))
+                using (var files = Services.Program.ServeFiles(filePort, served))
+                try
+                {
+                    var boxes = Ui.Boxes(() => MainForm.GetMethod("SubmitClientInfo").Invoke(main, new object[] { null }), DialogResult.OK);
+                    Assert.Single(boxes);
+                    bool stopped = false;
+                    Ui.Modal<ShowErrorForm>(() =>
+                    {
+                        var watch = System.Diagnostics.Stopwatch.StartNew();
+                        while (!stopped && watch.Elapsed < TimeSpan.FromSeconds(30)) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    }, error => stopped = true);
+                    Assert.Equal("update package", File.ReadAllText(downloaded));
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = cwd;
+                    Directory.Delete(Path.GetDirectoryName(downloaded), true);
+                    Directory.Delete(served, true);
+                    foreach (var form in Application.OpenForms.OfType<RENNETIA.Product.UpdateDataForm>().ToList()) form.Close();
+                }
+
+                var row = new RENNETIA.Product.DownLoadUI("upd", 0);
+                Assert.NotEqual(IntPtr.Zero, row.Handle);
+                row.CeBatchExecute("Serviettes_WS,2.0.6.0;\nGO\ninsert into Bank(BankName) values('中国农业银行')\nGO\n", NHDBHelper.connectionString);
+                Assert.Equal("中国农业银行", NHDBHelper.ExecuteScalar("select BankName from Bank"));
+            }
+        }
+
+        [Fact]
+        public void UpgradeOpensTheUpgradeDialogAndExitClosesTheWindow()
+        {
+            using (var main = Open())
+            {
+                Ui.Modal<ClientUpdate.ClientUpdateForm>(() => Click(main, "menuBarItem"), form => { });
+                Click(main, "spareSlot51");
+                Application.DoEvents();
+                Assert.False(main.Visible);
+            }
+        }
+    }
+}
