@@ -860,7 +860,10 @@ CREATE TABLE OtherTemplate (
     CreatedBy nvarchar(4000) NULL,
     ModifiedDate datetime NULL,
     ModifiedBy nvarchar(4000) NULL,
-    Version int NULL
+    Version int NULL,
+    TemplateId nvarchar(4000) NULL,
+    Type nvarchar(4000) NULL,
+    Enabled bit NULL
 )
 GO
 

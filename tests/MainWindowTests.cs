@@ -137,6 +137,9 @@ namespace Tests
                 Assert.Equal("Caramel", UserLookAndFeel.Default.SkinName);
                 string saved = Path.Combine(Application.StartupPath, "皮肤.bin");
                 Assert.Equal("Caramel", File.ReadAllText(saved).Trim());
+                UserLookAndFeel.Default.SkinName = "Black";
+                using (var next = (Form)Activator.CreateInstance(MainForm, true))
+                    Assert.Equal("Caramel", UserLookAndFeel.Default.SkinName.Trim());
                 File.Delete(saved);
             }
         }
@@ -171,48 +174,54 @@ namespace Tests
         }
 
         [Fact]
-        public void AnOfferedUpdateIsDownloadedFromTheServerAndItsScriptRuns()
+        public void AnUpdateOfferedOnLoadIsDownloadedFromTheServerAndItsScriptRuns()
         {
-            using (var main = Open())
+            TestDb.Create();
+            int port = Ui.FreePort(), filePort = Ui.FreePort();
+            string served = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(served, "WS"));
+            File.WriteAllText(Path.Combine(served, "WS", "upd.zip"), "update package");
+            ClientManager.SoftType = "WS";
+            ClientManager.ServiceUrl = "http://127.0.0.1:" + port + "/";
+            ClientManager.UpdateWSUrl = ClientManager.UpdateDataUrl = ClientManager.UpdateFLFGYJFileUrl = ClientManager.UpdateFLFGYWFileUrl = "http://127.0.0.1:" + filePort + "/files/";
+            string downloaded = Path.Combine(Application.StartupPath, "DownLoad", "upd.zip");
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Application.StartupPath;
+            using (var host = System.Threading.Tasks.Task.Run(() => Services.Program.Start(port, new Services.PCService(new[] { "upd" }))).Result)
+            using (var files = Services.Program.ServeFiles(filePort, served))
+            using (var main = (Form)Activator.CreateInstance(MainForm, true))
+            try
             {
-                System.Threading.Thread.Sleep(500);
-                int port = Ui.FreePort();
-                string served = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(Path.Combine(served, "WS"));
-                File.WriteAllText(Path.Combine(served, "WS", "upd.zip"), "update package");
-                ClientManager.SoftType = "WS";
-                ClientManager.ServiceUrl = "http://127.0.0.1:" + port + "/";
-                int filePort = Ui.FreePort();
-                ClientManager.UpdateDataUrl = "http://127.0.0.1:" + filePort + "/files/";
-                string downloaded = Path.Combine(Application.StartupPath, "DownLoad", "upd.zip");
-                string cwd = Environment.CurrentDirectory;
-                Environment.CurrentDirectory = Application.StartupPath;
-                using (var host = Services.Program.Start(port, new Services.PCService(new[] { "upd" })))
-                using (var files = Services.Program.ServeFiles(filePort, served))
-                try
+                bool stopped = false;
+                var boxes = Ui.Boxes(() => Ui.Modal<ShowErrorForm>(() =>
                 {
-                    var boxes = Ui.Boxes(() => MainForm.GetMethod("SubmitClientInfo").Invoke(main, new object[] { null }), DialogResult.OK);
-                    Assert.Single(boxes);
-                    bool stopped = false;
-                    Ui.Modal<ShowErrorForm>(() =>
-                    {
-                        var watch = System.Diagnostics.Stopwatch.StartNew();
-                        while (!stopped && watch.Elapsed < TimeSpan.FromSeconds(30)) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                    }, error => stopped = true);
-                    Assert.Equal("update package", File.ReadAllText(downloaded));
-                }
-                finally
-                {
-                    Environment.CurrentDirectory = cwd;
-                    Directory.Delete(Path.GetDirectoryName(downloaded), true);
-                    Directory.Delete(served, true);
-                    foreach (var form in Application.OpenForms.OfType<RENNETIA.Product.UpdateDataForm>().ToList()) form.Close();
-                }
+                    main.Show();
+                    var watch = System.Diagnostics.Stopwatch.StartNew();
+                    while (!stopped && watch.Elapsed < TimeSpan.FromSeconds(30)) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                }, error => stopped = true), DialogResult.OK);
+                Assert.Single(boxes);
+                Assert.Equal("update package", File.ReadAllText(downloaded));
 
-                var row = new RENNETIA.Product.DownLoadUI("upd", 0);
-                Assert.NotEqual(IntPtr.Zero, row.Handle);
+                var update = Application.OpenForms.OfType<RENNETIA.Product.UpdateDataForm>().Single();
+                var row = Rows(update).Single();
                 row.CeBatchExecute("Serviettes_WS,2.0.6.0;\nGO\ninsert into Bank(BankName) values('中国农业银行')\nGO\n", NHDBHelper.connectionString);
                 Assert.Equal("中国农业银行", NHDBHelper.ExecuteScalar("select BankName from Bank"));
+                update.Close();
+            }
+            finally
+            {
+                Environment.CurrentDirectory = cwd;
+                if (Directory.Exists(Path.GetDirectoryName(downloaded))) Directory.Delete(Path.GetDirectoryName(downloaded), true);
+                Directory.Delete(served, true);
+            }
+        }
+
+        static System.Collections.Generic.IEnumerable<RENNETIA.Product.DownLoadUI> Rows(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is RENNETIA.Product.DownLoadUI row) yield return row;
+                foreach (var inner in Rows(c)) yield return inner;
             }
         }
 

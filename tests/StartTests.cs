@@ -18,7 +18,9 @@ namespace Tests
             int port = Ui.FreePort();
             service = new Services.PCService(new string[0]);
             ClientManager.ServiceUrl = "http://127.0.0.1:" + port + "/PCService.svc";
-            return Services.Program.Start(port, service);
+            var pc = service;
+            // Opened on another thread: Mono leaves an ambient transaction on the thread that opens a WCF host.
+            return System.Threading.Tasks.Task.Run(() => Services.Program.Start(port, pc)).Result;
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -92,17 +93,21 @@ namespace Tests
         {
             var main = typeof(AutoUpdate.MainForm).Assembly.GetType("AutoUpdateLauncher.StartupProgram")
                 .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-            var run = new Thread(() => main.Invoke(null, new object[] { new string[] { "pkg.zip" } }));
+            var run = new Thread(() => main.Invoke(null, new object[] { new string[] { "pkg.zip" } })) { IsBackground = true };
             run.Start();
             Form shown = null;
-            for (int i = 0; i < 100 && shown == null; i++)
+            var watch = Stopwatch.StartNew();
+            while (run.IsAlive && watch.Elapsed < TimeSpan.FromSeconds(10))
             {
                 Thread.Sleep(100);
-                if (Application.OpenForms.Count > 0) shown = Application.OpenForms[0];
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.IsHandleCreated).ToList())
+                {
+                    shown = shown ?? f;
+                    f.BeginInvoke(new Action(f.Close));
+                }
             }
             Assert.NotNull(shown);
             Assert.IsNotType<AutoUpdate.MainForm>(shown);
-            shown.Invoke(new Action(shown.Close));
             Assert.True(run.Join(10000), "Main did not end after its message");
         }
     }

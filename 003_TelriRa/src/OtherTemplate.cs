@@ -28,6 +28,9 @@ namespace TelriRa
         protected DateTime _ModifiedDate;
         protected string _ModifiedBy;
         protected Int32 _Version;
+        protected string _TemplateId;
+        protected string _Type;
+        protected bool _Enabled;
         
         #endregion
 
@@ -182,6 +185,36 @@ namespace TelriRa
             // travels with the contract, so clients send back the version they read.
             get { return _Version; }
             set { _Version = value; }
+        }
+
+        /// <summary>
+        ///  模板标识 (DocumentForm's criteria: the id a document form asks for)
+        /// </summary>
+        [DataMember]
+        public virtual string TemplateId
+        {
+            get { return _TemplateId; }
+            set { _TemplateId = value; }
+        }
+
+        /// <summary>
+        ///  文书类型 (DocumentForm's criteria)
+        /// </summary>
+        [DataMember]
+        public virtual string Type
+        {
+            get { return _Type; }
+            set { _Type = value; }
+        }
+
+        /// <summary>
+        ///  启用 (DocumentForm's criteria: only enabled templates are used)
+        /// </summary>
+        [DataMember]
+        public virtual bool Enabled
+        {
+            get { return _Enabled; }
+            set { _Enabled = value; }
         }
         #endregion
 

@@ -599,6 +599,18 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public event ItemCheckingEventHandler ItemChecking;
 
+        // The selected item's Value (as DevExpress answers it); setting it selects the item holding that value.
+        public new object SelectedValue
+        {
+            get { return SelectedItem is CheckedListBoxItem item ? item.Value : base.SelectedValue; }
+            set
+            {
+                int index = -1;
+                for (int i = 0; i < Items.Count && index < 0; i++) if (Equals(Items[i].Value, value)) index = i;
+                SelectedIndex = index;
+            }
+        }
+
         protected override void OnItemCheck(ItemCheckEventArgs ice)
         {
             if (!filling)

@@ -92,11 +92,11 @@ namespace ClientUpdater
         public MainForm()
         {
             InitializeComponent();
-            if (File.Exists(Application.StartupPath + @"\../AppFile/FLFGYJFile/FLFGYJ.Version"))
+            if (File.Exists(Application.StartupPath + @"/皮肤.bin"))
             {
                 try
                 {
-                    FileStream fs = new FileStream(Application.StartupPath + @"\../AppFile/FLFGYJFile/FLFGYJ.Version", FileMode.Open);
+                    FileStream fs = new FileStream(Application.StartupPath + @"/皮肤.bin", FileMode.Open);
                     StreamReader sr = new StreamReader(fs);
                     string fv = sr.ReadToEnd();
                     sr.Close();

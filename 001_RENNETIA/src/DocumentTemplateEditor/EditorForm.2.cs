@@ -57,12 +57,12 @@ namespace DocumentTemplateEditor
         {
             // These record accessors return the raw field values, which may be null. Checks are
             // left to the callers.
-            return ((TelriRa.DocumentRecord)a).WSFL;
+            return ((TelriRa.DXAJWS)a).WSFL;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetRecordWsmc(object a)
         {
-            return ((TelriRa.DocumentRecord)a).WSMC;
+            return ((TelriRa.DXAJWS)a).WSMC;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object JoinStringArray(object a)
@@ -112,7 +112,7 @@ namespace DocumentTemplateEditor
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetRecordWsnr(object a)
         {
-            return ((TelriRa.DocumentRecord)a).WSNR;
+            return ((TelriRa.DXAJWS)a).WSNR;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool IsStringNullOrEmpty(object a)
@@ -293,7 +293,7 @@ namespace DocumentTemplateEditor
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetRecordWsnr(object a, object b)
         {
-            ((TelriRa.DocumentRecord)a).WSNR = (string)b;
+            ((TelriRa.DXAJWS)a).WSNR = (string)b;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetSysDwInfo()
@@ -305,24 +305,24 @@ namespace DocumentTemplateEditor
         {
             // Reads the unit id from the shared DwInfo object returned by GetSysDwInfo, not from a
             // document record.
-            return ((TelriRa.DwInfo)a).DWID;
+            return ((TelriRa.BDWXX)a).DWID;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetRecordDwid(object a, object b)
         {
-            ((TelriRa.DocumentRecord)a).DWID = (string)b;
+            ((TelriRa.DXAJWS)a).DWID = (string)b;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetRecordVersion(object a)
         {
             // The version is returned as stored, with no increment. The caller bumps it with
             // SetRecordVersion before saving.
-            return ((TelriRa.DocumentRecord)a).Version;
+            return ((TelriRa.DXAJWS)a).Version;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetRecordVersion(object a, int b)
         {
-            ((TelriRa.DocumentRecord)a).Version = b;
+            ((TelriRa.DXAJWS)a).Version = b;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void ShowMessage(object a)
@@ -342,7 +342,7 @@ namespace DocumentTemplateEditor
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void DisposeForm(object a, bool b)
         {
-            ((XtraForm)a).Dispose(b);
+            ((EditorForm)a).Dispose(b);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static RuntimeTypeHandle GetTypeHandleByToken(int token)

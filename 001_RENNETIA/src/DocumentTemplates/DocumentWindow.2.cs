@@ -115,7 +115,7 @@ internal static void SetTemplateModifiedByName(object template, object userName)
 internal static DateTime GetCurrentTime() { return DateTime.Now; }
 internal static void SetTemplateModifiedDate(object template, DateTime date) { ((Template)template).ModifiedDate = date; }
 internal static object GetDwInfo() { return RENNETIA.Public.SysPublicObj.DWInfo; }
-internal static object GetBdwxxId(object info) { return ((TelriRa.DwInfo)info).ID; }
+internal static object GetBdwxxId(object info) { return ((TelriRa.BDWXX)info).ID; }
 internal static void SetTemplateDwId(object template, object dwId) { ((Template)template).DWID = (string)dwId; }
 /// <summary>
 /// Version is read and written separately, so any increment happens in the caller between these two
@@ -130,7 +130,7 @@ internal static void CloseForm(object form) { ((Form)form).Close(); }
 /// Passes the disposing flag straight through; call with true only from the form's own Dispose
 /// path.
 /// </summary>
-internal static void DisposeForm(object form, bool disposing) { ((XtraForm)form).Dispose(disposing); }
+internal static void DisposeForm(object form, bool disposing) { ((DocumentWindow)form).Dispose(disposing); }
 /// <summary>
 /// Layout suspended here must be resumed with ResumeLayout once initialisation ends, otherwise
 /// child controls are not laid out.

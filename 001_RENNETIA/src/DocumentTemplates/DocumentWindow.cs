@@ -231,7 +231,7 @@ namespace DocumentTemplates
             this.TemplateModel = RENNETIA.NHDBHelper.FindById<TelriRa.Template>(templateid);
             // The window title gets the template's category, document name and template name added
             // after the designer's text.
-            this.Text = string.Concat(new string[] { this.Text, "", this.TemplateModel.Wsfl, "", this.TemplateModel.Wsmc, "", this.TemplateModel.Mbmc });
+            this.Text = string.Concat(new string[] { this.Text, "", this.TemplateModel.WSFL, "", this.TemplateModel.WSMC, "", this.TemplateModel.MBMC });
         }
 
         private void LoadTemplateContent(object sender, EventArgs e)
@@ -242,11 +242,11 @@ namespace DocumentTemplates
             this.Editor.CommandControler.Start();
             // When the stored template is null or empty nothing is loaded, and the editor stays on
             // its blank document.
-            if (!string.IsNullOrEmpty(this.TemplateModel.TemplateText))//数据库模板不为空
+            if (!string.IsNullOrEmpty(this.TemplateModel.MBText))//数据库模板不为空
             {
                 // The stored template text is Base64, and it is decoded into a stream before the
                 // editor reads it as RTF.
-                System.IO.MemoryStream ms = new System.IO.MemoryStream(Convert.FromBase64String(this.TemplateModel.TemplateText));//模板内容到Stream
+                System.IO.MemoryStream ms = new System.IO.MemoryStream(Convert.FromBase64String(this.TemplateModel.MBText));//模板内容到Stream
                 this.Editor.LoadDocument(ms, "RTF");
             }
             // The ReadOnlyPanel is hidden only after loading, so it stays visible while the
@@ -321,7 +321,7 @@ namespace DocumentTemplates
             XTextInputFieldElement element = e.Element as XTextInputFieldElement;
             // Passing the clicked element opens the dialog on that existing field, unlike the
             // insert handlers below, which pass a field kind number instead.
-            new RENNETIA.Template.InsertTextField(this.TemplateModel.Wsfl, this.TemplateModel.Wsmc, this.Editor, element).ShowDialog();
+            new RENNETIA.Template.InsertTextField(this.TemplateModel.WSFL, this.TemplateModel.WSMC, this.Editor, element).ShowDialog();
         }
 
         /// <summary>
@@ -354,14 +354,14 @@ namespace DocumentTemplates
                     // through a UTF-8 writer, and loading decodes it with
                     // Convert.FromBase64String.
                     code = Convert.ToBase64String(ms.ToArray());
-                    this.TemplateModel.TemplateText = code;
-                    this.TemplateModel.ModifiedBy = RENNETIA.LoginInfo.CurrentUser.Id;
-                    this.TemplateModel.ModifiedByName = RENNETIA.LoginInfo.CurrentUser.UserName;
+                    this.TemplateModel.MBText = code;
+                    this.TemplateModel.ModifiedBy = RENNETIA.Public.SysPublicObj.CurrentUser.Code;
+                    this.TemplateModel.ModifiedByName = RENNETIA.Public.SysPublicObj.CurrentUser.UserName;
                     // This is local machine time, not UTC.
                     this.TemplateModel.ModifiedDate = DateTime.Now;
                     // On every save the template is stamped with the current user's unit,
                     // replacing whatever unit it had before.
-                    this.TemplateModel.DwId = RENNETIA.LoginInfo.DwInfo.BdwxxId;
+                    this.TemplateModel.DWID = RENNETIA.Public.SysPublicObj.DWInfo.ID;
                     // The version goes up by one on every save, whether it comes from Save or
                     // Apply, so saving twice with no edits still adds two.
                     this.TemplateModel.Version = this.TemplateModel.Version + 1;
@@ -386,15 +386,15 @@ namespace DocumentTemplates
         /// </summary>
         private void InsertPlainTextField(object sender, EventArgs e)
         {
-            new RENNETIA.Template.InsertTextField(this.TemplateModel.Wsfl, this.TemplateModel.Wsmc, this.Editor, 0).ShowDialog();
+            new RENNETIA.Template.InsertTextField(this.TemplateModel.WSFL, this.TemplateModel.WSMC, this.Editor, 0).ShowDialog();
         }
         private void InsertNumberField(object sender, EventArgs e)
         {
-            new RENNETIA.Template.InsertTextField(this.TemplateModel.Wsfl, this.TemplateModel.Wsmc, this.Editor, 1).ShowDialog();
+            new RENNETIA.Template.InsertTextField(this.TemplateModel.WSFL, this.TemplateModel.WSMC, this.Editor, 1).ShowDialog();
         }
         private void InsertDateField(object sender, EventArgs e)
         {
-            new RENNETIA.Template.InsertTextField(this.TemplateModel.Wsfl, this.TemplateModel.Wsmc, this.Editor, 2).ShowDialog();
+            new RENNETIA.Template.InsertTextField(this.TemplateModel.WSFL, this.TemplateModel.WSMC, this.Editor, 2).ShowDialog();
         }
 
         #endregion

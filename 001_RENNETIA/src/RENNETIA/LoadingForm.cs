@@ -9,13 +9,12 @@ namespace RENNETIA
         private System.ComponentModel.IContainer components;
 
         /// <summary>
-        /// Prepare and the hook call run before InitializeComponent, which loads the background
-        /// image and resolved strings.
+        /// The start-up hook runs before InitializeComponent, which loads the background image and
+        /// resolved strings.
         /// </summary>
         public LoadingForm()
         {
             Startup.Startup2.Prepare();
-            rpPJCIuJxBM7u41pelu(this);
             InitializeComponent();
         }
 

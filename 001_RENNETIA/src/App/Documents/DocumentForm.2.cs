@@ -15,7 +15,7 @@ namespace App.Documents
         {
             string content = null;
             using (MemoryStream stream = new MemoryStream())
-            using (StreamWriter writer = new StreamWriter(stream, GetUtf8Encoding()))
+            using (StreamWriter writer = new StreamWriter(stream, (System.Text.Encoding)GetUtf8Encoding()))
             {
                 // The document is written through the StreamWriter into the memory stream, so the
                 // stream's bytes are the serialized document in UTF-8.

@@ -103,7 +103,7 @@ namespace App.Documents
 
         internal static void SetRecordId(object record, object value)
         {
-            ((global::TelriRa.AttachmentRecord)record).ID = (string)value;
+            ((global::TelriRa.ZFWS)record).ID = (string)value;
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace App.Documents
 
         internal static void SetRecordWsfl(object record, object value)
         {
-            ((global::TelriRa.AttachmentRecord)record).WSFL = (string)value;
+            ((global::TelriRa.ZFWS)record).WSFL = (string)value;
         }
 
         internal static object GetOtherTemplateWsmc(object template)
@@ -127,12 +127,12 @@ namespace App.Documents
 
         internal static void SetRecordWsmc(object record, object value)
         {
-            ((global::TelriRa.AttachmentRecord)record).WSMC = (string)value;
+            ((global::TelriRa.ZFWS)record).WSMC = (string)value;
         }
 
         internal static void SetRecordWsslmc(object record, object value)
         {
-            ((global::TelriRa.AttachmentRecord)record).WSSLMC = (string)value;
+            ((global::TelriRa.ZFWS)record).WSSLMC = (string)value;
         }
 
         internal static object GetOtherTemplateMbText(object template)
@@ -142,12 +142,12 @@ namespace App.Documents
 
         internal static void SetRecordWsnr(object record, object value)
         {
-            ((global::TelriRa.AttachmentRecord)record).WSNR = (string)value;
+            ((global::TelriRa.ZFWS)record).WSNR = (string)value;
         }
 
         internal static void SetRecordDocId(object record, object value)
         {
-            ((global::TelriRa.AttachmentRecord)record).DocID = (string)value;
+            ((global::TelriRa.ZFWS)record).DocID = (string)value;
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace App.Documents
 
         internal static void SetRecordModifiedBy(object record, object value)
         {
-            ((global::TelriRa.AttachmentRecord)record).ModifiedBy = (string)value;
+            ((global::TelriRa.ZFWS)record).ModifiedBy = (string)value;
         }
 
         /// <summary>
@@ -180,22 +180,22 @@ namespace App.Documents
 
         internal static void SetRecordModifiedDate(object record, global::System.DateTime value)
         {
-            ((global::TelriRa.AttachmentRecord)record).ModifiedDate = value;
+            ((global::TelriRa.ZFWS)record).ModifiedDate = value;
         }
 
         internal static void SetRecordCreatedBy(object record, object value)
         {
-            ((global::TelriRa.AttachmentRecord)record).CreatedBy = (string)value;
+            ((global::TelriRa.ZFWS)record).CreatedBy = (string)value;
         }
 
         internal static void SetRecordCreatedDate(object record, global::System.DateTime value)
         {
-            ((global::TelriRa.AttachmentRecord)record).CreatedDate = value;
+            ((global::TelriRa.ZFWS)record).CreatedDate = value;
         }
 
         internal static void SetRecordVersion(object record, int value)
         {
-            ((global::TelriRa.AttachmentRecord)record).Version = value;
+            ((global::TelriRa.ZFWS)record).Version = value;
         }
 
         /// <summary>
@@ -209,7 +209,7 @@ namespace App.Documents
 
         internal static object GetRecordWsmc(object record)
         {
-            return ((global::TelriRa.AttachmentRecord)record).WSMC;
+            return ((global::TelriRa.ZFWS)record).WSMC;
         }
 
         internal static void SetControlText(object control, object text)
@@ -247,7 +247,7 @@ namespace App.Documents
 
         internal static object GetRecordWsnrValue(object record)
         {
-            return ((global::TelriRa.AttachmentRecord)record).WSNR;
+            return ((global::TelriRa.ZFWS)record).WSNR;
         }
 
         /// <summary>
@@ -285,7 +285,7 @@ namespace App.Documents
 
         internal static object GetRecordWsfl(object record)
         {
-            return ((global::TelriRa.AttachmentRecord)record).WSFL;
+            return ((global::TelriRa.ZFWS)record).WSFL;
         }
 
         internal static void SetTemplateWsfl(object template, object value)
@@ -319,7 +319,7 @@ namespace App.Documents
 
         internal static object GetBdwxxId(object info)
         {
-            return ((global::TelriRa.DwInfo)info).ID;
+            return ((global::TelriRa.BDWXX)info).ID;
         }
 
         internal static void SetTemplateDwId(object template, object value)
@@ -410,12 +410,12 @@ namespace App.Documents
 
         internal static object GetBdwxxDwId(object info)
         {
-            return ((global::TelriRa.DwInfo)info).DWID;
+            return ((global::TelriRa.BDWXX)info).DWID;
         }
 
         internal static void SetRecordDwId(object record, object value)
         {
-            ((global::TelriRa.AttachmentRecord)record).DWID = (string)value;
+            ((global::TelriRa.ZFWS)record).DWID = (string)value;
         }
 
         /// <summary>
@@ -424,7 +424,7 @@ namespace App.Documents
         /// </summary>
         internal static int GetRecordVersion(object record)
         {
-            return ((global::TelriRa.AttachmentRecord)record).Version;
+            return ((global::TelriRa.ZFWS)record).Version;
         }
 
         internal static object GetWriterSelection(object writer)
@@ -616,7 +616,7 @@ namespace App.Documents
         /// </summary>
         internal static void DisposeForm(object form, bool disposing)
         {
-            ((global::DevExpress.XtraEditors.XtraForm)form).Dispose(disposing);
+            ((DocumentForm)form).Dispose(disposing);
         }
 
         internal static void SuspendControlLayout(object control)

@@ -15,7 +15,7 @@ namespace App.Documents
     internal partial class DocumentForm : DevExpress.XtraEditors.XtraForm
     {
         #region 变量声明
-        private TelriRa.AttachmentRecord templateRecord;
+        private TelriRa.ZFWS templateRecord;
         private dynamic dynamicTarget;
         private object formValue003;
         private string sourceName;
@@ -209,7 +209,7 @@ namespace App.Documents
         /// <summary>
         /// Builds the form for one item: ID and Type select the template, and obj supplies the Id
         /// that links the record to the item. If obj is null, no lookup by DocId is made, and the
-        /// template path then reads obj.Id on a null dynamic, which throws at run time.
+        /// template path then reads obj.ID on a null dynamic, which throws at run time.
         /// </summary>
         public DocumentForm(string ID, string Type, dynamic obj)
         {
@@ -221,9 +221,9 @@ namespace App.Documents
             if (obj != null)
             {
                 dynamicTarget = obj;
-                // Looks for an existing record whose DocId matches obj.Id. When one is found, the
+                // Looks for an existing record whose DocID matches obj.ID. When one is found, the
                 // template lookup below is skipped and the saved content is shown unchanged.
-                templateRecord = NHDBHelper.GetByProperty<TelriRa.AttachmentRecord>("DocId", obj.Id);
+                templateRecord = NHDBHelper.GetObjectByPropertyName<TelriRa.ZFWS>("DocID", obj.ID);
             }
 
             // Only reached when no record exists for this item. A new record is then built in
@@ -240,21 +240,21 @@ namespace App.Documents
                 // one matching template exists.
                 TelriRa.OtherTemplate tbTemplate = NHDBHelper.GetAllByProperty<TelriRa.OtherTemplate>(ht)[0];
 
-                templateRecord = new TelriRa.AttachmentRecord();
+                templateRecord = new TelriRa.ZFWS();
                 // A new GUID without hyphens, which gives a 32-character hex string as the record
                 // key.
-                templateRecord.Id = Guid.NewGuid().ToString().Replace("-", "");
-                templateRecord.Wsfl = tbTemplate.Wsfl;
-                templateRecord.Wsmc = tbTemplate.Wsmc;
+                templateRecord.ID = Guid.NewGuid().ToString().Replace("-", "");
+                templateRecord.WSFL = tbTemplate.WSFL;
+                templateRecord.WSMC = tbTemplate.WSMC;
                 // Wsslmc starts out with the template's Wsmc, the same value as Wsmc above.
-                templateRecord.Wsslmc = tbTemplate.Wsmc;
+                templateRecord.WSSLMC = tbTemplate.WSMC;
                 // The template's MbText is copied as it is. It is read later as Base64 XML, so it
                 // must be in the same encoding that SaveAsTemplate writes.
-                templateRecord.Wsnr = tbTemplate.MbText;
-                templateRecord.DocId = obj.Id;
-                templateRecord.ModifiedBy = GetUserName(GetCurrentUser());
+                templateRecord.WSNR = tbTemplate.MBText;
+                templateRecord.DocID = obj.ID;
+                templateRecord.ModifiedBy = (string)GetUserName(GetCurrentUser());
                 templateRecord.ModifiedDate = DateTime.Now;
-                templateRecord.CreatedBy = GetUserName(GetCurrentUser());
+                templateRecord.CreatedBy = (string)GetUserName(GetCurrentUser());
                 templateRecord.CreatedDate = DateTime.Now;
                 // Version 0 marks a record that has not been saved yet.
                 templateRecord.Version = 0;
@@ -265,7 +265,7 @@ namespace App.Documents
 
             // The window title comes from the record's Wsmc, whether the record was loaded or
             // newly created.
-            Text = templateRecord.Wsmc;
+            Text = templateRecord.WSMC;
         }
 
         #region 事件
@@ -280,13 +280,13 @@ namespace App.Documents
             document.CommandControler.Start();
             // A null or empty Wsnr leaves the editor blank instead of failing in the Base64
             // decode.
-            if (string.IsNullOrEmpty(templateRecord.Wsnr))
+            if (string.IsNullOrEmpty(templateRecord.WSNR))
             {
                 return;
             }
             // Wsnr holds Base64-encoded XML. Content that is not valid Base64 throws a
             // FormatException here.
-            MemoryStream ms = new MemoryStream(Convert.FromBase64String(templateRecord.Wsnr));
+            MemoryStream ms = new MemoryStream(Convert.FromBase64String(templateRecord.WSNR));
             document.LoadDocument(ms, "xml");
         }
 
@@ -303,23 +303,23 @@ namespace App.Documents
         private void SaveAsTemplate(object sender, EventArgs e)
         {
             // The dialog is seeded with the current Wsmc. Cancelling it leaves nothing saved.
-            SaveAsTemplateForm saveForm = new SaveAsTemplateForm(templateRecord.Wsmc);
+            SaveAsTemplateForm saveForm = new SaveAsTemplateForm(templateRecord.WSMC);
             if (saveForm.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
 
             TelriRa.Template template = new TelriRa.Template();
-            template.Wsfl = templateRecord.Wsfl;
-            template.Wsmc = templateRecord.Wsmc;
-            template.Mbmc = saveForm.TemplateName;
-            template.Bz = saveForm.Description;
+            template.WSFL = templateRecord.WSFL;
+            template.WSMC = templateRecord.WSMC;
+            template.MBMC = saveForm.TemplateName;
+            template.BZ = saveForm.Description;
             // The new template belongs to the current organisation, not to the record it was made
             // from.
-            template.DwId = GetBdwxxId(GetDwInfo());
-            template.CreatedBy = GetUserName(GetCurrentUser());
+            template.DWID = (string)GetBdwxxId(GetDwInfo());
+            template.CreatedBy = (string)GetUserName(GetCurrentUser());
             template.CreatedDate = DateTime.Now;
-            template.ModifiedBy = GetUserName(GetCurrentUser());
+            template.ModifiedBy = (string)GetUserName(GetCurrentUser());
             template.ModifiedDate = DateTime.Now;
             // Every save creates a new template with Version 0. An existing template with the same
             // name is never overwritten here.
@@ -337,11 +337,11 @@ namespace App.Documents
                     writer.Flush();
                     // The bytes are converted to Base64 while the writer is still open, so the
                     // buffer is read before it is disposed.
-                    template.MbText = Convert.ToBase64String(stream.ToArray());
+                    template.MBText = Convert.ToBase64String(stream.ToArray());
                 }
             }
 
-            NHDBHelper.SaveOrUpdate<TelriRa.Template>(template);
+            NHDBHelper.SaveOrUpdate((object)template);
             XtraMessageBox.Show("模板已保存");
         }
 

@@ -22,15 +22,15 @@ namespace RENNETIA.Common
             if (list.Count > 0)
             {
                 string[] keyArr2 = list.ToArray();
-                // Every keyword adds a chained XPath predicate, so a node must contain all of them
-                // somewhere in its attributes. Input with no keywords returns "".
+                // Every keyword adds an " and {0} like" condition, so a row's column (the caller
+                // formats its name into {0}) must contain all of them. Input with no keywords
+                // returns "".
                 for (int j = 0; j < keyArr2.Length - 1; j++)
                 {
-                    // Keywords go into the quoted literal as typed, so one with an apostrophe ends
-                    // the literal early.
-                    whereSql += string.Format("*[contains(concat(@*,' '),'{0}')]", keyArr2[j]);
+                    // Apostrophes are doubled so a keyword cannot end the quoted literal early.
+                    whereSql += string.Format(" and {{0}} like '%{0}%'", keyArr2[j].Replace("'", "''"));
                 }
-                whereSql += string.Format("*[contains(concat(@*,' '),'{0}')]", keyArr2[keyArr2.Length - 1]);
+                whereSql += string.Format(" and {{0}} like '%{0}%'", keyArr2[keyArr2.Length - 1].Replace("'", "''"));
             }
             return whereSql;
         }

@@ -30,9 +30,9 @@ namespace RENNETIA.Public
 
         public ConnectionForm()
         {
-            // PrepareForm runs before InitializeComponent, so no designer control exists yet when
-            // it is called.
-            PrepareForm(this);
+            // The start-up hook runs before InitializeComponent, so no designer control exists yet
+            // when it is called.
+            Startup.Startup2.Prepare();
             this.InitializeComponent();
         }
 

@@ -217,7 +217,7 @@ namespace RENNETIA.Public
             this.Controls.Add(this.button1);
             this.Controls.Add(this.comboBox1);
             this.Controls.Add(this.comboBox2);
-            this.Icon = (System.Drawing.Icon)(new System.ComponentModel.ComponentResourceManager(typeof(global::RENNETIA.Public.AboutForm))).GetObject("$this.Icon");
+            this.Icon = (System.Drawing.Icon)(new System.ComponentModel.ComponentResourceManager(typeof(global::RENNETIA.AboutForm))).GetObject("$this.Icon");
             this.MaximizeBox = false;
             this.MaximumSize = new System.Drawing.Size(290, 180);
             this.MinimizeBox = false;

@@ -44,7 +44,8 @@ namespace RENNETIA.Public
             // e.g. "GCr15" + "2120" gives "GCr15" + "2120" = "GCr152120". Either part may be empty
             // or free-typed text.
             SelectedValue = Convert.ToString(comboBoxEdit2.Text) + Convert.ToString(comboBoxEdit1.Text);
-            // Close sets no DialogResult, so the caller must check SelectedValue.
+            // DialogResult is set before Close so ShowDialog returns OK only through this button.
+            DialogResult = DialogResult.OK;
             Close();
         }
 

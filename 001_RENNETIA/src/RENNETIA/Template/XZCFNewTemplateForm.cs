@@ -83,7 +83,7 @@ namespace RENNETIA.Template
             // Field values are copied onto the entity only after every check has passed.
             _Template.WSFL = this.cbo_ChangesType.Text;
             _Template.WSMC = this.cbos_type.Text;
-            _Template.DWID = Public.SysPublicObj.DWInfo.ID;
+            _Template.DWID = RENNETIA.Public.SysPublicObj.DWInfo.ID;
             _Template.MBMC = this.txt_Num.Text;
             _Template.BZ = this.txt_Remark.Text;
             // Raised on every save, including the first one, so each stored change gets a new
@@ -93,15 +93,15 @@ namespace RENNETIA.Template
             // only then and kept on later edits.
             if (string.IsNullOrEmpty(_Template.ID))
             {
-                _Template.CreatedBy = Public.SysPublicObj.CurrentUser.Code;
-                _Template.CreatedByName = Public.SysPublicObj.CurrentUser.UserName;
+                _Template.CreatedBy = RENNETIA.Public.SysPublicObj.CurrentUser.Code;
+                _Template.CreatedByName = RENNETIA.Public.SysPublicObj.CurrentUser.UserName;
                 _Template.CreatedDate = DateTime.Now;
             }
             // Editor details and time are refreshed on every save.
-            _Template.ModifiedBy = Public.SysPublicObj.CurrentUser.Code;
-            _Template.ModifiedByName = Public.SysPublicObj.CurrentUser.UserName;
+            _Template.ModifiedBy = RENNETIA.Public.SysPublicObj.CurrentUser.Code;
+            _Template.ModifiedByName = RENNETIA.Public.SysPublicObj.CurrentUser.UserName;
             _Template.ModifiedDate = DateTime.Now;
-            NHDBHelper.SaveOrUpdate(_Template);
+            NHDBHelper.SaveOrUpdate((object)_Template);
             // The form closes only after SaveOrUpdate returns. If that call throws, the dialog
             // stays open.
             this.Close();

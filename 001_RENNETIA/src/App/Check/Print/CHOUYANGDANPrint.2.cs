@@ -1,10 +1,5 @@
 using RENNETIA.Properties;
-using RENNETIA.Rgsbxqsq;
-using TelriRa.DB;
 using System.Net.NetworkInformation;
-using TelriRa.EOs;
-using RENNETIA.Check.Forms;
-using RENNETIA.Check.BLL;
 using DevExpress.XtraExport;
 
 

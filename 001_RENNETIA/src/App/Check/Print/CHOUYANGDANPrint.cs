@@ -6,6 +6,14 @@ namespace App.Check.Print
         /// Typed as object, so readers must cast before use.
         /// </summary>
         private object printerHandle;
-        private object documentHandle;
+        private dynamic documentHandle;
+
+        /// <summary>
+        /// DocumentForm hands over the one record it shows; every field is read from it.
+        /// </summary>
+        public CHOUYANGDANPrint(dynamic obj)
+        {
+            documentHandle = obj;
+        }
     }
 }

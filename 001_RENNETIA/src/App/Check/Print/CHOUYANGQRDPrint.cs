@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DCSoft.Writer.Dom;
 using TelriRa;
-using DocPrint_V1;
 
 namespace App.Check.Print
 {
@@ -20,6 +19,16 @@ namespace App.Check.Print
         private dynamic result;
         private dynamic secondResult;
         private dynamic thirdResult;
+
+        /// <summary>
+        /// DocumentForm hands over the one record it shows; every field is read from it.
+        /// </summary>
+        public CHOUYANGQRDPrint(dynamic obj)
+        {
+            result = obj;
+            secondResult = obj;
+            thirdResult = obj;
+        }
         public void SetValue(XTextInputFieldElement fieldElement)
         {
             // A null field is skipped instead of failing the whole print pass.

@@ -1,5 +1,4 @@
 using TelriRa;
-using RENNETIA.Check;
 using RENNETIA.Public;
 using DCSoft.Writer.Dom;
 
@@ -15,6 +14,17 @@ namespace App.Check.Print
         private dynamic extraData;
         private dynamic detailData;
         private dynamic otherData;
+
+        /// <summary>
+        /// DocumentForm hands over the one record it shows; every field is read from it.
+        /// </summary>
+        public CPQRTZSPrint(dynamic obj)
+        {
+            mainData = obj;
+            extraData = obj;
+            detailData = obj;
+            otherData = obj;
+        }
 
         /// <summary>
         /// Null elements are ignored; each call rewrites exactly one field.

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Aspose.Cells;
 using TelriRa;
 
 namespace App.Check.Print

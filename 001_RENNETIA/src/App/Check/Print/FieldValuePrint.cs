@@ -11,6 +11,14 @@ namespace App.Check.Print
         private dynamic printData;
 
         /// <summary>
+        /// DocumentForm hands over the one record it shows; every field is read from it.
+        /// </summary>
+        public FieldValuePrint(dynamic obj)
+        {
+            printData = obj;
+        }
+
+        /// <summary>
         /// 域名称编号与数据成员编号
         /// </summary>
         private static readonly int[,] FieldMemberIds =

@@ -21,6 +21,15 @@ namespace App.Check.Print
         private dynamic otherData;
 
         /// <summary>
+        /// DocumentForm hands over the one record it shows; every field is read from it.
+        /// </summary>
+        public TextFieldPrint(dynamic obj)
+        {
+            JCXX_XWSJ = obj;
+            otherData = obj;
+        }
+
+        /// <summary>
         /// 设置对象值
         /// </summary>
         /// <param name="fieldElement">文本输入域元素对象</param>

@@ -2,8 +2,6 @@ namespace App.Check.Print
 {
 	using DCSoft.Writer.Dom;
 	using TelriRa;
-	using RENNETIA.AuxiliaryTools;
-	using RENNETIA.Component;
 
 	/// <summary>
 	/// Fills one named text input field of the print template from the current record.

@@ -9,6 +9,31 @@ namespace App.Check.Print
         private dynamic printData;
 
         /// <summary>
+        /// DocumentForm hands over the one record it shows.
+        /// </summary>
+        public TextInputFieldPrint2(dynamic obj)
+        {
+            printData = obj;
+        }
+
+        // The values SetValue reads: the part of the class that took them from the record is not
+        // in the first commit, so they stay null and their fields print empty.
+        private dynamic jl;
+        private string jldw, yc, ybbh, ycbm, azdd, dlyc, xh, jdyj, jdjg, jljtbhgxm, bdwd, bjyg, bjzdsjz, bz, chenjiang, djjg,
+            dldkdx, dlyw, hjwd, jcdxz, jdjljs, jdjz, juanchi, wcfw, wdjkdz, wdjxh, xdwc, ybcs, ybmc, ywhkqwdcha, zuo;
+        private System.DateTime? jsrq;
+        private int wdwdjg = -1;
+
+        /// <summary>
+        /// Appends a sentence to the field's text (the note after the sediment text, the
+        /// out-of-range sentence after the error text).
+        /// </summary>
+        private void NewTextX4(XTextInputFieldElement fieldElement, string text)
+        {
+            fieldElement.Text = fieldElement.Text + text;
+        }
+
+        /// <summary>
         /// Writes the value for one input field, chosen by its ID attribute; a null element is
         /// ignored. The two switches cover disjoint IDs, so each field is set at most once.
         /// </summary>

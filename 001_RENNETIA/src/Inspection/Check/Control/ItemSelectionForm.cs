@@ -72,7 +72,7 @@ namespace Inspection.Check.Control
 			this.simpleButton1.Size = new System.Drawing.Size(50, 23);
 			this.simpleButton1.TabIndex = 5;
 			this.simpleButton1.Text = "选中";
-			this.simpleButton1.Click += new System.EventHandler(this.simpleButtonOK_Click);
+			this.simpleButton1.Click += new System.EventHandler(this.simpleButtonCancel_Click);
 			// 
 			// simpleButtonOK
 			// 
@@ -81,7 +81,7 @@ namespace Inspection.Check.Control
 			this.simpleButtonOK.Size = new System.Drawing.Size(50, 23);
 			this.simpleButtonOK.TabIndex = 5;
 			this.simpleButtonOK.Text = "确定";
-			this.simpleButtonOK.Click += new System.EventHandler(this.simpleButtonCancel_Click);
+			this.simpleButtonOK.Click += new System.EventHandler(this.simpleButtonOK_Click);
 			// 
 			// listBoxControl
 			// 

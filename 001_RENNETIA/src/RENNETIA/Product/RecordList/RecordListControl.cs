@@ -55,7 +55,7 @@ namespace RENNETIA.Product.RecordList
             }
             DataTable dt = DBHelper.GetDataSet(
                 string.Format(
-@"select * from tStock where tScrap!=2 {0} and PT_PART  
+@"select * from tStock where tScrap!=2 {0}  
     {1}", nameFilter, partFilter)
                 ).Tables[0];
             this.stockGrid.DataSource = dt;
@@ -341,7 +341,7 @@ namespace RENNETIA.Product.RecordList
                     if (row != null)
                     {
                         int stLocid = (int)row["STL_ID"];
-                        System.Data.DataTable dt = RENNETIA.Common.DBHelper.GetDataSet(
+                        System.Data.DataTable dt = RENNETIA.DBHelper.GetDataSet(
                         string.Format(
 @"select * from V_St_StockAndLocation where STL_ID={0}", stLocid
                         )).Tables[0];

@@ -1,4 +1,4 @@
-namespace RenneTia.Template.Public
+namespace RENNETIA.Template.Public
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Mask;

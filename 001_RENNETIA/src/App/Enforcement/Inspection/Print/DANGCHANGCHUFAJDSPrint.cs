@@ -9,6 +9,14 @@ namespace App.Enforcement.Inspection.Print
 	public class DANGCHANGCHUFAJDSPrint : DocPrint
 	{
 		private BasicInfo basicInfo;
+
+		/// <summary>
+		/// DocumentForm hands over the case record (BasicInfo) it shows.
+		/// </summary>
+		public DANGCHANGCHUFAJDSPrint(dynamic obj)
+		{
+			basicInfo = obj;
+		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void SetValue(DCSoft.Writer.Dom.XTextInputFieldElement fieldElement)
 		{
