@@ -45,11 +45,11 @@ namespace DocumentFieldEditor
                 }
                 // An empty selection is treated like a cancel so an OK with nothing chosen never
                 // blanks the field.
-                if (IsNullOrEmptyString(textLinesDialog.SelectedText))
+                if (IsNullOrEmptyString(textLinesDialog.Result))
                 {
                     return;
                 }
-                SetElementText(inputField, textLinesDialog.SelectedText);
+                SetElementText(inputField, textLinesDialog.Result);
             }
             else if (AreStringsEqual(fieldType, ResolveResource(55302)))
             {
@@ -57,7 +57,7 @@ namespace DocumentFieldEditor
                 // matched, the second result would overwrite the first.
                 if (AreStringsEqual(cachedValue, ResolveResource(26714)))
                 {
-                    string sourceValue = (string)LookupFieldValue(Editor, dataSource, fieldFormat);
+                    string sourceValue = (string)LookupWithThreeArgs(Editor, dataSource, fieldFormat);
                     // A looked-up value equal to this resource string is skipped, keeping the
                     // field's existing text.
                     if (AreStringsDifferent(sourceValue, ResolveResource(30074)))
@@ -67,7 +67,7 @@ namespace DocumentFieldEditor
                 }
                 if (AreStringsEqual(cachedValue, ResolveResource(32290)))
                 {
-                    string keyValue = (string)ResolveFieldValue(Editor, lookupKey, fieldFormat);
+                    string keyValue = (string)ResolveWithThreeArgs(Editor, lookupKey, fieldFormat);
                     if (AreStringsDifferent(keyValue, ResolveResource(30074)))
                     {
                         SetElementText(inputField, keyValue);

@@ -77,7 +77,7 @@ namespace DocumentFieldEditor
                 // and triggers the fallback lookup.
                 if (IsNullOrEmptyString(text) || AreStringsEqual(text, ResolveResource(30074)))
                 {
-                    text = (string)LookupFallback(this.Editor, this.dataSource, GetTreeNodeText(GetClickedNode(e)));
+                    text = (string)ShowFormForText(this.Editor, this.dataSource, GetTreeNodeText(GetClickedNode(e)));
                 }
             }
 
@@ -88,7 +88,7 @@ namespace DocumentFieldEditor
                 text = (string)ResolveWithThreeArgs(this.Editor, this.lookupKey, GetTreeNodeText(GetClickedNode(e)));
                 if (IsNullOrEmptyString(text) || AreStringsEqual(text, ResolveResource(30074)))
                 {
-                    text = (string)ResolveFallback(this.Editor, this.lookupKey, GetTreeNodeText(GetClickedNode(e)));
+                    text = (string)BuildReportText(this.Editor, this.lookupKey, GetTreeNodeText(GetClickedNode(e)));
                 }
             }
 
@@ -109,19 +109,19 @@ namespace DocumentFieldEditor
         {
             if (!IsNullOrEmptyString(GetTreeNodeName(GetClickedNode(e))))
             {
-                TemplateDialogs.TextLinesDialog current = new TemplateDialogs.TextLinesDialog((string)GetTreeNodeName(GetClickedNode(e)));
-                // Cancelling the dialog, or confirming with empty ResultText, inserts nothing.
+                TextLines.Dialogs.TextLinesDialog current = new TextLines.Dialogs.TextLinesDialog((string)GetTreeNodeName(GetClickedNode(e)));
+                // Cancelling the dialog, or confirming with empty Result, inserts nothing.
                 if (ShowFormDialog(current) != DialogResult.OK)
                 {
                     return;
                 }
 
-                if (IsNullOrEmptyString(current.ResultText))
+                if (IsNullOrEmptyString(current.Result))
                 {
                     return;
                 }
 
-                ExecuteWriterCommand(this.Editor, ResolveResource(57486), false, current.ResultText);
+                ExecuteWriterCommand(this.Editor, ResolveResource(57486), false, current.Result);
                 return;
             }
 

@@ -33,11 +33,11 @@ internal static bool AreStringsEqual(object left,object right) {return (string)l
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static bool IsNullOrEmptyString(object value) {return string.IsNullOrEmpty((string)value);}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static object GetWsMc(object record) {return ((TelriRa.AttachmentRecord)record).WSMC;}
+internal static object GetWsMc(object record) {return ((AttachmentRecord)record).WSMC;}
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static void SetControlText(object control,object text) {((Control)control).Text = (string)text;}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static int GetRecordVersion(object record) {return ((TelriRa.AttachmentRecord)record).Version;}
+internal static int GetRecordVersion(object record) {return ((AttachmentRecord)record).Version;}
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static void AddWriterEventHandler(object writer,object handler) {((DCSoft.Writer.Controls.WriterControl)writer).a((DCSoft.Writer.WriterEventHandler)handler);}
 /// <summary>
@@ -58,7 +58,7 @@ internal static object GetCommandController(object writer) {return ((DCSoft.Writ
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static void StartCommandController(object controller) {((DCSoft.Writer.Commands.WriterCommandControler)controller).Start();}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static object GetWsNr(object record) {return ((TelriRa.AttachmentRecord)record).WSNR;}
+internal static object GetWsNr(object record) {return ((AttachmentRecord)record).WSNR;}
 /// <summary>
 /// Throws FormatException when the text is not valid Base64, and ArgumentNullException on null, so
 /// stored content must be checked before loading.
@@ -79,7 +79,7 @@ internal static void SetItemVisible(object item,bool visible) {((System.Windows.
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static DialogResult ShowFormDialog(object form) {return ((Form)form).ShowDialog();}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static object GetWsFl(object record) {return ((TelriRa.AttachmentRecord)record).WSFL;}
+internal static object GetWsFl(object record) {return ((AttachmentRecord)record).WSFL;}
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static void SetTemplateWsFl(object template,object value) {((TelriRa.Template)template).WSFL = (string)value;}
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -91,7 +91,7 @@ internal static void SetTemplateBz(object template,object value) {((TelriRa.Temp
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static object GetDwInfo() {return RENNETIA.Public.SysPublicObj.DWInfo;}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static object GetBdwxxId(object info) {return ((TelriRa.DwInfo)info).ID;}
+internal static object GetBdwxxId(object info) {return ((DwInfo)info).ID;}
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static void SetTemplateDwId(object template,object value) {((TelriRa.Template)template).DWID = (string)value;}
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -153,7 +153,7 @@ internal static void ShowMessage(object message) {RENNETIA.Common.PublicObj.Show
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static void CloseForm(object form) {((Form)form).Close();}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static object GetZfwsId(object record) {return ((TelriRa.AttachmentRecord)record).ID;}
+internal static object GetZfwsId(object record) {return ((AttachmentRecord)record).ID;}
 /// <summary>
 /// A fresh Guid per call; its string form is used where a new record id is needed.
 /// </summary>
@@ -166,32 +166,32 @@ internal static Guid NewGuid() {return Guid.NewGuid();}
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static object ReplaceText(object text,object oldValue,object newValue) {return ((string)text).Replace((string)oldValue,(string)newValue);}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static void SetZfwsId(object record,object value) {((TelriRa.AttachmentRecord)record).ID = (string)value;}
+internal static void SetZfwsId(object record,object value) {((AttachmentRecord)record).ID = (string)value;}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static void SetZfwsNr(object record,object value) {((TelriRa.AttachmentRecord)record).WSNR = (string)value;}
+internal static void SetZfwsNr(object record,object value) {((AttachmentRecord)record).WSNR = (string)value;}
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static object GetUserCode(object user) {return ((TelriRa.User)user).Code;}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static void SetZfwsCreatedBy(object record,object value) {((TelriRa.AttachmentRecord)record).CreatedBy = (string)value;}
+internal static void SetZfwsCreatedBy(object record,object value) {((AttachmentRecord)record).CreatedBy = (string)value;}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static void SetZfwsCreatedByName(object record,object value) {((TelriRa.AttachmentRecord)record).CreatedByName = (string)value;}
+internal static void SetZfwsCreatedByName(object record,object value) {((AttachmentRecord)record).CreatedByName = (string)value;}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static void SetZfwsCreatedDate(object record,DateTime value) {((TelriRa.AttachmentRecord)record).CreatedDate = value;}
+internal static void SetZfwsCreatedDate(object record,DateTime value) {((AttachmentRecord)record).CreatedDate = value;}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static void SetZfwsModifiedBy(object record,object value) {((TelriRa.AttachmentRecord)record).ModifiedBy = (string)value;}
+internal static void SetZfwsModifiedBy(object record,object value) {((AttachmentRecord)record).ModifiedBy = (string)value;}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static void SetZfwsModifiedByName(object record,object value) {((TelriRa.AttachmentRecord)record).ModifiedByName = (string)value;}
+internal static void SetZfwsModifiedByName(object record,object value) {((AttachmentRecord)record).ModifiedByName = (string)value;}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static void SetZfwsModifiedDate(object record,DateTime value) {((TelriRa.AttachmentRecord)record).ModifiedDate = value;}
+internal static void SetZfwsModifiedDate(object record,DateTime value) {((AttachmentRecord)record).ModifiedDate = value;}
 /// <summary>
 /// Same rule as the template version: the value is stored as given.
 /// </summary>
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static void SetZfwsVersion(object record,int value) {((TelriRa.AttachmentRecord)record).Version = value;}
+internal static void SetZfwsVersion(object record,int value) {((AttachmentRecord)record).Version = value;}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static object GetBdwxxDwId(object info) {return ((TelriRa.DwInfo)info).DWID;}
+internal static object GetBdwxxDwId(object info) {return ((DwInfo)info).DWID;}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static void SetZfwsDwId(object record,object value) {((TelriRa.AttachmentRecord)record).DWID = (string)value;}
+internal static void SetZfwsDwId(object record,object value) {((AttachmentRecord)record).DWID = (string)value;}
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static object GetSelection(object writer) {return ((DCSoft.Writer.Controls.WriterControl)writer).Selection;}
 /// <summary>
@@ -279,7 +279,7 @@ internal static object ShowFormForText(object first,object second,object third) 
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static bool AreStringsDifferent(object left,object right) {return (string)left!=(string)right;}
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal static object BuildReportText(object first,object second,object third) {return ReportText.ReportFormatter.BuildReportText(first,second,third);}
+internal static object BuildReportText(object first,object second,object third) {return ReportText.ReportFormatter.ShowInputForm(first,second,third);}
 [MethodImpl(MethodImplOptions.NoInlining)]
 internal static object GetDocumentBody(object document) {return ((DCSoft.Writer.Dom.XTextDocument)document).Body;}
 /// <summary>

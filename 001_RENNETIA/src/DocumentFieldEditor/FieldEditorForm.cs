@@ -246,15 +246,15 @@ namespace DocumentFieldEditor
             // matching neither comparison leaves both dataSource and lookupKey unset.
             if (AreStringsEqual(cachedValue, ResolveResource(26714)))
             {
-                dataSource = RENNETIA.NHDBHelper.FindById<TelriRa.CheckRecord>(recordId);
+                dataSource = RENNETIA.NHDBHelper.FindById<CheckRecord>(recordId);
             }
             if (AreStringsEqual(cachedValue, ResolveResource(32290)))
             {
-                lookupKey = RENNETIA.NHDBHelper.FindById<TelriRa.DocumentRecord2>(recordId);
+                lookupKey = RENNETIA.NHDBHelper.FindById<DocumentRecord2>(recordId);
             }
             if (!IsNullOrEmptyString(documentId))
             {
-                zfwsRecord = RENNETIA.NHDBHelper.FindById<TelriRa.AttachmentRecord>(documentId);
+                zfwsRecord = RENNETIA.NHDBHelper.FindById<AttachmentRecord>(documentId);
                 SetControlText(this, GetWsMc(zfwsRecord));
                 // A stored version of 0 marks a document that has never been saved through this
                 // form, so the input fields are cleared on a writer event; later versions keep the
@@ -383,7 +383,7 @@ namespace DocumentFieldEditor
                 SetZfwsDwId(zfwsRecord, GetBdwxxDwId(GetDwInfo()));
                 // SaveOrUpdate inserts or updates depending on the record's state, so the same
                 // call serves both new and existing documents.
-                RENNETIA.NHDBHelper.SaveOrUpdate<TelriRa.AttachmentRecord>((TelriRa.AttachmentRecord)zfwsRecord);
+                RENNETIA.NHDBHelper.SaveOrUpdate<AttachmentRecord>((AttachmentRecord)zfwsRecord);
                 ShowMessage(ResolveResource(21428));
             }
         }

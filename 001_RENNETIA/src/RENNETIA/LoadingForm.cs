@@ -9,13 +9,21 @@ namespace RENNETIA
         private System.ComponentModel.IContainer components;
 
         /// <summary>
-        /// The start-up hook runs before InitializeComponent, which loads the background image and
-        /// resolved strings.
+        /// Prepare and the hook call run before InitializeComponent, which loads the background
+        /// image and resolved strings.
         /// </summary>
         public LoadingForm()
         {
             Startup.Startup2.Prepare();
+            rpPJCIuJxBM7u41pelu(this);
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Stand-in for the obfuscator's hook, which is not in the repository: it does nothing.
+        /// </summary>
+        private static void rpPJCIuJxBM7u41pelu(object form)
+        {
         }
 
         /// <summary>

@@ -665,7 +665,7 @@ namespace ReportText {
         }
         
         internal static object GetRecordId(object record) {
-            return ((TelriRa.CheckRecord) (record)).DSRID;
+            return ((CheckRecord) (record)).DSRID;
         }
         
         internal static object ResolveCheckField(object fieldName, object checkObjectId) {
@@ -692,7 +692,7 @@ namespace ReportText {
         }
         
         internal static object GetRecordZfjgqc(object record) {
-            return ((TelriRa.CheckRecord) (record)).ZFJGQC;
+            return ((CheckRecord) (record)).ZFJGQC;
         }
         
         internal static object GetSystemInfo() {
@@ -700,11 +700,11 @@ namespace ReportText {
         }
         
         internal static object GetBdwDz(object info) {
-            return ((TelriRa.DwInfo) (info)).DZ;
+            return ((DwInfo) (info)).DZ;
         }
         
         internal static object GetBdwDh(object info) {
-            return ((TelriRa.DwInfo) (info)).DH;
+            return ((DwInfo) (info)).DH;
         }
         
         internal static object GetCurrentUser() {
@@ -716,23 +716,23 @@ namespace ReportText {
         }
         
         internal static object GetRecordAy(object record) {
-            return ((TelriRa.CheckRecord) (record)).AY;
+            return ((CheckRecord) (record)).AY;
         }
         
         internal static object GetRecordAjly(object record) {
-            return ((TelriRa.CheckRecord) (record)).AJLY;
+            return ((CheckRecord) (record)).AJLY;
         }
         
         internal static object GetRecordAjmc(object record) {
-            return ((TelriRa.CheckRecord) (record)).AJMC;
+            return ((CheckRecord) (record)).AJMC;
         }
         
         internal static object GetRecordWfqk(object record) {
-            return ((TelriRa.CheckRecord) (record)).WFQK;
+            return ((CheckRecord) (record)).WFQK;
         }
         
         internal static object GetRecordZfry(object record) {
-            return ((TelriRa.CheckRecord) (record)).ZFRY;
+            return ((CheckRecord) (record)).ZFRY;
         }
         
         internal static object GetZfryByJh(object userNames) {
@@ -740,7 +740,7 @@ namespace ReportText {
         }
         
         internal static object GetRecordZfry1(object record) {
-            return ((TelriRa.CheckRecord) (record)).ZFRY1;
+            return ((CheckRecord) (record)).ZFRY1;
         }
         
         internal static object TrimText(object text) {
@@ -748,31 +748,31 @@ namespace ReportText {
         }
         
         internal static object GetRecordZfryzh1(object record) {
-            return ((TelriRa.CheckRecord) (record)).ZFRYZH1;
+            return ((CheckRecord) (record)).ZFRYZH1;
         }
         
         internal static object GetRecordZfry2(object record) {
-            return ((TelriRa.CheckRecord) (record)).ZFRY2;
+            return ((CheckRecord) (record)).ZFRY2;
         }
         
         internal static object GetRecordZfryzh2(object record) {
-            return ((TelriRa.CheckRecord) (record)).ZFRYZH2;
+            return ((CheckRecord) (record)).ZFRYZH2;
         }
         
         internal static object GetRecordSasj(object record) {
-            return ((TelriRa.CheckRecord) (record)).SASJ;
+            return ((CheckRecord) (record)).SASJ;
         }
         
         internal static object GetRecordLasj(object record) {
-            return ((TelriRa.CheckRecord) (record)).LASJ;
+            return ((CheckRecord) (record)).LASJ;
         }
         
         internal static object GetRecordJasj(object record) {
-            return ((TelriRa.CheckRecord) (record)).JASJ;
+            return ((CheckRecord) (record)).JASJ;
         }
         
         internal static object GetRecordWfxwCode(object record) {
-            return ((TelriRa.CheckRecord) (record)).WFXWCode;
+            return ((CheckRecord) (record)).WFXWCode;
         }
         
         internal static object GetWffgByCode(object code) {
@@ -796,15 +796,15 @@ namespace ReportText {
         }
         
         internal static object GetRecordXzqhjc(object record) {
-            return ((TelriRa.CheckRecord) (record)).XZQHJC;
+            return ((CheckRecord) (record)).XZQHJC;
         }
         
         internal static object GetRecordCfjgjc(object record) {
-            return ((TelriRa.CheckRecord) (record)).CFJGJC;
+            return ((CheckRecord) (record)).CFJGJC;
         }
         
         internal static object GetRecordZflb(object record) {
-            return ((TelriRa.CheckRecord) (record)).ZFLB;
+            return ((CheckRecord) (record)).ZFLB;
         }
         
         /// <summary>
@@ -816,11 +816,11 @@ namespace ReportText {
         }
         
         internal static object GetRecordNf(object record) {
-            return ((TelriRa.CheckRecord) (record)).NF;
+            return ((CheckRecord) (record)).NF;
         }
         
         internal static int GetRecordXh(object record) {
-            return ((TelriRa.CheckRecord) (record)).XH;
+            return ((CheckRecord) (record)).XH;
         }
         
         /// <summary>
@@ -838,7 +838,7 @@ namespace ReportText {
         }
         
         internal static object GetRecordId2(object record) {
-            return ((TelriRa.CheckRecord) (record)).ID;
+            return ((CheckRecord) (record)).ID;
         }
         
         internal static object GetProductName(object product) {
@@ -950,55 +950,55 @@ namespace ReportText {
         }
         
         internal static object GetXcjcId(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).ID;
+            return ((DocumentRecord2) (record)).ID;
         }
         
         internal static object GetXcjcDsrid(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).DSRID;
+            return ((DocumentRecord2) (record)).DSRID;
         }
         
         internal static object GetXcjcZfjgqc(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).ZFJGQC;
+            return ((DocumentRecord2) (record)).ZFJGQC;
         }
         
         internal static object GetXcjcRq(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).RQ;
+            return ((DocumentRecord2) (record)).RQ;
         }
         
         internal static object GetXcjcXzqhjc(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).XZQHJC;
+            return ((DocumentRecord2) (record)).XZQHJC;
         }
         
         internal static object GetXcjcCfjgjc(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).CFJGJC;
+            return ((DocumentRecord2) (record)).CFJGJC;
         }
         
         internal static object GetXcjcNf(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).NF;
+            return ((DocumentRecord2) (record)).NF;
         }
         
         internal static int GetXcjcXh(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).XH;
+            return ((DocumentRecord2) (record)).XH;
         }
         
         internal static object GetXcjcZfry(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).ZFRY;
+            return ((DocumentRecord2) (record)).ZFRY;
         }
         
         internal static object GetXcjcZfry1(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).ZFRY1;
+            return ((DocumentRecord2) (record)).ZFRY1;
         }
         
         internal static object GetXcjcZfryzh1(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).ZFRYZH1;
+            return ((DocumentRecord2) (record)).ZFRYZH1;
         }
         
         internal static object GetXcjcZfry2(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).ZFRY2;
+            return ((DocumentRecord2) (record)).ZFRY2;
         }
         
         internal static object GetXcjcZfryzh2(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).ZFRYZH2;
+            return ((DocumentRecord2) (record)).ZFRYZH2;
         }
         
         internal static int GetSxwfListCount(object workflows) {
@@ -1010,7 +1010,7 @@ namespace ReportText {
         }
         
         internal static object GetXcjcWfqk(object record) {
-            return ((TelriRa.DocumentRecord2) (record)).WFQK;
+            return ((DocumentRecord2) (record)).WFQK;
         }
         
         internal static object GetXcjcProductName(object product) {
@@ -1086,7 +1086,7 @@ namespace ReportText {
         }
         
         internal static object GetXzjgwsId(object record) {
-            return ((TelriRa.MaintenanceRecord) (record)).DSRID;
+            return ((MaintenanceRecord) (record)).DSRID;
         }
         
         internal static bool IsNotEqualText(object left, object right) {
@@ -1094,7 +1094,7 @@ namespace ReportText {
         }
         
         internal static object GetBdwDwmc(object info) {
-            return ((TelriRa.DwInfo) (info)).DWMC;
+            return ((DwInfo) (info)).DWMC;
         }
         
         internal static object FormatCnDate(System.DateTime date) {
@@ -1138,11 +1138,11 @@ namespace ReportText {
         }
         
         internal static object GetBdwXzqhjc(object info) {
-            return ((TelriRa.DwInfo) (info)).XZQHJC;
+            return ((DwInfo) (info)).XZQHJC;
         }
         
         internal static object GetBdwCfjgjc(object info) {
-            return ((TelriRa.DwInfo) (info)).CFJGJC;
+            return ((DwInfo) (info)).CFJGJC;
         }
     }
 }

@@ -355,7 +355,7 @@ namespace TemplateEditor
         /// </summary>
         internal static object GetBdwxxId(object info)
         {
-            return ((TelriRa.DwInfo)info).ID;
+            return ((DwInfo)info).ID;
         }
 
         #endregion

@@ -67,17 +67,17 @@ namespace RENNETIA.Template
             // nothing is saved.
             if (string.IsNullOrEmpty(this.txt_Num.Text))
             {
-                Common.PublicObj.ShowMsg("模板名称不能为空");
+                RENNETIA.Common.PublicObj.ShowMsg("模板名称不能为空");
                 return;
             }
             if (string.IsNullOrEmpty(this.cbo_ChangesType.Text))
             {
-                Common.PublicObj.ShowMsg(LookupString(38534));
+                RENNETIA.Common.PublicObj.ShowMsg(LookupString(38534));
                 return;
             }
             if (string.IsNullOrEmpty(this.cbos_type.Text))
             {
-                Common.PublicObj.ShowMsg(LookupString(38552));
+                RENNETIA.Common.PublicObj.ShowMsg(LookupString(38552));
                 return;
             }
             // Field values are copied onto the entity only after every check has passed.

@@ -208,8 +208,13 @@ namespace App.Check.Doc
         }
         internal static void DisposeForm(object form, bool disposing)
         {
-            ((DevExpress.XtraEditors.XtraForm)form)
-                .Dispose(disposing);
+            ((System.IDisposable)form)
+                .Dispose();
+        }
+        internal static void ShowControl(object control)
+        {
+            ((System.Windows.Forms.Control)control)
+                .Show();
         }
         internal static void StartInitialization(object component)
         {

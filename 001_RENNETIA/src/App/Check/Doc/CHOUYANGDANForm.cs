@@ -3,7 +3,7 @@ namespace App.Check.Doc
     using System;
     using DevExpress.XtraEditors;
     using TelriRa;
-    using TelriRa.Ex;
+    using RENNETIA;
     using System.ComponentModel;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid.Views.Grid;
@@ -45,7 +45,7 @@ namespace App.Check.Doc
         private LabelControl labelItem19;
         private LabelControl labelItem20;
         private GroupControl groupDetails;
-        private XtraScrollableControl scrollableContent;
+        private XtraScrollableControl scrollableContainer;
         private LabelControl labelItem21;
         private LabelControl labelItem22;
         private LabelControl labelItem23;
@@ -54,7 +54,7 @@ namespace App.Check.Doc
         private LabelControl labelItem26;
         private GroupControl groupHeader;
         private GroupControl groupSummary;
-        private GroupControl groupFooter;
+        private GroupControl groupRemarks;
         private LabelControl labelItem27;
         private LabelControl labelItem28;
         private TextEdit textItem01;
@@ -98,8 +98,8 @@ namespace App.Check.Doc
         private MemoEdit memoRemarks1;
         private MemoEdit memoRemarks2;
         private LabelControl labelItem35;
-        private SimpleButton buttonTertiary;
-        private SimpleButton buttonQuaternary;
+        private SimpleButton buttonPrint;
+        private SimpleButton buttonValidate;
 
         /// <summary>
         /// Used by the designer. No sheet or document is loaded, so the bindings have nothing to
@@ -119,70 +119,70 @@ namespace App.Check.Doc
         {
             this.InitializeComponent();
             this.checkProductDoc = obj;
-            this.sampleSheet = NHDBHelper.GetObjectByPropertyName<CHOUYANGDAN>("CheckDocId", GetProductDocId(obj));
-            CheckObjectForDoc checkObject = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("CheckDocId", GetProductDocId(obj));
-            CheckProduct product = NHDBHelper.GetObjectByPropertyName<CheckProduct>("CheckDocId", GetProductDocId(obj));
+            this.sampleSheet = NHDBHelper.GetObjectByPropertyName<CHOUYANGDAN>("DocID", GetCheckProductDocId(obj));
+            CheckObjectForDoc checkObject = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", GetCheckProductDocId(obj));
+            CheckProduct product = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", GetCheckProductDocId(obj));
             // When no sheet is saved for this document yet, a new one is started and tied to the
             // document id. A sheet found in the store keeps its own id and is only refreshed
             // below.
             if (sampleSheet == null)
             {
                 sampleSheet = new CHOUYANGDAN();
-                SetDocId(sampleSheet, GetProductDocId(obj));
+                SetSamplingSheetDocId(sampleSheet, GetCheckProductDocId(obj));
             }
             // Every step from here runs for both new and saved sheets. So each time the form
             // opens, these fields are overwritten with the current values from the document,
             // product and party, and earlier edits to them on a saved sheet are replaced.
-            SetScdwMc(sampleSheet, GetProductScdw(product));
-            SetScdwCz(sampleSheet, GetProductCz(product));
-            SetScdwDh(sampleSheet, GetProductDh(product));
-            SetScdwDz(sampleSheet, GetProductTxdz(product));
-            SetScdwFr(sampleSheet, GetProductLxr(product));
-            SetScdwYb(sampleSheet, GetProductYb(product));
-            SetProductName(sampleSheet, GetProductName(product));
-            SetProductType(sampleSheet, GetProductType(obj));
-            SetCheckProductId(sampleSheet, GetProductId(product));
+            SetSamplingSheetProducerName(sampleSheet, GetCheckProductProducer(product));
+            SetSamplingSheetProducerLocation(sampleSheet, GetCheckProductLocation(product));
+            SetSamplingSheetProducerPhone(sampleSheet, GetCheckProductPhone(product));
+            SetSamplingSheetProducerAddress(sampleSheet, GetCheckProductAddress(product));
+            SetSamplingSheetProducerLegalRep(sampleSheet, GetCheckProductContact(product));
+            SetSamplingSheetProducerPostCode(sampleSheet, GetCheckProductPostCode(product));
+            SetSamplingSheetProductName(sampleSheet, GetCheckProductName(product));
+            SetSamplingSheetProductType(sampleSheet, GetCheckProductDocType(obj));
+            SetSamplingSheetCheckProductId(sampleSheet, GetCheckProductId(product));
             // The check number is built from four parts, joined in this order: the two document
             // prefixes, then the two check-number parts. Changing the order changes the number
             // shown on the sheet.
-            SetCheckNum(sampleSheet, ConcatFourStrings(GetDocQz1(obj), GetDocQz2(obj), GetCheckNum1(obj), GetCheckNum2(obj)));
-            SetDocCcqk(sampleSheet, GetDocCcqk(obj));
-            SetProductCfzb(sampleSheet, GetProductCfzb(product));
-            SetCheckProductId(sampleSheet, GetProductId(product));
-            SetDocCydd(sampleSheet, GetDocCydd(obj));
-            SetDocCyfs(sampleSheet, GetDocCyfs(obj));
+            SetSamplingSheetCheckNum(sampleSheet, JoinFourText(GetCheckProductDocSignature1(obj), GetCheckProductDocSignature2(obj), GetCheckProductDocCheckNum1(obj), GetCheckProductDocCheckNum2(obj)));
+            SetSamplingSheetInspectionStatus(sampleSheet, GetCheckProductDocInspectionStatus(obj));
+            SetSamplingSheetSamplingBase(sampleSheet, GetCheckProductSamplingBase(product));
+            SetSamplingSheetCheckProductId(sampleSheet, GetCheckProductId(product));
+            SetSamplingSheetSamplingPlace(sampleSheet, GetCheckProductDocSamplingPlace(obj));
+            SetSamplingSheetSamplingMethod(sampleSheet, GetCheckProductDocSamplingMethod(obj));
             // The sampling base stores the quantity and its unit together in one field, not as two
             // separate fields.
-            SetDocCyjs(sampleSheet, ConcatObjects(GetDocCyjssl(obj), GetDocCyjsdw(obj)));
+            SetSamplingSheetSamplingBaseText(sampleSheet, JoinText(GetCheckProductDocSamplingBaseQuantity(obj), GetCheckProductDocSamplingBaseUnit(obj)));
             // The sampling quantity is also stored with its unit in one text field, so a reader
             // has to split it to get the number back.
-            SetDocCysl(sampleSheet, ConcatStrings(GetDocCysl(obj), GetDocCyslDw(obj)));
-            SetXkdjZh(sampleSheet, GetProductZh(product));
-            SetDocFzzt(sampleSheet, GetDocFyzt(obj));
-            SetProductGgxh(sampleSheet, GetProductGgxh(product));
-            SetProductName(sampleSheet, GetProductName(product));
-            SetProductType(sampleSheet, GetProductType(obj));
-            SetProductSb(sampleSheet, GetProductSb(product));
+            SetSamplingSheetSampleQuantity(sampleSheet, JoinTwoText(GetCheckProductDocSampleQuantity(obj), GetCheckProductDocSampleUnit(obj)));
+            SetSamplingSheetLicenseNo(sampleSheet, GetCheckProductLicenseNo(product));
+            SetSamplingSheetBranchName(sampleSheet, GetCheckProductDocStatus(obj));
+            SetSamplingSheetSpecification(sampleSheet, GetCheckProductSpecification(product));
+            SetSamplingSheetProductName(sampleSheet, GetCheckProductName(product));
+            SetSamplingSheetProductType(sampleSheet, GetCheckProductDocType(obj));
+            SetSamplingSheetBrand(sampleSheet, GetCheckProductBrand(product));
             // From here on, the fields for the inspected party come from checkObject. The fields
             // for the producer above come from product. Mixing up the two sources would put one
             // party's details on the other's lines.
-            SetSjdwMc(sampleSheet, GetObjectQymdmc(checkObject));
-            SetSjdwDhcz(sampleSheet, GetObjectDh(checkObject));
-            SetSjdwDz(sampleSheet, GetObjectDz(checkObject));
-            SetSjdwFr(sampleSheet, GetObjectFrfzr(checkObject));
-            SetSjdwLxr(sampleSheet, GetObjectLxr(checkObject));
-            SetSjdwYb(sampleSheet, GetObjectYb(checkObject));
+            SetSamplingSheetSampledUnitName(sampleSheet, GetCheckObjectEnterpriseName(checkObject));
+            SetSamplingSheetSampledUnitPhoneFax(sampleSheet, GetCheckObjectPhone(checkObject));
+            SetSamplingSheetSampledUnitAddress(sampleSheet, GetCheckObjectAddress(checkObject));
+            SetSamplingSheetSampledUnitLegalRep(sampleSheet, GetCheckObjectLegalPerson(checkObject));
+            SetSamplingSheetSampledUnitContact(sampleSheet, GetCheckObjectContact(checkObject));
+            SetSamplingSheetSampledUnitPostCode(sampleSheet, GetCheckObjectPostCode(checkObject));
             // The production date or batch, the place and the deadline are copied from the
             // document as they are.
-            SetDocScrqph(sampleSheet, GetDocScrqph(obj));
-            SetDocSydd(sampleSheet, GetDocSydd(obj));
-            SetDocSyjzrq(sampleSheet, GetDocSyjzrq(obj));
+            SetSamplingSheetProductionBatch(sampleSheet, GetCheckProductDocProductionBatch(obj));
+            SetSamplingSheetUsePlace(sampleSheet, GetCheckProductDocUsePlace(obj));
+            SetSamplingSheetProductionDate(sampleSheet, GetCheckProductDocProductionDate(obj));
             // The selling price is stored with its price unit in one field, the same way as the
             // quantity fields above.
-            SetDocXsdj(sampleSheet, ConcatObjects(GetDocXsdj(obj), GetDocXsdjDw(obj)));
-            SetProductZxbz(sampleSheet, GetProductZxbz(product));
-            SetDocZldj(sampleSheet, GetDocZldj(obj));
-            SetDocZlbzq(sampleSheet, GetDocZlbzq(obj));
+            SetSamplingSheetUnitPrice(sampleSheet, JoinText(GetCheckProductDocUnitPrice(obj), GetCheckProductDocUnitPriceCurrency(obj)));
+            SetSamplingSheetExecutedStandard(sampleSheet, GetCheckProductExecutedStandard(product));
+            SetSamplingSheetQualityGrade(sampleSheet, GetCheckProductDocQualityGrade(obj));
+            SetSamplingSheetQualityCertificate(sampleSheet, GetCheckProductDocQualityCertificate(obj));
         }
 
         /// <summary>
@@ -196,41 +196,41 @@ namespace App.Check.Doc
         {
             // The label is bound as well, so it shows a sheet value but gives the user no way to
             // edit it.
-            AddControlBinding(GetControlDataBindings(this.labelItem35), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(117878));
-            AddControlBinding(GetControlDataBindings(this.textItem24), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(21750));
-            AddControlBinding(GetControlDataBindings(this.textItem14), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(21848));
-            AddControlBinding(GetControlDataBindings(this.textItem23), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(115366));
-            AddControlBinding(GetControlDataBindings(this.textItem11), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(115450));
-            AddControlBinding(GetControlDataBindings(this.textItem21), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(22030));
-            AddControlBinding(GetControlDataBindings(this.textItem07), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(21924));
-            AddControlBinding(GetControlDataBindings(this.textItem22), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(112686));
-            AddControlBinding(GetControlDataBindings(this.textItem16), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(112672));
-            AddControlBinding(GetControlDataBindings(this.textItem19), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123624));
-            AddControlBinding(GetControlDataBindings(this.textItem12), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(112848));
-            AddControlBinding(GetControlDataBindings(this.textItem17), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(112898));
-            AddControlBinding(GetControlDataBindings(this.textItem08), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(112564));
-            AddControlBinding(GetControlDataBindings(this.textItem20), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(112552));
-            AddControlBinding(GetControlDataBindings(this.textItem18), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(112608));
-            AddControlBinding(GetControlDataBindings(this.textItem15), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(116474));
-            AddControlBinding(GetControlDataBindings(this.textItem13), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(112660));
-            AddControlBinding(GetControlDataBindings(this.textItem10), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123640));
-            AddControlBinding(GetControlDataBindings(this.textItem09), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(112910));
-            AddControlBinding(GetControlDataBindings(this.textItem06), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123652));
-            AddControlBinding(GetControlDataBindings(this.textItem04), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123668));
-            AddControlBinding(GetControlDataBindings(this.textItem05), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123684));
-            AddControlBinding(GetControlDataBindings(this.textItem03), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123700));
-            AddControlBinding(GetControlDataBindings(this.textItem02), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123716));
-            AddControlBinding(GetControlDataBindings(this.textItem01), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123906));
-            AddControlBinding(GetControlDataBindings(this.textItem30), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123750));
-            AddControlBinding(GetControlDataBindings(this.textItem28), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123766));
-            AddControlBinding(GetControlDataBindings(this.textItem29), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123782));
-            AddControlBinding(GetControlDataBindings(this.textItem27), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123798));
-            AddControlBinding(GetControlDataBindings(this.textItem26), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123814));
-            AddControlBinding(GetControlDataBindings(this.textItem25), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123830));
+            AddControlBinding(GetControlDataBindings(this.labelItem35), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(117878));
+            AddControlBinding(GetControlDataBindings(this.textItem24), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(21750));
+            AddControlBinding(GetControlDataBindings(this.textItem14), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(21848));
+            AddControlBinding(GetControlDataBindings(this.textItem23), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(115366));
+            AddControlBinding(GetControlDataBindings(this.textItem11), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(115450));
+            AddControlBinding(GetControlDataBindings(this.textItem21), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(22030));
+            AddControlBinding(GetControlDataBindings(this.textItem07), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(21924));
+            AddControlBinding(GetControlDataBindings(this.textItem22), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(112686));
+            AddControlBinding(GetControlDataBindings(this.textItem16), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(112672));
+            AddControlBinding(GetControlDataBindings(this.textItem19), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123624));
+            AddControlBinding(GetControlDataBindings(this.textItem12), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(112848));
+            AddControlBinding(GetControlDataBindings(this.textItem17), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(112898));
+            AddControlBinding(GetControlDataBindings(this.textItem08), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(112564));
+            AddControlBinding(GetControlDataBindings(this.textItem20), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(112552));
+            AddControlBinding(GetControlDataBindings(this.textItem18), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(112608));
+            AddControlBinding(GetControlDataBindings(this.textItem15), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(116474));
+            AddControlBinding(GetControlDataBindings(this.textItem13), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(112660));
+            AddControlBinding(GetControlDataBindings(this.textItem10), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123640));
+            AddControlBinding(GetControlDataBindings(this.textItem09), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(112910));
+            AddControlBinding(GetControlDataBindings(this.textItem06), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123652));
+            AddControlBinding(GetControlDataBindings(this.textItem04), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123668));
+            AddControlBinding(GetControlDataBindings(this.textItem05), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123684));
+            AddControlBinding(GetControlDataBindings(this.textItem03), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123700));
+            AddControlBinding(GetControlDataBindings(this.textItem02), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123716));
+            AddControlBinding(GetControlDataBindings(this.textItem01), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123906));
+            AddControlBinding(GetControlDataBindings(this.textItem30), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123750));
+            AddControlBinding(GetControlDataBindings(this.textItem28), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123766));
+            AddControlBinding(GetControlDataBindings(this.textItem29), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123782));
+            AddControlBinding(GetControlDataBindings(this.textItem27), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123798));
+            AddControlBinding(GetControlDataBindings(this.textItem26), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123814));
+            AddControlBinding(GetControlDataBindings(this.textItem25), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123830));
             // The two remark boxes are bound to separate sheet members, so each keeps its own
             // text.
-            AddControlBinding(GetControlDataBindings(this.memoRemarks1), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(123846));
-            AddControlBinding(GetControlDataBindings(this.memoRemarks2), GetValueByIndex(21264), this.sampleSheet, GetValueByIndex(21360));
+            AddControlBinding(GetControlDataBindings(this.memoRemarks1), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(123846));
+            AddControlBinding(GetControlDataBindings(this.memoRemarks2), ProvideValueByIndex(21264), this.sampleSheet, ProvideValueByIndex(21360));
         }
     }
 }

@@ -6,19 +6,16 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RENNETIA.Common;
-using RENNETIA.Components;
 using RENNETIA.Public;
-using DWWSIServiceCloud;
 using TelriRa;
 using System.Linq.Expressions;
-using RENNETIA.Check;
 
 namespace App.Check.Doc
 {
     /// <summary>
     /// 抽样单
     /// </summary>
-    public partial class CHOUYANGDANFormHN : DevExpress.XtraEditors.XtraForm
+    public partial class CHOUYANGDANForm : DevExpress.XtraEditors.XtraForm
     {
         internal static void RunStartupTasks()
         {

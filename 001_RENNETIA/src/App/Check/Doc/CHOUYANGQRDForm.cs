@@ -17,6 +17,7 @@ using App.Documents;
 using RENNETIA.Common;
 using RENNETIA.Public;
 using TelriRa;
+using RENNETIA;
 
 
 namespace App.Check.Doc
@@ -143,7 +144,7 @@ namespace App.Check.Doc
                     // Only the date part is stored, so every save on the same day records the same
                     // midnight value.
                     chouyangObject.ModifiedDate = DateTime.Now.Date;
-                    chouyangObject.ModifiedBy = SysPublicObj.CurrentUser.UserName;
+                    chouyangObject.ModifiedByName = SysPublicObj.CurrentUser.UserName;
                     chouyangObject.Version += 1;
                 }
                 else
@@ -154,7 +155,7 @@ namespace App.Check.Doc
                     chouyangObject.CreatedBy = SysPublicObj.CurrentUser.Code;
                     chouyangObject.ModifiedBy = SysPublicObj.CurrentUser.Code;
                     chouyangObject.ModifiedDate = DateTime.Now.Date;
-                    chouyangObject.ModifiedBy = SysPublicObj.CurrentUser.UserName;
+                    chouyangObject.ModifiedByName = SysPublicObj.CurrentUser.UserName;
                     chouyangObject.Version = 0;
                 }
                 // DWID is set on every save, not only on insert, so it always follows the current

@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using TelriRa;
+using RENNETIA;
 using RENNETIA.Common;
 using RENNETIA.Public;
 using Inspection.Check.Control;
@@ -20,7 +21,7 @@ namespace App.Check.Doc
     /// </summary>
     public class CheckProductDocEditForm : XtraForm
     {
-        private TelriRa.CheckDocObject _oneXCPSYSLWTJYXY;
+        private CheckDocObject _oneXCPSYSLWTJYXY;
 
         #region Designer 方法代码
         private System.ComponentModel.IContainer components;
@@ -92,7 +93,7 @@ namespace App.Check.Doc
 
             // All three lookups use the document's ID as the key value. The third lookup's result
             // is not kept.
-            _oneXCPSYSLWTJYXY = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckDocObject>(GetResourceString(21250), obj.ID);
+            _oneXCPSYSLWTJYXY = NHDBHelper.GetObjectByPropertyName<CheckDocObject>(GetResourceString(21250), obj.ID);
             TelriRa.CheckProduct oneCheckProduct = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckProduct>(GetResourceString(21250), obj.ID);
             NHDBHelper.GetObjectByPropertyName<TelriRa.CheckObjectForDoc>(GetResourceString(21250), obj.ID);
 
@@ -100,7 +101,7 @@ namespace App.Check.Doc
             // existing record keeps its stored values for these fields.
             if ((_oneXCPSYSLWTJYXY == null))
             {
-                _oneXCPSYSLWTJYXY = new TelriRa.CheckDocObject();
+                _oneXCPSYSLWTJYXY = new CheckDocObject();
                 _oneXCPSYSLWTJYXY.BZ = ("");
                 _oneXCPSYSLWTJYXY.CCYQ = ("");
                 _oneXCPSYSLWTJYXY.CZ = (RENNETIA.Public.SysPublicObj.DWInfo.CZ);
@@ -157,13 +158,13 @@ namespace App.Check.Doc
         {
             this.InitializeComponent();
 
-            _oneXCPSYSLWTJYXY = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckDocObject>(GetResourceString(21250), obj.ID);
+            _oneXCPSYSLWTJYXY = NHDBHelper.GetObjectByPropertyName<CheckDocObject>(GetResourceString(21250), obj.ID);
             TelriRa.CheckProduct oneCheckProduct = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckProduct>(GetResourceString(21250), obj.ID);
             NHDBHelper.GetObjectByPropertyName<TelriRa.CheckObjectForDoc>(GetResourceString(21250), obj.ID);
 
             if ((_oneXCPSYSLWTJYXY == null))
             {
-                _oneXCPSYSLWTJYXY = new TelriRa.CheckDocObject();
+                _oneXCPSYSLWTJYXY = new CheckDocObject();
                 _oneXCPSYSLWTJYXY.BZ = ("");
                 _oneXCPSYSLWTJYXY.CCYQ = ("");
                 _oneXCPSYSLWTJYXY.CPDJ = ("");
@@ -285,7 +286,7 @@ namespace App.Check.Doc
                 // The organization ID is set on every save, from the organization of the current
                 // session rather than from the stored record.
                 _oneXCPSYSLWTJYXY.DWID = RENNETIA.Public.SysPublicObj.DWInfo.DWID;
-                NHDBHelper.SaveOrUpdate<TelriRa.CheckDocObject>(_oneXCPSYSLWTJYXY);
+                NHDBHelper.SaveOrUpdate<CheckDocObject>(_oneXCPSYSLWTJYXY);
                 RENNETIA.Common.PublicObj.ShowMsg("保存成功！");
             }
             catch (System.Exception ex)

@@ -7,6 +7,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 
 using TelriRa;
+using RENNETIA;
 using RENNETIA.Common;
 using RENNETIA.Public;
 using App.Documents;
@@ -31,9 +32,9 @@ namespace App.Check.Doc
             InitializeComponent();
             // The notice, the check object and the product are all looked up by the same key, the
             // ID of the passed document.
-            NCPSJYPWTD = NHDBHelper.GetObjectByPropertyName<NcpDocument>("ID", obj.ID);
-            CheckObjectForDoc jcdxobj = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("ID", obj.ID);
-            CheckProduct cp = NHDBHelper.GetObjectByPropertyName<CheckProduct>("ID", obj.ID);
+            NCPSJYPWTD = NHDBHelper.GetObjectByPropertyName<NcpDocument>("DocID", obj.ID);
+            CheckObjectForDoc jcdxobj = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", obj.ID);
+            CheckProduct cp = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", obj.ID);
 
             // A notice not found in the database is created here with its text fields set to empty
             // strings, so the bound editors start blank rather than holding null.

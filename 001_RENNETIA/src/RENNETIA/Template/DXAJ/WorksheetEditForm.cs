@@ -42,7 +42,7 @@ namespace RENNETIA.Template.DXAJ
             //根据id查询结果集，循环生存树
             if (!string.IsNullOrEmpty(dxajID))
             {
-                IList<DocumentRecord> dxajwss = NHDBHelper.GetAll<DocumentRecord>("SQL_3474", dxajID);
+                IList<DocumentRecord> dxajwss = NHDBHelper.GetAll<DocumentRecord>("DXAJID", dxajID);
                 if (dxajwss != null && dxajwss.Count > 0)
                 {
                     foreach (TreeNode D1 in this.documentTree.Nodes)
@@ -104,9 +104,9 @@ namespace RENNETIA.Template.DXAJ
                 dxajws.WSFL = template.WSFL;
 
                 Hashtable hashtable = new Hashtable();
-                hashtable.Add("SQL_3474", dxajID);
-                hashtable.Add("SQL_2668", template.WSFL);
-                hashtable.Add("SQL_2680", template.WSMC);
+                hashtable.Add("DXAJID", dxajID);
+                hashtable.Add("WSFL", template.WSFL);
+                hashtable.Add("WSMC", template.WSMC);
                 IList<DocumentRecord> list = NHDBHelper.GetAllByProperty<DocumentRecord>(hashtable, null);
                 // The count is taken before the new record is saved, so it does not include
                 // itself. For example, with two existing records of the same category and type,

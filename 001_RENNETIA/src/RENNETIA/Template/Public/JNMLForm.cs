@@ -14,9 +14,9 @@ namespace RENNETIA.Template.Public
         /// <summary>
         /// 返回选取的项目列表
         /// </summary>
-        public List<TelriRa.PageModel> ReturnMLS = new List<TelriRa.PageModel>();
+        public List<TelriRa.JNML> ReturnMLS = new List<TelriRa.JNML>();
 
-        List<TelriRa.PageModel> mls;
+        List<TelriRa.JNML> mls;
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.SimpleButton btnOK;
@@ -34,7 +34,7 @@ namespace RENNETIA.Template.Public
         {
             // mls is created before InitializeComponent so it is never null, even if designer code
             // touches the form's state.
-            mls = new List<TelriRa.PageModel>();
+            mls = new List<TelriRa.JNML>();
 
             // InitializeComponent must run before the DataSource assignment below, since
             // gridControl1 does not exist until it is created there. Filling mls in between is
@@ -43,76 +43,76 @@ namespace RENNETIA.Template.Public
 
             // The order of these calls is the row order shown to the user and the order of
             // ReturnMLS, because the view does not allow sorting, grouping or filtering.
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23478), TM = LookupText(27570) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23484), TM = LookupText(27056) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23490), TM = LookupText(61204) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23496), TM = LookupText(61236) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23502), TM = LookupText(61270) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23508), TM = LookupText(61310) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23514), TM = LookupText(61340) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23520), TM = LookupText(61374) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23526), TM = LookupText(61398) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23532), TM = LookupText(61428) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23540), TM = LookupText(61452) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23548), TM = LookupText(61482) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23556), TM = LookupText(61530) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23564), TM = LookupText(61554) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23572), TM = LookupText(27812) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23580), TM = LookupText(61576) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23996), TM = LookupText(27086) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23588), TM = LookupText(27110) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23596), TM = LookupText(32346) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23604), TM = LookupText(32362) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23612), TM = LookupText(32332) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23620), TM = LookupText(2964) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23628), TM = LookupText(27136) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23636), TM = LookupText(61600) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23644), TM = LookupText(2856) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23652), TM = LookupText(27198) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23660), TM = LookupText(2910) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23668), TM = LookupText(27232) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23676), TM = LookupText(61622) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23684), TM = LookupText(61634) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23692), TM = LookupText(61660) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23700), TM = LookupText(61698) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23708), TM = LookupText(61722) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23716), TM = LookupText(61762) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23724), TM = LookupText(61784) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23732), TM = LookupText(61802) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23740), TM = LookupText(61820) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23748), TM = LookupText(61848) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23756), TM = LookupText(61868) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23764), TM = LookupText(61888) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23772), TM = LookupText(61910) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23780), TM = LookupText(61936) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23788), TM = LookupText(61968) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23796), TM = LookupText(61990) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23804), TM = LookupText(62016) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23812), TM = LookupText(62044) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23820), TM = LookupText(62070) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23828), TM = LookupText(27308) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23836), TM = LookupText(62096) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23844), TM = LookupText(62128) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23852), TM = LookupText(27250) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23860), TM = LookupText(27400) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23868), TM = LookupText(27452) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23876), TM = LookupText(27430) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23884), TM = LookupText(27480) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23892), TM = LookupText(27504) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23900), TM = LookupText(27516) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23908), TM = LookupText(27548) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23916), TM = LookupText(27600) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23924), TM = LookupText(62166) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23932), TM = LookupText(27652) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23940), TM = LookupText(27754) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23948), TM = LookupText(27780) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23956), TM = LookupText(62182) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23964), TM = LookupText(27612) });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23972), TM = LookupText(27736) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23478), TM = LookupText(27570) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23484), TM = LookupText(27056) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23490), TM = LookupText(61204) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23496), TM = LookupText(61236) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23502), TM = LookupText(61270) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23508), TM = LookupText(61310) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23514), TM = LookupText(61340) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23520), TM = LookupText(61374) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23526), TM = LookupText(61398) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23532), TM = LookupText(61428) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23540), TM = LookupText(61452) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23548), TM = LookupText(61482) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23556), TM = LookupText(61530) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23564), TM = LookupText(61554) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23572), TM = LookupText(27812) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23580), TM = LookupText(61576) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23996), TM = LookupText(27086) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23588), TM = LookupText(27110) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23596), TM = LookupText(32346) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23604), TM = LookupText(32362) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23612), TM = LookupText(32332) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23620), TM = LookupText(2964) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23628), TM = LookupText(27136) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23636), TM = LookupText(61600) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23644), TM = LookupText(2856) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23652), TM = LookupText(27198) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23660), TM = LookupText(2910) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23668), TM = LookupText(27232) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23676), TM = LookupText(61622) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23684), TM = LookupText(61634) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23692), TM = LookupText(61660) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23700), TM = LookupText(61698) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23708), TM = LookupText(61722) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23716), TM = LookupText(61762) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23724), TM = LookupText(61784) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23732), TM = LookupText(61802) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23740), TM = LookupText(61820) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23748), TM = LookupText(61848) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23756), TM = LookupText(61868) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23764), TM = LookupText(61888) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23772), TM = LookupText(61910) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23780), TM = LookupText(61936) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23788), TM = LookupText(61968) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23796), TM = LookupText(61990) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23804), TM = LookupText(62016) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23812), TM = LookupText(62044) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23820), TM = LookupText(62070) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23828), TM = LookupText(27308) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23836), TM = LookupText(62096) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23844), TM = LookupText(62128) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23852), TM = LookupText(27250) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23860), TM = LookupText(27400) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23868), TM = LookupText(27452) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23876), TM = LookupText(27430) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23884), TM = LookupText(27480) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23892), TM = LookupText(27504) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23900), TM = LookupText(27516) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23908), TM = LookupText(27548) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23916), TM = LookupText(27600) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23924), TM = LookupText(62166) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23932), TM = LookupText(27652) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23940), TM = LookupText(27754) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23948), TM = LookupText(27780) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23956), TM = LookupText(62182) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23964), TM = LookupText(27612) });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23972), TM = LookupText(27736) });
             // The last two entries have an empty TM, so callers must not assume every returned
             // item has text in that field.
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23980), TM = "" });
-            mls.Add(new TelriRa.PageModel() { NUM = LookupText(23988), TM = "" });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23980), TM = "" });
+            mls.Add(new TelriRa.JNML() { NUM = LookupText(23988), TM = "" });
 
             // The grid binds directly to mls, so ticking a box writes Checked on the same
             // PageModel objects that btnOK_Click later scans and that end up in ReturnMLS. Rows

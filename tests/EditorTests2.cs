@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using DCSoft.Writer.Controls;
+using DCSoft.Writer.Dom;
+using RENNETIA;
+using RENNETIA.Common;
+using RENNETIA.Public;
+using TelriRa;
+using Xunit;
+
+namespace Tests
+{
+    public class EditorTests2
+    {
+        static readonly System.Reflection.Assembly Client = typeof(PublicObj).Assembly;
+
+        static void SignIn()
+        {
+            TestDb.Create();
+            var unit = new BDWXX { DWMC = "市场监督管理局", DWID = "DW001" };
+            NHDBHelper.SaveOrUpdate((object)unit);
+            SysPublicObj.DWInfo = unit;
+            SysPublicObj.CurrentUser = new User { Code = "u01", UserName = "张三" };
+        }
+
+        static Form Open(string typeName, params object[] args)
+        {
+            var form = (Form)Activator.CreateInstance(Client.GetType(typeName), args);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static void Click(Form form, string itemName)
+        {
+            IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+            {
+                foreach (ToolStripItem item in items)
+                {
+                    yield return item;
+                    if (item is ToolStripDropDownItem menu)
+                        foreach (var sub in Items(menu.DropDownItems)) yield return sub;
+                }
+            }
+            Items(form.MainMenuStrip.Items).Single(i => i.Name == itemName).PerformClick();
+        }
+
+        static List<XTextInputFieldElement> Fields(WriterControl editor)
+        {
+            return editor.Document.Body.GetElementsByType(typeof(XTextInputFieldElement)).Cast<XTextInputFieldElement>().ToList();
+        }
+
+        // A document body in the editor's own format, Base64 as the records keep it.
+        static string Body(Action<WriterControl> write)
+        {
+            using (var editor = new WriterControl())
+            using (var ms = new MemoryStream())
+            using (var w = new StreamWriter(ms, Encoding.UTF8))
+            {
+                write(editor);
+                editor.ExecuteCommand("FileSave", false, w);
+                w.Flush();
+                return Convert.ToBase64String(ms.ToArray());
+            }
+        }
+
+        static XTextInputFieldElement Field(string attribute, string value)
+        {
+            var f = new XTextInputFieldElement { ID = Guid.NewGuid().ToString("N"), BackgroundText = value };
+            f.Attributes.SetValue(attribute, value);
+            return f;
+        }
+
+        [Fact]
+        public void TemplateEditFormOpensATemplateWithItsBodyAndItsSaveStopsAtTheHiddenCommandName()
+        {
+            SignIn();
+            string body = Body(e => { e.ExecuteCommand("InsertString", false, "当事人："); e.ExecuteCommand("InsertInputField", false, Field("fn", "DSR")); });
+            var template = new TelriRa.Template { WSFL = "ZHI_ZHAO", WSMC = "现场检查笔录", MBMC = "通用", MBText = body, Version = 1 };
+            NHDBHelper.SaveOrUpdate((object)template);
+
+            using (var form = Open("TemplateEditor.TemplateEditForm", template.ID))
+            {
+                Assert.EndsWith("ZHI_ZHAO现场检查笔录通用", form.Text);
+                var editor = Ui.Named<WriterControl>(form, "writerControl");
+                Assert.Equal("DSR", Fields(editor).Single().Attributes.GetValue("fn"));
+                Assert.StartsWith("当事人：", editor.Document.Body.Text);
+                // The save command's name is a hidden string (38896): the editor writes nothing,
+                // so the template is stored with an empty body and its version raised.
+                var boxes = Ui.Boxes(() => Click(form, "SaveMenuItem"), DialogResult.OK);
+                Assert.Single(boxes);
+                form.Close();
+            }
+            var saved = NHDBHelper.FindById<TelriRa.Template>(template.ID);
+            Assert.Equal(2, saved.Version);
+            Assert.True(string.IsNullOrEmpty(saved.MBText));
+            Assert.Equal("u01", saved.ModifiedBy);
+            Assert.Equal("张三", saved.ModifiedByName);
+            Assert.Equal(SysPublicObj.DWInfo.ID, saved.DWID);
+        }
+            [Fact]
+        public void WorksheetEditFormStopsAtItsTreeImagesWhichAreNotInTheRepository()
+        {
+            SignIn();
+            // The form's image list comes from its resources (not in the repository; the form gets
+            // the empty resource set): naming the first of three images fails.
+            var e = Assert.Throws<System.Reflection.TargetInvocationException>(() => Activator.CreateInstance(Client.GetType("RENNETIA.Template.DXAJ.WorksheetEditForm"), "case1"));
+            Assert.IsType<IndexOutOfRangeException>(e.InnerException);
+            Assert.Contains("SetKeyName", e.InnerException.StackTrace);
+        }
+
+        [Fact]
+        public void TemplatePickerListsTheTemplatesOfOneCategoryAndTypeAndReturnsThePickedOne()
+        {
+            SignIn();
+            NHDBHelper.SaveOrUpdate((object)new TelriRa.Template { WSFL = "分类一", WSMC = "文书1-1", MBMC = "通用", Version = 1 });
+            var picked = new TelriRa.Template { WSFL = "分类一", WSMC = "文书1-1", MBMC = "简易", Version = 1 };
+            NHDBHelper.SaveOrUpdate((object)picked);
+            NHDBHelper.SaveOrUpdate((object)new TelriRa.Template { WSFL = "分类一", WSMC = "文书1-2", MBMC = "其他", Version = 1 });
+            using (var picker = new TemplatePicker.TemplatePickerForm("分类一", "文书1-1"))
+            {
+                Ui.Modal<TemplatePicker.TemplatePickerForm>(() => picker.ShowDialog(), shown =>
+                {
+                    var list = Ui.Named<ListBox>(shown, "templateList");
+                    Assert.Equal(new[] { "简易", "通用" }, list.Items.Cast<string>().OrderBy(x => x));
+                    list.SelectedIndex = list.Items.IndexOf("简易");
+                    Ui.Named<Button>(shown, "buttonOK").PerformClick();
+                });
+                Assert.Equal(DialogResult.OK, picker.DialogResult);
+                Assert.Equal(picked.ID, picker.SelectedTemplateId);
+            }
+        }
+    }
+}
