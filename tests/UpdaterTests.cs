@@ -4,7 +4,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -14,15 +13,6 @@ namespace Tests
 {
     public class UpdaterTests
     {
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
         [Fact]
         public void DownloadsUnpacksAndBacksUpWhatItReplaces()
         {
@@ -42,7 +32,7 @@ namespace Tests
             string zip = Path.Combine(dir + "-srv.zip");
             ZipFile.CreateFromDirectory(pkg, zip);
 
-            int port = FreePort();
+            int port = Ui.FreePort();
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
