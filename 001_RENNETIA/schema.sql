@@ -22,6 +22,7 @@ CREATE TABLE CheckProduct (
     LXR nvarchar(4000) NULL,
     DH nvarchar(4000) NULL,
     CZ nvarchar(4000) NULL,
+    BZ nvarchar(4000) NULL,
     CreatedDate datetime NULL,
     CreatedBy nvarchar(4000) NULL,
     CreatedByName nvarchar(4000) NULL,
@@ -254,6 +255,8 @@ CREATE TABLE XCJCJBXX (
     CFJGJC nvarchar(4000) NULL,
     NF nvarchar(4000) NULL,
     XH int NULL,
+    CCYDM_DM nvarchar(4000) NULL,
+    LSGX_DM nvarchar(4000) NULL,
     ZFJGQC nvarchar(4000) NULL,
     ZFRY nvarchar(4000) NULL,
     ZFRY1 nvarchar(4000) NULL,
@@ -1105,5 +1108,55 @@ GO
 -- service1: update YB_ML set CX_ID=... where CX_ID=...
 CREATE TABLE YB_ML (
     CX_ID nvarchar(4000) NULL
+)
+GO
+
+-- Tools.GetWFFGByWFXWCode and the other legal-basis lookups: the FGYJ row whose NO is the violation code
+CREATE TABLE FGYJ (
+    NO nvarchar(50) PRIMARY KEY,
+    WFFG ntext NULL,
+    CFYJ ntext NULL,
+    CFZLJFD ntext NULL,
+    WFFGJITWNR ntext NULL,
+    CFYJJTWNR ntext NULL
+)
+GO
+
+-- SelectItemForm: the choices of one list (PropertyName), in IndexOrder
+CREATE TABLE CommonSelectItem (
+    ID nvarchar(50) PRIMARY KEY,
+    PropertyName nvarchar(4000) NULL,
+    ItemValue nvarchar(4000) NULL,
+    IndexOrder int NULL,
+    CreatedDate datetime NULL,
+    CreatedBy nvarchar(4000) NULL,
+    CreatedByName nvarchar(4000) NULL,
+    ModifiedDate datetime NULL,
+    ModifiedBy nvarchar(4000) NULL,
+    ModifiedByName nvarchar(4000) NULL,
+    DWID nvarchar(4000) NULL,
+    Version int NULL
+)
+GO
+
+-- RENNETIA.Public.RecordEditForm: the stored 违法情况 texts (BT title, NR text)
+CREATE TABLE WFQKDR (
+    ID nvarchar(50) PRIMARY KEY,
+    BT nvarchar(4000) NULL,
+    NR ntext NULL,
+    DWID nvarchar(4000) NULL,
+    CreatedDate datetime NULL,
+    CreatedBy nvarchar(4000) NULL,
+    CreatedByName nvarchar(4000) NULL,
+    ModifiedDate datetime NULL,
+    ModifiedBy nvarchar(4000) NULL,
+    ModifiedByName nvarchar(4000) NULL,
+    Version int NULL
+)
+GO
+
+-- ZenviRia.Common.CheckSN (SYS_SNHelper.SQL_SELECT_SN): the serial numbers the client's own services accept
+CREATE TABLE SYS_SN (
+    SN nvarchar(100) PRIMARY KEY
 )
 GO

@@ -102,15 +102,45 @@ namespace Tests
             Assert.Equal("张三", saved.ModifiedByName);
             Assert.Equal(SysPublicObj.DWInfo.ID, saved.DWID);
         }
-            [Fact]
-        public void WorksheetEditFormStopsAtItsTreeImagesWhichAreNotInTheRepository()
+        [Fact]
+        public void WorksheetEditFormListsAnArchivesDocumentsOpensRenamesAndDeletesThem()
         {
             SignIn();
-            // The form's image list comes from its resources (not in the repository; the form gets
-            // the empty resource set): naming the first of three images fails.
-            var e = Assert.Throws<System.Reflection.TargetInvocationException>(() => Activator.CreateInstance(Client.GetType("RENNETIA.Template.DXAJ.WorksheetEditForm"), "case1"));
-            Assert.IsType<IndexOutOfRangeException>(e.InnerException);
-            Assert.Contains("SetKeyName", e.InnerException.StackTrace);
+            string body = Body(e => { e.ExecuteCommand("InsertString", false, "当事人："); e.ExecuteCommand("InsertInputField", false, Field("fn", "DSR")); });
+            var record = new DXAJWS { DXAJID = "case1", WSFL = "分类一", WSMC = "文书1-1", WSSLMC = "文书1-1", WSNR = body, Version = 1 };
+            NHDBHelper.SaveOrUpdate((object)record);
+            // The editor of one archive (DXAJ) and its documents; nothing in the repository opens it,
+            // and its menu for a new document from a template (nodeMenu) is given to no node.
+            using (var form = Open("RENNETIA.Template.DXAJ.WorksheetEditForm", "case1"))
+            {
+                var tree = Ui.Named<TreeView>(form, "documentTree");
+                var node = tree.Nodes["分类一"].Nodes["文书1-1"].Nodes[record.ID];
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                void Menu(string item)
+                {
+                    typeof(TreeView).GetMethod("OnNodeMouseClick", flags).Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Right, 1, 0, 0) });
+                    node.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Name == item).PerformClick();
+                }
+                // A double-click opens the document in the case-document editor, with its field.
+                typeof(TreeView).GetMethod("OnNodeMouseDoubleClick", flags).Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 2, 0, 0) });
+                var editor = form.MdiChildren.Single();
+                Assert.Equal("文书1-1", editor.Text);
+                Assert.Equal("DSR", Fields(Ui.Named<WriterControl>(editor, "editorControl")).Single().Attributes.GetValue("fn"));
+                // Renamed, the record keeps the new name and the open window takes it.
+                Ui.Modal<RENNETIA.Template.Common.EditWSMCForm>(() => Menu("renameMenuItem"), dialog =>
+                {
+                    Ui.Named<TextBox>(dialog, "nameBox").Text = "文书1-1（补）";
+                    Ui.Named<Button>(dialog, "buttonOK").PerformClick();
+                });
+                Assert.Equal("文书1-1（补）", NHDBHelper.FindById<DXAJWS>(record.ID).WSSLMC);
+                Assert.Equal("文书1-1（补）", editor.Text);
+                // Deleted, once the user agrees: its window closes and the record goes.
+                Assert.Single(Ui.Boxes(() => Menu("deleteMenuItem"), DialogResult.OK));
+                Assert.Empty(form.MdiChildren);
+                Assert.Empty(tree.Nodes["分类一"].Nodes["文书1-1"].Nodes);
+                form.Close();
+            }
+            Assert.Null(NHDBHelper.FindById<DXAJWS>(record.ID));
         }
 
         [Fact]

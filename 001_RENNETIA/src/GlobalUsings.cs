@@ -13,4 +13,6 @@ global using CheckDocObject = TelriRa.XCPSYSLWTJYXYS;
 global using NcpDocument = TelriRa.NCPSJYPWTD;
 global using CheckDocRecord = TelriRa.ZLJDCCJGTZD;
 global using PageModel = TelriRa.JNML;
+global using InspectionBasicInfo = TelriRa.XCJCJBXX;
+global using EnforcementDocument = TelriRa.ZFWS;
 global using RenneTia = RENNETIA;

@@ -46,6 +46,7 @@ namespace TelriRa
 		protected string _DH = default(string);
 
 		protected string _CZ = default(string);
+		protected string _BZ = default(string);
 
 		/// <summary>
 		/// Stays DateTime.MinValue until set, so a record that was never stamped serializes with
@@ -294,6 +295,22 @@ namespace TelriRa
 			set
 			{
 				_CZ = value;
+			}
+		}
+
+		/// <summary>
+		/// 备注. BasicInfoQueryForm copies it into the product of a general-procedure case.
+		/// </summary>
+		[DataMember()]
+		public virtual string BZ
+		{
+			get
+			{
+				return _BZ;
+			}
+			set
+			{
+				_BZ = value;
 			}
 		}
 

@@ -126,6 +126,18 @@ namespace TelriRa
         }
 
         /// <summary>
+        /// CCYDM_DM (industry code), one of the four codes the exported documents' folder is named by
+        /// </summary>
+        [DataMember]
+        public virtual string CCYDM_DM { get; set; }
+
+        /// <summary>
+        /// LSGX_DM (affiliation code), one of the four codes the exported documents' folder is named by
+        /// </summary>
+        [DataMember]
+        public virtual string LSGX_DM { get; set; }
+
+        /// <summary>
         /// Full Name of Inspecting agency
         /// </summary>
         [DataMember]

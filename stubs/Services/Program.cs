@@ -99,13 +99,19 @@ namespace Services
 
         /// <summary>
         /// Services.exe PORT [VALUE ...]: the values are what GetUpdateInfo answers; the files of the
-        /// folder "files" beside the program are served at http://127.0.0.1:PORT+1/files/.
+        /// folder "files" beside the program are served at http://127.0.0.1:PORT+1/files/; the
+        /// supervision platform's contracts answer at http://127.0.0.1:PORT+2/ContractName; the cloud sync
+        /// services at http://127.0.0.1:PORT+3/ (CloudServer's paths); the upload and file services at
+        /// net.tcp://127.0.0.1:PORT+4/DWWS/.
         /// </summary>
         public static void Main(string[] args)
         {
             int port = int.Parse(args[0]);
             Start(port, new PCService(args.Skip(1).ToArray()));
             ServeFiles(port + 1, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files"));
+            PlatformService.Start(port + 2, new PlatformService());
+            new CloudServer().Start(port + 3);
+            UploadServer.Start(port + 4, new UploadService());
             Console.WriteLine("listening on http://127.0.0.1:" + args[0] + "/");
             Thread.Sleep(Timeout.Infinite);
         }

@@ -55,8 +55,16 @@ namespace System.Data.SqlServerCe
         }
 
         public override int ExecuteNonQuery() { using (var c = Prepared()) return c.ExecuteNonQuery(); }
-        // Null when the query returns no rows, as SQL CE does.
-        public override object ExecuteScalar() { using (var c = Prepared()) return c.ExecuteScalar(); }
+        // Null when the query returns no rows, as SQL CE does. SQLite hands every whole number back as Int64; SQL CE
+        // gives COUNT(*) and int columns as Int32, so a value that fits comes back as int.
+        public override object ExecuteScalar()
+        {
+            using (var c = Prepared())
+            {
+                object v = c.ExecuteScalar();
+                return v is long l && l >= int.MinValue && l <= int.MaxValue ? (object)(int)l : v;
+            }
+        }
         public new SqlCeDataReader ExecuteReader() { return (SqlCeDataReader)ExecuteDbDataReader(CommandBehavior.Default); }
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return new SqlCeDataReader(Prepared().ExecuteReader(behavior)); }
 

@@ -59,7 +59,7 @@ namespace DataGridForms
                     string str = selectedRow["yCBXJBXX_ID"].ToString();
                     // The record is deleted first, then its material entries by the same id; the
                     // id has its quotes doubled before it goes into the SQL text.
-                    NHDBHelper.DeleteById<TelriRa.CheckRecord>(str);
+                    NHDBHelper.DeleteById<CheckRecord>(str);
                     NHDBHelper.ExecuteNonQuery(string.Format("Delete YCBXJBBX_MaterialCollection Where YCBXJBXX_ID='{0}'", (object)str.Replace("'", "''")));
                     // Re-runs the query so the deleted row leaves the grid and row numbers are
                     // renumbered.

@@ -25,10 +25,11 @@ namespace DataUploadApp
             netTcpBinding.ReaderQuotas.MaxStringContentLength = 2147483647;
             netTcpBinding.ReceiveTimeout = new TimeSpan(0, 10, 0);
             netTcpBinding.SendTimeout = new TimeSpan(0, 10, 0);
-            EndpointAddress endpointAddress = new EndpointAddress(string.Format("net.tcp://{0}/DWWS/DWUpServer", "XFServerUrl"));
-            EndpointAddress endpointAddress2 = new EndpointAddress(string.Format("net.tcp://{0}/DWWS/FileService", "XFServerUrl"));
+            EndpointAddress endpointAddress = new EndpointAddress(string.Format("net.tcp://{0}/DWWS/DWUpServer", RENNETIA.Sync.SyncSettings.XFServerUrl));
+            EndpointAddress endpointAddress2 = new EndpointAddress(string.Format("net.tcp://{0}/DWWS/FileService", RENNETIA.Sync.SyncSettings.XFServerUrl));
             this.waitingForm = new LoadingForm();
             this.channelFactory = new ChannelFactory<IUploadService>(netTcpBinding);
+            RENNETIA.Sync.ServiceKnownTypes.Apply(this.channelFactory.Endpoint);
             this.uploadService = this.channelFactory.CreateChannel(endpointAddress);
             this.channelFactory2 = new ChannelFactory<ISFileServcie>(netTcpBinding);
             this.callback = this.channelFactory2.CreateChannel(endpointAddress2);
@@ -88,7 +89,7 @@ namespace DataUploadApp
                     bdwxx.QZ2 = downWorkUnits.QZ2;
                     bdwxx.XZQHJC = downWorkUnits.XZQHJC;
                     bdwxx.YB = downWorkUnits.YB;
-                    NHDBHelper.SaveOrUpdate(bdwxx);
+                    NHDBHelper.SaveOrUpdate((object)bdwxx);
                     var list2 = NHDBHelper.GetAll<DwInfo>();
                     if (list2.Count > 0)
                     {

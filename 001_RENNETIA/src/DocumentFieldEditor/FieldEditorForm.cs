@@ -331,7 +331,7 @@ namespace DocumentFieldEditor
                 string content = (string)ToBase64String(MemoryStreamToArray(stream));
                 SetTemplateMbText(template, content);
             }
-            RENNETIA.NHDBHelper.SaveOrUpdate<TelriRa.Template>(template);
+            RENNETIA.NHDBHelper.SaveOrUpdate((object)template);
             ShowMessage(ResolveResource(21428));
         }
 
@@ -341,7 +341,7 @@ namespace DocumentFieldEditor
         }
 
         /// <summary>
-        /// Runs when the form is shown and closes it at once.
+        /// Closes the form (the close menu item).
         /// </summary>
         private void OnFormShown(object sender, EventArgs e)
         {

@@ -33,9 +33,9 @@ namespace TemplateEditor2
                 TextLines.Dialogs.TextLinesDialog textDialog = new TextLines.Dialogs.TextLinesDialog(fieldName);
                 // A cancelled dialog or empty result leaves the field unchanged rather than
                 // clearing it.
-                if (ShowFormDialog(textDialog) == System.Windows.Forms.DialogResult.OK && !IsNullOrEmptyText(textDialog.ResultText))
+                if (ShowFormDialog(textDialog) == System.Windows.Forms.DialogResult.OK && !IsNullOrEmptyText(textDialog.Result))
                 {
-                    SetElementText(field, textDialog.ResultText);
+                    SetElementText(field, textDialog.Result);
                 }
             }
             else if (AreStringsEqual(fieldType, GetObjectById(55302)))
@@ -194,9 +194,9 @@ namespace TemplateEditor2
                 return;
             }
             // Text is inserted only when the dialog returned OK and produced non-empty text.
-            if (!IsNullOrEmptyText(textDialog.ResultText))
+            if (!IsNullOrEmptyText(textDialog.Result))
             {
-                ExecuteWriterCommand(DataBinder, GetObjectById(57486), false, textDialog.ResultText);
+                ExecuteWriterCommand(DataBinder, GetObjectById(57486), false, textDialog.Result);
             }
         }
 

@@ -18,10 +18,7 @@ using TemplateEditor2;
 using DCSoft.Writer;
 using DCSoft.Writer.Dom;
 using DCSoft.Writer.Controls;
-using DCSoft.Writer.Security;
-using DCSoft.Writer.Serialization;
 using DCSoft.Writer.Commands;
-using DCSoft.Writer.Data;
 using TelriRa;
 using RENNETIA.Common;
 
@@ -30,7 +27,6 @@ using DevExpress.XtraGrid.Views.Base;
 using NHibernate.Criterion;
 using NHibernate;
 using NHibernate.Type;
-using Aspose.Cells;
 
 
 

@@ -1,6 +1,5 @@
 namespace TemplateEditor2
 {
-    using DCSoft.Writer.Data;
     using DCSoft.Writer.Dom;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
@@ -265,7 +264,7 @@ namespace TemplateEditor2
             // this handler.
             if (GetVersion(currentDocument) == 0)
             {
-                AttachWriterEventHandler(DataBinder, new WriterEventHandler(ProcessInputFields));
+                AddWriterEventHandler(DataBinder, new WriterEventHandler(ProcessInputFields));
             }
         }
         /// <summary>
@@ -335,7 +334,7 @@ namespace TemplateEditor2
                     SetTemplateMbText(template, content);
                 }
             }
-            RENNETIA.NHDBHelper.SaveOrUpdate<TelriRa.Template>(template);
+            RENNETIA.NHDBHelper.SaveOrUpdate((object)template);
             ShowMessage(GetObjectById(21428));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -37,6 +37,7 @@ namespace WcfUploadClient
             binding.ReceiveTimeout = new TimeSpan(0, 10, 0);
             binding.SendTimeout = new TimeSpan(0, 10, 0);
             this.uploadFactory = new ChannelFactory<IUploadService>(binding);
+            RENNETIA.Sync.ServiceKnownTypes.Apply(this.uploadFactory.Endpoint);
             this.uploadAddress = new EndpointAddress(string.Format(GetLocalizedString(0x1FD4), GetLocalizedString(0x200C)));
             this.uploadService = this.uploadFactory.CreateChannel((EndpointAddress)this.uploadAddress);
             this.fileFactory = new ChannelFactory<ISFileServcie>(binding);

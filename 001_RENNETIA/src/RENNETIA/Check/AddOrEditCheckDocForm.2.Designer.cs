@@ -1,4 +1,4 @@
-namespace RenneTia.Check
+namespace RENNETIA.Check
 {
     public partial class AddOrEditCheckDocForm : DevExpress.XtraEditors.XtraForm
     {

@@ -13,22 +13,6 @@ namespace RENNETIA.Check
     public partial class AddOrEditCheckDocForm : DevExpress.XtraEditors.XtraForm
     {
 
-        /// <summary>
-        /// Must be assigned before the form loads. The bindings below capture this reference, so
-        /// assigning another document afterwards leaves every editor bound to the old one.
-        /// </summary>
-        TelriRa.CheckProductDoc currentDoc;
-
-        /// <summary>
-        /// Must be set before load. It becomes the only row of ProductGrid.
-        /// </summary>
-        TelriRa.CheckProduct currentProduct;
-
-        /// <summary>
-        /// Must be set before load. It becomes the only row of ObjectGrid.
-        /// </summary>
-        TelriRa.CheckObjectForDoc currentObject;
-
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void AddOrEditCheckDocForm_Load(System.Object a, EventArgs b)
         {

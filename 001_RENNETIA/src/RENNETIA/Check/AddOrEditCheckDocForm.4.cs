@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using RENNETIA.Public;
-using DWWSIServiceCloud;
 using TelriRa;
 using System;
 using System.Windows.Forms;
@@ -15,7 +14,7 @@ namespace RENNETIA.Check
         /// <summary>
         /// Opens the follow-up form for the kind named in candidateList. Each branch returns after
         /// showing its form, so at most one form opens per click. Only the kind compared at line 46
-        /// builds and shows a RecordEditForm.
+        /// builds and shows a CheckDocumentForm6.
         /// </summary>
         private void HandleSaveClick(object sender, EventArgs e)
         {
@@ -92,13 +91,13 @@ namespace RENNETIA.Check
                     SetLocationBzmc(record, GetProcessPdyj(docObject));
                 }
             }
-            AssignWsbh1(record, GetBaseXzqhjc(dJoueq2cZ4SmxMtYks8N()));
+            AssignWsbh1(record, GetBaseXzqhjc(GetCurrentUnit()));
             AssignWsbh2(record, GetCheckNum1(currentDoc));
-            AssignCfjg(record, GetBaseDwmc(dJoueq2cZ4SmxMtYks8N()));
+            AssignCfjg(record, GetBaseDwmc(GetCurrentUnit()));
             AssignCheckProductId(record, GetProductId(currentProduct));
             AssignCplb(record, GetProductType(currentProduct));
             AssignCysj(record, GetCheckDate(currentDoc));
-            AssignDh(record, GetBdwxDh(dJoueq2cZ4SmxMtYks8N()));
+            AssignDh(record, GetBdwxDh(GetCurrentUnit()));
             AssignDocId(record, GetDocId(currentDoc));
             AssignDsr(record, GetQymdmc(currentObject));
             // Which of the two labels is stored depends on the check object type. This type string
@@ -111,13 +110,13 @@ namespace RENNETIA.Check
             {
                 AssignDsrcw(record, ResolveLookup(64632));
             }
-            AssignDz(record, GetBdwxDz(dJoueq2cZ4SmxMtYks8N()));
+            AssignDz(record, GetBdwxDz(GetCurrentUnit()));
             AssignLxr(record, GetLxr(currentDoc));
             AssignProductName(record, GetProductName(currentProduct));
             AssignProductType(record, GetProductType(currentProduct));
             AssignScjg(record, GetJyjg(currentDoc));
             AssignJsyq(record, GetBzzbzz(currentDoc));
-            new RecordEditForm(record).Show();
+            new CheckDocumentForm6(record).Show();
         }
 
         /// <summary>
@@ -170,7 +169,7 @@ namespace RENNETIA.Check
         {
             SelectionDialog frm = new SelectionDialog();
             frm.ShowDialog();
-            ((ButtonEdit)sender).Text = frm.ggxh;
+            ((ButtonEdit)sender).Text = frm.SelectedValue;
         }
 
         /// <summary>
@@ -225,7 +224,7 @@ namespace RENNETIA.Check
 
         private void OnPickYpwgPressed(object sender, ButtonPressedEventArgs e)
         {
-            SelectionForm frm = new SelectionForm();
+            global::Inspection.Check.Control.SelectionForm frm = new global::Inspection.Check.Control.SelectionForm();
             frm.ShowDialog();
             StandardButton.Text = frm.SelectedValue;
         }

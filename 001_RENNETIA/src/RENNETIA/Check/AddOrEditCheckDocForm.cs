@@ -6,12 +6,10 @@ using RENNETIA.Public;
 using TelriRa;
 using DevExpress.XtraBars;
 using DevExpress.Utils;
-using RENNETIA.WebService;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DWWSIService;
 using DevExpress.XtraRichEdit;
-using Aspose.Cells;
 
 namespace RENNETIA.Check
 {
@@ -172,7 +170,7 @@ namespace RENNETIA.Check
             currentDoc = new CheckProductDoc();
             // The sampling unit comes from the current login info, so a new record always starts
             // with the signed-in user's unit.
-            SetDocCydw(currentDoc, GetBaseDwmc(UserInfo.GetCurrebtLoginInfo()));
+            SetDocCydw(currentDoc, GetBaseDwmc(GetCurrentUnit()));
             // The same current user's name is used both here and for the contact on the next line,
             // so both fields start identical.
             SetDocCyr(currentDoc, GetUserName(GetCurrentUser()));
@@ -195,8 +193,8 @@ namespace RENNETIA.Check
             this.lockButton.Enabled = false;
             // Both values here are taken from the current login info, so they reflect the
             // signed-in user at the moment the form is opened.
-            SetDocQz1(currentDoc, GetQz1(UserInfo.GetCurrebtLoginInfo()));
-            SetDocQz2(currentDoc, GetQz2(UserInfo.GetCurrebtLoginInfo()));
+            SetDocQz1(currentDoc, GetQz1(GetCurrentUnit()));
+            SetDocQz2(currentDoc, GetQz2(GetCurrentUnit()));
             // Filled from SysPublicObj.LocalizedText rather than from a lookup code like the
             // fields above.
             SetDocCheckNum1(currentDoc, SysPublicObj.LocalizedText);
@@ -215,13 +213,10 @@ namespace RENNETIA.Check
             currentDoc = obj;
             // An existing record can be locked, unlike a new one.
             this.lockButton.Enabled = true;
-            // The product is looked up by the document's own ID through GetDocId, not by a
-            // separate product key. The product and the sampled object are therefore found only
-            // when they are stored under the same ID as the document.
-            currentProduct = NHDBHelper.GetObjectByPropertyName<CheckProduct>("ID", GetDocId(obj));
-            // Uses the same ID as the product lookup above, so the document, its product and its
-            // sampled object share one identifier.
-            currentObject = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("ID", GetDocId(obj));
+            // The product is looked up by its DocID, which the save sets to the document's own ID.
+            currentProduct = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", GetDocId(obj));
+            // The sampled object is linked to the document the same way.
+            currentObject = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", GetDocId(obj));
             // A missing product row is not an error. The form falls back to a blank product, so
             // later code can rely on currentProduct never being null.
             if (currentProduct == null)

@@ -76,7 +76,7 @@ namespace RENNETIA.Check
         {
             ProductGrid.DataSource = null;
             CheckProduct newProduct = new CheckProduct();
-            newProduct.ProductId = product.ProductId;
+            newProduct.ID = product.ID;
             // Only the id carries over; every other product field starts from the CheckProduct
             // defaults. The grid is left unbound until it is next rebound, so the discarded
             // product is no longer shown.

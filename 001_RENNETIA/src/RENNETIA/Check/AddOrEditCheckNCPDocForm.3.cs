@@ -188,26 +188,26 @@ namespace RENNETIA.Check
             SetSummaryDz(record, GetDz(GetDwInfo()));
             SetSummaryLxr(record, GetDocWorkLxr(GetDwInfo()));
             SetSummaryProductName(record, GetProductName(product));
-            SetSummaryProductCategory(record, GetCheckProductType(product));
+            SetCheckProductInfoProductType(record, GetCheckProductType(product));
             SetSummaryDz(record, GetDz(GetDwInfo()));
 
             // The product and object reads above run before these null checks. These checks only
             // protect the detail and kind fields.
             if ((object)product != null)
             {
-                SetSummaryProductDetail(record, GetProductDetail(product));
+                SetCheckProductInfoBzmc(record, GetCheckProductCode(product));
             }
             if ((object)ObjectForDoc != null)
             {
                 // The object kind is mapped to one of two lookup values. Any value that does not
                 // match takes the second one.
-                if (AreStringsEqual(GetObjectKind(ObjectForDoc), ResolveLookupValue(21440)))
-                    SetSummaryObjectKind(record, ResolveLookupValue(64638));
+                if (AreStringsEqual(GetCheckObjectType2(ObjectForDoc), ResolveLookupValue(21440)))
+                    SetCheckProductInfoDsrcw(record, ResolveLookupValue(64638));
                 else
-                    SetSummaryObjectKind(record, ResolveLookupValue(64632));
+                    SetCheckProductInfoDsrcw(record, ResolveLookupValue(64632));
             }
 
-            ShowControl(new RecordEditForm(record));
+            ShowControl(new CheckDocumentForm6(record));
         }
 
         /// <summary>
@@ -234,17 +234,17 @@ namespace RENNETIA.Check
             RENNETIA.CheckObjectManage.CheckObjectForm checkObjectForm = new RENNETIA.CheckObjectManage.CheckObjectForm((string)GetCheckObjectType(Document));
             ShowAsDialog(checkObjectForm);
             // The dialog result is cast directly, so the object it returns must be a CheckObject.
-            item = (CheckObject)GetReturnObject(checkObjectForm);
+            item = (CheckObject)GetCheckObjectFormDsr(checkObjectForm);
 
-            SetObjectProperty1(ObjectForDoc, GetCheckObjectProperty1(item));
-            SetObjectProperty2(ObjectForDoc, GetCheckObjectProperty2(item));
-            SetObjectProperty3(ObjectForDoc, GetCheckObjectProperty3(item));
-            SetObjectProperty4(ObjectForDoc, GetCheckObjectProperty4(item));
-            SetObjectProperty5(ObjectForDoc, GetCheckObjectProperty5(item));
-            SetObjectProperty6(ObjectForDoc, GetCheckObjectProperty6(item));
-            SetObjectProperty7(ObjectForDoc, GetCheckObjectProperty7(item));
-            SetObjectProperty8(ObjectForDoc, GetCheckObjectProperty8(item));
-            SetObjectProperty9(ObjectForDoc, GetCheckObjectProperty9(item));
+            SetCheckObjectDocCz(ObjectForDoc, GetCheckObjectCz(item));
+            SetCheckObjectDocDh(ObjectForDoc, GetCheckObjectDh(item));
+            SetCheckObjectDocDz(ObjectForDoc, GetCheckObjectDz(item));
+            SetCheckObjectDocFrfzr(ObjectForDoc, GetCheckObjectFrfzr(item));
+            SetCheckObjectDocLxr(ObjectForDoc, GetCheckObjectLxr(item));
+            SetCheckObjectDocQymdmc(ObjectForDoc, GetCheckObjectQymdmc(item));
+            SetCheckObjectDocSfz(ObjectForDoc, GetCheckObjectSfz(item));
+            SetCheckObjectDocXb(ObjectForDoc, GetCheckObjectXb(item));
+            SetCheckObjectDocYb(ObjectForDoc, GetCheckObjectYb(item));
 
             // The data source is set to null before binding the one-item list. This makes the grid
             // rebind and show the changed fields.

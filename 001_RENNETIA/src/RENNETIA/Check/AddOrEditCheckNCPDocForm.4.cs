@@ -16,10 +16,10 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
-using RenneTia.CheckObjectManage;
-using RenneTia.Public;
+using RENNETIA.CheckObjectManage;
+using RENNETIA.Public;
 
-namespace RenneTia.Check
+namespace RENNETIA.Check
 {
     public partial class AddOrEditCheckNCPDocForm : XtraForm
     {
@@ -203,7 +203,7 @@ namespace RenneTia.Check
 
         internal static void DisposeForm(object form, bool disposing)
         {
-            ((XtraForm)form).Dispose(disposing);
+            ((AddOrEditCheckNCPDocForm)form).Dispose(disposing);
         }
 
         internal static object GetComboBoxEditProperties(object edit)

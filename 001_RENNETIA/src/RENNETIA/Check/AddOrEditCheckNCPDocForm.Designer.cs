@@ -18,12 +18,12 @@ namespace RENNETIA.Check
         {
             RENNETIA.Public.SelectionDialog form = new RENNETIA.Public.SelectionDialog();
             ShowAsDialog(form);
-            ((DevExpress.XtraEditors.ButtonEdit)sender).Text = form.returnStr;
+            ((DevExpress.XtraEditors.ButtonEdit)sender).Text = form.SelectedValue;
         }
 
         private void OnProductButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            Inspection.Check.Control.ZXSLForm zXSLForm = new Inspection.Check.Control.ZXSLForm();
+            global::Inspection.Check.Control.ZXSLForm zXSLForm = new global::Inspection.Check.Control.ZXSLForm();
             ShowAsDialog(zXSLForm);
             AttachmentButtonEdit.Text = zXSLForm.returnStr;
             OwnerComboBox.Text = zXSLForm.returnUnit;
@@ -32,11 +32,11 @@ namespace RENNETIA.Check
         private void RefreshObjectGrid(object sender, EventArgs e)
         {
             UpdateColumnVisibility();
-            if (IsEmptyText(GetObjectDepartment(ObjectForDoc)))
+            if (IsEmptyText(GetCheckObjectType2(ObjectForDoc)))
             {
                 return;
             }
-            if (GetObjectDepartment(ObjectForDoc) != GetControlText(DepartmentComboBox))
+            if (GetCheckObjectType2(ObjectForDoc) != GetControlText(DepartmentComboBox))
             {
                 SetGridDataSource(ObjectGrid, null);
                 TelriRa.CheckObjectForDoc objectForDoc = new TelriRa.CheckObjectForDoc();

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DWWSIServiceCloud;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -191,10 +190,10 @@ namespace RENNETIA.Check
             InitCheckedComboBox(TagsCheckedComboBox);
             Document = obj;
             SetControlEnabled(okButton, true);
-            // Both linked records are looked up by matching their Code to the document id. A
+            // Both linked records are looked up by matching their DocID to the document id. A
             // lookup that finds nothing returns null, which the checks below handle.
-            product = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckProduct>("Code", GetDocumentId(obj));
-            ObjectForDoc = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckObjectForDoc>("Code", GetDocumentId(obj));
+            product = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckProduct>("DocID", GetDocumentId(obj));
+            ObjectForDoc = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckObjectForDoc>("DocID", GetDocumentId(obj));
             // A missing product record is replaced with a blank one, so later code never sees a
             // null product.
             if (product == null)

@@ -347,10 +347,10 @@ namespace RENNETIA.Check
                             XtraMessageBox.Show("添加完成", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                     }
-                    else
-                    {
-                        XtraMessageBox.Show("请选择需要生成的记录", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    }
+                }
+                else
+                {
+                    XtraMessageBox.Show("请选择需要生成的记录", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
             catch (Exception ex)

@@ -137,10 +137,10 @@ namespace RENNETIA.Check
             TelriRa.CheckNCPProductDoc checkNCPProductDoc;
             TelriRa.CheckObjectForDoc checkObjectForDoc;
             TelriRa.CheckProduct checkProduct;
-            TelriRa.NcpDocument stpwtd;
-            TelriRa.CheckDocument zlaqjdcccygzd;
-            TelriRa.CheckDocObject xcpsyslwtjyxys;
-            TelriRa.CheckDocRecord zljdccjgtzd;
+            NcpDocument stpwtd;
+            CheckDocument zlaqjdcccygzd;
+            CheckDocObject xcpsyslwtjyxys;
+            CheckDocRecord zljdccjgtzd;
             try
             {
                 object focusedRows = gridView.GetFocusedRow();
@@ -161,10 +161,10 @@ namespace RENNETIA.Check
                             checkNCPProductDoc = NHDBHelper.FindById<TelriRa.CheckNCPProductDoc>(id);
                             checkObjectForDoc = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckObjectForDoc>("DocID", id);
                             checkProduct = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckProduct>("DocID", id);
-                            stpwtd = NHDBHelper.GetObjectByPropertyName<TelriRa.NcpDocument>("DocID", id);
-                            zlaqjdcccygzd = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckDocument>("DocID", id);
-                            xcpsyslwtjyxys = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckDocObject>("DocID", id);
-                            zljdccjgtzd = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckDocRecord>("DocID", id);
+                            stpwtd = NHDBHelper.GetObjectByPropertyName<NcpDocument>("DocID", id);
+                            zlaqjdcccygzd = NHDBHelper.GetObjectByPropertyName<CheckDocument>("DocID", id);
+                            xcpsyslwtjyxys = NHDBHelper.GetObjectByPropertyName<CheckDocObject>("DocID", id);
+                            zljdccjgtzd = NHDBHelper.GetObjectByPropertyName<CheckDocRecord>("DocID", id);
 
                             NHDBHelper.Delete(checkNCPProductDoc);
                             NHDBHelper.Delete(checkObjectForDoc);
@@ -201,7 +201,7 @@ namespace RENNETIA.Check
             TelriRa.CheckNCPProductDoc checkNCPProductDoc;
             TelriRa.CheckProduct checkProduct;
             TelriRa.CheckObjectForDoc checkObjectForDoc;
-            TelriRa.CheckRecord ybcxjbxx = null;
+            CheckRecord ybcxjbxx = null;
             try
             {
                 object focusedRows = gridView.GetFocusedRow();
@@ -221,16 +221,16 @@ namespace RENNETIA.Check
                             // is the same value as id.
                             checkObjectForDoc = NHDBHelper.GetObjectByPropertyName<TelriRa.CheckObjectForDoc>("DocID", checkNCPProductDoc.ID);
 
-                            ybcxjbxx = new TelriRa.CheckRecord();
+                            ybcxjbxx = new CheckRecord();
                             // A new CheckRecord gets a 32-character hex ID, which is a Guid with
                             // its dashes removed.
                             if (string.IsNullOrEmpty(ybcxjbxx.ID))
                                 ybcxjbxx.ID = Guid.NewGuid().ToString().Replace("-", "");
                             // SrcDocID keeps the link back to the source case. DSRID points at the
-                            // company record that is copied below with the same ID.
+                            // company record that is copied below with the same ID, when there is one.
                             ybcxjbxx.SrcDocID = checkNCPProductDoc.ID;
                             ybcxjbxx.DWID = checkNCPProductDoc.DWID;
-                            ybcxjbxx.DSRID = checkObjectForDoc.ID;
+                            ybcxjbxx.DSRID = checkObjectForDoc?.ID;
                             // Creator and modifier both come from the logged-in user, and both
                             // timestamps come from the local clock.
                             ybcxjbxx.CreatedBy = SysPublicObj.CurrentUser.UserName;
@@ -241,16 +241,16 @@ namespace RENNETIA.Check
                             ybcxjbxx.CFJGJC = RENNETIA.Public.SysPublicObj.DWInfo.CFJGJC;
                             // NF is taken from the case's CheckNum1.
                             ybcxjbxx.NF = checkNCPProductDoc.CheckNum1;
-                            // The query already adds 1 to MAX(XH), and the code adds 1 again to
-                            // the value returned. When objMax is null, XH stays 0.
+                            // The query already adds 1 to MAX(XH), so the value returned is the next
+                            // number. When objMax is null, XH stays 0.
                             object objMax = NHDBHelper.GetObjectMaxXH("SELECT (MAX(XH)+1) XH FROM YBCXJBXX");
                             int XH = 0;
                             if (objMax != null)
-                                XH = (int)objMax + 1;
+                                XH = (int)objMax;
                             ybcxjbxx.XH = XH;
                             // The record is saved before the product and company copies, and those
                             // copies refer to its ID or share an ID with it.
-                            NHDBHelper.SaveOrUpdate<TelriRa.CheckRecord>(ybcxjbxx);
+                            NHDBHelper.SaveOrUpdate<CheckRecord>(ybcxjbxx);
 
                             // The product is copied only when the case has one. The copy gets a
                             // fresh ID and is attached to the new record through DocID.
@@ -319,13 +319,12 @@ namespace RENNETIA.Check
                                 checkObject.Version = 0;
                                 NHDBHelper.SaveOrUpdate<TelriRa.CheckObject>(checkObject);
                             }
-                            XtraMessageBox.Show("请选择要纳入一般日常监督的记录！", "确认", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
-                    else
-                    {
-                        XtraMessageBox.Show("请选择要删除的记录！", "确认", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    }
+                }
+                else
+                {
+                    XtraMessageBox.Show("请选择要纳入一般日常监督的记录！", "确认", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
@@ -370,7 +369,8 @@ namespace RENNETIA.Check
                 }
                 // The sync window gets the chosen cases together with the current date range. The
                 // range is passed unchanged, without the extra day that DataLoad adds.
-                new WorkSync.SyncNet.NCPCJSyncForm(selectdictionarys, dtStart.DateTime, this.dtEnd.DateTime).Show();
+                // Left out until the WorkSync forms of issue #12 join the build:
+                // new WorkSync.SyncNet.NCPCJSyncForm(selectdictionarys, dtStart.DateTime, this.dtEnd.DateTime).Show();
             }
             catch (Exception ex)
             {

@@ -226,10 +226,10 @@ namespace RENNETIA.Check
                             {
                                 ybcx.XH = 0;
                             }
-                            // Links the new record to the inspected party by the party's own id.
-                            // The CheckObject saved below keeps that same id, so DSRID points at
-                            // it.
-                            ybcx.DSRID = zlm.ID;
+                            // Links the new record to the inspected party by the party's own id, when
+                            // there is one. The CheckObject saved below keeps that same id, so DSRID
+                            // points at it.
+                            ybcx.DSRID = zlm?.ID;
                             ybcx.DWID = doc.DWID;
                             ybcx.CreatedBy = Public.SysPublicObj.CurrentUser.UserName;
                             ybcx.CreatedDate = DateTime.Now;
@@ -308,10 +308,10 @@ namespace RENNETIA.Check
                             DevExpress.XtraEditors.XtraMessageBox.Show(GetString(30092), GetString(1340), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                     }
-                    else
-                    {
-                        DevExpress.XtraEditors.XtraMessageBox.Show(GetString(20296), GetString(1340), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    }
+                }
+                else
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(GetString(20296), GetString(1340), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
             catch (Exception ex)
@@ -343,7 +343,8 @@ namespace RENNETIA.Check
                 }
                 // The sync form receives the chosen documents together with the current date
                 // range, not the year filter.
-                new WorkSync.SyncNet.NYTRPSyncForm(data, this.dt_startTime.DateTime, this.dt_endTime.DateTime).Show();
+                // Left out until the WorkSync forms of issue #12 join the build:
+                // new WorkSync.SyncNet.NYTRPSyncForm(data, this.dt_startTime.DateTime, this.dt_endTime.DateTime).Show();
             }
             catch (Exception ex) {
                 Common.PublicObj.ShowError(ex);

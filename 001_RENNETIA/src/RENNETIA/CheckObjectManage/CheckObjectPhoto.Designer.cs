@@ -73,7 +73,8 @@ namespace RENNETIA.CheckObjectManage {
             SetModifiedByName(photo, GetUserName(GetCurrentUser()));
             // 编辑时间
             SetModifiedDate(photo, GetNow());
-            NHDBHelper.SaveOrUpdate<TelriRa.CheckObjectPhoto>(photo);
+            // The untyped SaveOrUpdate gives a new photo its ID (the mapping assigns none).
+            NHDBHelper.SaveOrUpdate((object)photo);
         }
 
         public void DeletePhoto() {

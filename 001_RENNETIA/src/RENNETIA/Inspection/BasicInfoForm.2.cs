@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Controls;
 
 using TelriRa;
 using RENNETIA.Public;
-using DWWSIServiceCloud;
 
 
 namespace RENNETIA.Inspection
@@ -41,10 +40,10 @@ namespace RENNETIA.Inspection
                 // Id is one of those keys, and this check runs before a new record is given its
                 // Id.
                 Hashtable ht = new Hashtable();
-                AddToTable(ht, "LocalBusinessName", GetSourceCode(basicInfo));
-                AddToTable(ht, "LocalAddress", GetCategoryCode(basicInfo));
-                AddToTable(ht, "LocalEnterpeiseType", GetNoteText(basicInfo));
-                AddToTable(ht, "LocalGMJDWebSite", GetSequenceNumber(basicInfo));
+                AddToTable(ht, "XZQHJC", GetSourceCode(basicInfo));
+                AddToTable(ht, "CFJGJC", GetCategoryCode(basicInfo));
+                AddToTable(ht, "NF", GetNoteText(basicInfo));
+                AddToTable(ht, "XH", GetSequenceNumber(basicInfo));
                 AddToTable(ht, LookupByIndex(9114), GetId(basicInfo));
                 if (NHDBHelper.CheckObjectIsExist<DocumentRecord2>(ht))
                 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using RENNETIA.Public;
+using PublicForm = RENNETIA.Public;
 using NHibernate.Criterion;
 using DevExpress.XtraEditors;
 using TelriRa;
@@ -148,7 +149,7 @@ namespace RENNETIA.Inspection
             sldwForm = new PublicForm.SLDWForm();
             if (sldwForm.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = sldwForm.DWMC;
+                ((ButtonEdit)sender).Text = sldwForm.SLDW;
             }
         }
 
@@ -158,7 +159,7 @@ namespace RENNETIA.Inspection
             sldwForm = new PublicForm.SLDWForm();
             if (sldwForm.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = sldwForm.DWMC;
+                ((ButtonEdit)sender).Text = sldwForm.SLDW;
             }
         }
 
@@ -168,7 +169,7 @@ namespace RENNETIA.Inspection
             connectionForm = new ConnectionForm();
             if (connectionForm.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = connectionForm.xsjg;
+                ((ButtonEdit)sender).Text = connectionForm.Selection;
             }
         }
 
@@ -178,7 +179,7 @@ namespace RENNETIA.Inspection
             connectionForm = new ConnectionForm();
             if (connectionForm.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = connectionForm.xsjg;
+                ((ButtonEdit)sender).Text = connectionForm.Selection;
             }
         }
 
@@ -188,7 +189,7 @@ namespace RENNETIA.Inspection
             sldwForm = new PublicForm.SLDWForm();
             if (sldwForm.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = sldwForm.DWMC;
+                ((ButtonEdit)sender).Text = sldwForm.SLDW;
             }
         }
 
@@ -197,9 +198,9 @@ namespace RENNETIA.Inspection
             SelectionDialog selectionDialog;
             selectionDialog = new SelectionDialog();
             // Unlike the other lookups, the result is copied even when the dialog is cancelled, so
-            // the field takes whatever value ggxh holds.
+            // the field takes whatever value SelectedValue holds.
             selectionDialog.ShowDialog();
-            ((ButtonEdit)sender).Text = selectionDialog.ggxh;
+            ((ButtonEdit)sender).Text = selectionDialog.SelectedValue;
         }
 
         private void BrowseScrqph(object sender, ButtonPressedEventArgs e)

@@ -27,13 +27,13 @@ namespace RENNETIA.Inspection
             {
                 // If nothing is found, basicInfo may still be null here, and OnFormLoad then
                 // treats the form as a new record.
-                basicInfo = NHDBHelper.FindById<TelriRa.DocumentRecord2>(id);
+                basicInfo = NHDBHelper.FindById<DocumentRecord2>(id);
             }
         }
 
         #region -- 变量 --
 
-        TelriRa.DocumentRecord2 basicInfo = null;
+        DocumentRecord2 basicInfo = null;
         TelriRa.CheckObject checkObject = null;
         IList<TelriRa.WorkflowRecord> itemRecords = null;
         IList<TelriRa.ProductForXCJC> productItems = null;
@@ -41,7 +41,7 @@ namespace RENNETIA.Inspection
 
         private System.ComponentModel.IContainer components;
         private SimpleButton saveButton;
-        private PanelControl topPanel;
+        private PanelControl memoPanel;
         private LabelControl topTitleLabel;
         private PanelControl bottomPanel;
         private LabelControl bottomLabel;
@@ -159,7 +159,7 @@ namespace RENNETIA.Inspection
             {
                 // New record defaults come from the officer's unit. GetDwInfo is called again for
                 // each field rather than cached.
-                basicInfo = new TelriRa.DocumentRecord2();
+                basicInfo = new DocumentRecord2();
                 SetNoteText(basicInfo, SysPublicObj.LocalizedText);
                 SetSourceCode(basicInfo, GetBaseSourceCode(GetDwInfo()));
                 SetCategoryCode(basicInfo, GetBaseCategoryCode(GetDwInfo()));

@@ -106,7 +106,7 @@ namespace RENNETIA.Inspection
                 // item and violation rows take this Id as their parent key, so it must exist
                 // before they are saved.
                 NHDBHelper.SaveOrUpdate(this.currentRecord);
-                (this.Owner as XCJCWSEditForm).InspectionId = this.currentRecord.Id;
+                (this.MdiParent as XCJCWSEditForm).InspectionId = this.currentRecord.Id;
                 if (productEntries != null)
                 {
                     foreach (ProductForXCJC document in productEntries)

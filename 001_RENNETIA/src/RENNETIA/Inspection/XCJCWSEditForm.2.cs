@@ -30,7 +30,7 @@ namespace RENNETIA.Inspection
                 if (sf.ShowDialog() == DialogResult.OK)
                 {
                     string dxajID = sf.returnID;
-                    IList<DocumentRecord> jsonList = NHDBHelper.GetAll<DocumentRecord>("from DXAJWS where DXAJID=?", dxajID);
+                    IList<DocumentRecord> jsonList = NHDBHelper.GetAll<DocumentRecord>("DXAJID", dxajID);
                     IList<AttachmentRecord> ws = new List<AttachmentRecord>();
                     foreach (var wsModel in jsonList)
                     {
@@ -56,7 +56,7 @@ namespace RENNETIA.Inspection
 
                     // The tree is refilled from every ZFWS row of this inspection. That includes
                     // rows issued earlier, not only the ones just copied.
-                    ws = NHDBHelper.GetAll<AttachmentRecord>("from ZFWS where PID=?", InspectionId);
+                    ws = NHDBHelper.GetAll<AttachmentRecord>("DocID", InspectionId);
                     if (ws != null && ws.Count > 0)
                     {
                         TreeNode node;
@@ -107,7 +107,7 @@ namespace RENNETIA.Inspection
                     DocumentInfo dxaJ = new DocumentInfo();
                     // The cause is taken from the first linked violation row only. With no rows it
                     // is an empty string.
-                    IList<WorkflowRecord> sxwf = NHDBHelper.GetAll<WorkflowRecord>("from SXWFForXCJC where PID=?", GetJbxxId(xcjcJbxx));
+                    IList<WorkflowRecord> sxwf = NHDBHelper.GetAll<WorkflowRecord>("PID", GetJbxxId(xcjcJbxx));
                     SetDxajAy(dxaJ, sxwf != null && sxwf.Count > 0 ? GetSxwfWfxw(sxwf[0]) : "");
                     SetDxajId(dxaJ, Guid.NewGuid().ToString().Replace("-", ""));
                     SetDxajZflb(dxaJ, "");
@@ -124,7 +124,7 @@ namespace RENNETIA.Inspection
                     IList<DocumentRecord> dxajwsList = new List<DocumentRecord>();
                     // Documents are read by the saved record's id, not by InspectionId. The two
                     // come from the same lookup.
-                    IList<AttachmentRecord> ws = NHDBHelper.GetAll<AttachmentRecord>("from ZFWS where PID=?", GetJbxxId(xcjcJbxx));
+                    IList<AttachmentRecord> ws = NHDBHelper.GetAll<AttachmentRecord>("DocID", GetJbxxId(xcjcJbxx));
                     if (ws != null && ws.Count > 0)
                     {
                         DocumentRecord dxajSave;

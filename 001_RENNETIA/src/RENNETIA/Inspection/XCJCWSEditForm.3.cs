@@ -42,14 +42,14 @@ namespace RENNETIA.Inspection
                 Directory.CreateDirectory(filename);
             }
 
-            IList<AttachmentRecord> attachments = NHDBHelper.GetAll<AttachmentRecord>("WHERE XCJCJBXXID=?", InspectionId);
+            IList<AttachmentRecord> attachments = NHDBHelper.GetAll<AttachmentRecord>("DocID", InspectionId);
             // One writer control is reused for every attachment; each LoadDocument replaces the
             // previous document before the save.
             var writer = new DCSoft.Writer.Controls.WriterControl();
             foreach (var attachment in attachments)
             {
-                // NR holds the document as Base64 text and is decoded before loading.
-                using (var input = new MemoryStream(Convert.FromBase64String(attachment.NR)))
+                // WSNR holds the document as Base64 text and is decoded before loading.
+                using (var input = new MemoryStream(Convert.FromBase64String(attachment.WSNR)))
                 {
                     writer.LoadDocument(input, "Word2N");
                 }
@@ -59,9 +59,9 @@ namespace RENNETIA.Inspection
                 using (var output = new MemoryStream())
                 using (var streamWriter = new StreamWriter(output, Encoding.Default))
                 {
-                    // Each file is named after the attachment's SLMC with a ".wf" extension, so
-                    // two attachments with the same SLMC write to the same path.
-                    parameter.FileName = string.Concat(filename, @"\", attachment.SLMC, ".wf");
+                    // Each file is named after the attachment's WSSLMC with a ".wf" extension, so
+                    // two attachments with the same WSSLMC write to the same path.
+                    parameter.FileName = string.Concat(filename, @"\", attachment.WSSLMC, ".wf");
                     writer.ExecuteCommand("FileSave", false, parameter);
                 }
             }
@@ -72,9 +72,9 @@ namespace RENNETIA.Inspection
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && evel6VJDfA != null)
+            if (disposing && components != null)
             {
-                evel6VJDfA.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -10,7 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 
-namespace RenneTia.Inspection
+namespace RENNETIA.Inspection
 {
     public partial class XCJCWSEditForm : DevExpress.XtraEditors.XtraForm
     {
@@ -133,7 +133,7 @@ namespace RenneTia.Inspection
 
         internal static void DisposeForm(object form, bool disposing)
         {
-            ((XtraForm)form).Dispose(disposing);
+            ((XCJCWSEditForm)form).Dispose(disposing);
         }
 
         /// <summary>

@@ -159,7 +159,7 @@ namespace RENNETIA.Inspection
             this.editButton.LargeGlyph = ((System.Drawing.Image)(resources.GetObject((string)LookupObjectById(28042))));
             this.editButton.Name = (string)LookupObjectById(28102);
             this.editButton.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.editButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EditButtonClick);
+            this.editButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowBasicInfo_ItemClick);
             // 
             // addButton
             // 
@@ -169,7 +169,7 @@ namespace RENNETIA.Inspection
             this.addButton.LargeGlyph = ((System.Drawing.Image)(resources.GetObject((string)LookupObjectById(28202))));
             this.addButton.Name = (string)LookupObjectById(28262);
             this.addButton.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.addButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AddButtonClick);
+            this.addButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AddDocument_ItemClick);
             // 
             // createRecordsButton
             // 
@@ -256,7 +256,7 @@ namespace RENNETIA.Inspection
             SetAllowDockRight(GetDockPanelOptions(this.itemDockPanel), false);
             SetAllowDockTop(GetDockPanelOptions(this.itemDockPanel), false);
             SetAllowFloating(GetDockPanelOptions(this.itemDockPanel), false);
-            SetFloatOnDblClick(GetDockPanelOptions(this.itemDockPanel), false);
+            SetFloatOnDoubleClick(GetDockPanelOptions(this.itemDockPanel), false);
             SetShowCloseButton(GetDockPanelOptions(this.itemDockPanel), false);
             SetShowMaximizeButton(GetDockPanelOptions(this.itemDockPanel), false);
             this.itemDockPanel.OriginalSize = new System.Drawing.Size(242, 200);
@@ -313,13 +313,13 @@ namespace RENNETIA.Inspection
             this.ItemTree.SelectedImageIndex = 0;
             this.ItemTree.Size = new System.Drawing.Size(234, 578);
             this.ItemTree.TabIndex = 1;
-            AddNodeMouseClickHandler(this.ItemTree, new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.OnTreeNodeSelect));
+            AddNodeMouseClickHandler(this.ItemTree, new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.ItemTree_NodeMouseClick));
             AddNodeMouseDoubleClickHandler(this.ItemTree, new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.OnTreeNodeMouseClick));
             // 
             // imageList
             // 
             this.imageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject((string)LookupObjectById(29080))));
-            SetImageListTransparentColor(this.imageList, GetDefaultTransparentColor());
+            SetImageListTransparentColor(this.imageList, GetTransparentColor());
             this.imageList.Images.SetKeyName(0, (string)LookupObjectById(29128));
             this.imageList.Images.SetKeyName(1, (string)LookupObjectById(29142));
             this.imageList.Images.SetKeyName(2, (string)LookupObjectById(32740));
@@ -379,7 +379,7 @@ namespace RENNETIA.Inspection
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = (string)LookupObjectById(32788);
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.OnFormLoad);
+            this.Load += new System.EventHandler(this.XCJCWSEditForm_Load);
             this.checkItemContextMenu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dockManager)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();

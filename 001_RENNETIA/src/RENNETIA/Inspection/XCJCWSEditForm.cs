@@ -12,8 +12,8 @@ namespace RENNETIA.Inspection
         public string InspectionId;
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraBars.Docking.DockManager dockManager;
-        private DevExpress.XtraBars.Docking.DockPanel dockPanel;
-        private DevExpress.XtraBars.Docking.ControlContainer dockPanelContainer;
+        private DevExpress.XtraBars.Docking.DockPanel itemDockPanel;
+        private DevExpress.XtraBars.Docking.ControlContainer itemPanelContainer;
         private DevExpress.XtraTabbedMdi.XtraTabbedMdiManager tabbedMdiManager;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;
         private DevExpress.XtraBars.BarDockControl barDockControlBottom;
@@ -21,23 +21,23 @@ namespace RENNETIA.Inspection
         private DevExpress.XtraBars.BarDockControl barDockControlRight;
         private DevExpress.XtraBars.BarManager barManager;
         private DevExpress.XtraBars.Bar statusBar;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem;
-        private System.Windows.Forms.ContextMenuStrip RootContextMenu;
-        private System.Windows.Forms.ToolStripMenuItem rootMenuItem;
+        private DevExpress.XtraBars.BarStaticItem statusItem;
+        private System.Windows.Forms.ContextMenuStrip checkItemContextMenu;
+        private System.Windows.Forms.ToolStripMenuItem addCheckItemMenuItem;
         private System.Windows.Forms.TreeView ItemTree;
         private System.Windows.Forms.ContextMenuStrip ItemContextMenu;
-        private DevExpress.XtraBars.Bar toolBar;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem2;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem3;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem4;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem5;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem6;
-        private System.Windows.Forms.ToolStripMenuItem itemMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem itemMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem itemMenuItem3;
-        private System.Windows.Forms.ImageList treeImageList;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem7;
+        private DevExpress.XtraBars.Bar mainMenuBar;
+        private DevExpress.XtraBars.BarButtonItem editButton;
+        private DevExpress.XtraBars.BarButtonItem addButton;
+        private DevExpress.XtraBars.BarButtonItem openOwnerFormButton;
+        private DevExpress.XtraBars.BarButtonItem exportButton;
+        private DevExpress.XtraBars.BarButtonItem saveButton;
+        private DevExpress.XtraBars.BarButtonItem createRecordsButton;
+        private System.Windows.Forms.ToolStripMenuItem treeItemMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem closeFormsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editItemMenuItem;
+        private System.Windows.Forms.ImageList imageList;
+        private DevExpress.XtraBars.BarButtonItem optionButton;
 
         public XCJCWSEditForm()
         {
@@ -73,7 +73,7 @@ namespace RENNETIA.Inspection
             // Runs before the stored records are read, so the tree is only filled once this query
             // has been issued for the record.
             RunSelectQuery(LookupObjectById(32214));
-            var records = NHDBHelper.GetAll<AttachmentRecord>("jbxxID", InspectionId);
+            var records = NHDBHelper.GetAll<AttachmentRecord>("DocID", InspectionId);
             if (records == null || records.Count <= 0)
             {
                 return;
@@ -132,15 +132,15 @@ namespace RENNETIA.Inspection
             // empty, does nothing after the window search.
             if (!string.IsNullOrEmpty(templateId) && string.IsNullOrEmpty(documentId))
             {
-                Template template = NHDBHelper.FindById<Template>(templateId);
+                TelriRa.Template template = NHDBHelper.FindById<TelriRa.Template>(templateId);
                 AttachmentRecord obj = new AttachmentRecord();
                 SetWsRecordMc(obj, GetTemplateMc(template));
                 SetWsRecordFl(obj, GetTemplateFl(template));
                 //查询已有的同类文书
                 System.Collections.Hashtable properties = new System.Collections.Hashtable();
-                properties.Add("jbxxID", jbxxId);
-                properties.Add("zfwsLXId", GetTemplateFl(template));
-                properties.Add("ZFLXKey", GetTemplateMc(template));
+                properties.Add("DocID", jbxxId);
+                properties.Add("WSFL", GetTemplateFl(template));
+                properties.Add("WSMC", GetTemplateMc(template));
                 var templateList = NHDBHelper.GetAllByProperty<AttachmentRecord>(properties);
                 // Numbering counts existing records of the same record, type and name: with none
                 // the title is the template name alone, and with two already stored it becomes the
@@ -159,7 +159,7 @@ namespace RENNETIA.Inspection
                 // also becomes the tree node's Name.
                 SetWsRecordId(obj, guid.ToString().Replace("-", ""));
                 SetWsRecordNr(obj, GetTemplateText(template));
-                obj.jbxxID = jbxxId;
+                obj.DocID = jbxxId;
                 object user = GetCurrentUser();
                 SetWsRecordModifiedBy(obj, GetUserCode(user));
                 SetWsRecordModifiedByName(obj, GetUserName(user));
@@ -226,7 +226,7 @@ namespace RENNETIA.Inspection
             // unchanged.
             if (node.Level == 0)
             {
-                node.ContextMenuStrip = this.RootContextMenu;
+                node.ContextMenuStrip = this.checkItemContextMenu;
             }
         }
 

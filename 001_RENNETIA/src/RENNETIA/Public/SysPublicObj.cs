@@ -28,6 +28,12 @@ namespace RENNETIA.Public
             set { SysPublicObj.dwInfo = value; }
         }
 
+        /// <summary>
+        /// The selection of the editor the template-choosing form works in (TemplateEditor2); written
+        /// from that caller, which reads it and sets it nowhere, so it stays null.
+        /// </summary>
+        public static DCSoft.Writer.Dom.XTextSelection Selection;
+
         private static TelriRa.User currentUser;
         /// <summary>
         /// 当前登陆用户

@@ -24,5 +24,45 @@ namespace RENNETIA.Public
             TelriRa.User user = NHDBHelper.GetObjectByPropertyName<TelriRa.User>("UserName", userName);
             return user == null ? "" : user.ZJH;
         }
+
+        /// <summary>
+        /// Offers the users' names as the officers (执法人员) to check; the checked names are the
+        /// edit's value, joined by its separator. Written from its callers, which read that value
+        /// as names separated by ',' and look each up with GetUserZjhByName.
+        /// </summary>
+        public static void CreateZFRYChkBox(DevExpress.XtraEditors.CheckedComboBoxEdit edit)
+        {
+            edit.Properties.Items.Clear();
+            foreach (TelriRa.User user in NHDBHelper.GetAll<TelriRa.User>())
+            {
+                edit.Properties.Items.Add(user.UserName);
+            }
+        }
+
+        /// <summary>
+        /// The text without the line breaks ("\r\n") at its end; null stays null. Written from its
+        /// caller, the on-the-spot penalty print, which fits the text into a box.
+        /// </summary>
+        public static string RemoveEndRN(string text)
+        {
+            return text == null ? null : text.TrimEnd('\r', '\n');
+        }
+
+        /// <summary>
+        /// Shows the value in the combo box: the item equal to it is selected, a value that is not
+        /// among the items is shown as typed.
+        /// </summary>
+        public static void SetSelectItemValue(DevExpress.XtraEditors.ComboBoxEdit comboBox, string value)
+        {
+            comboBox.EditValue = value;
+        }
+
+        /// <summary>
+        /// The seconds since 1970-01-01 (UTC), which the callers store as a record's version.
+        /// </summary>
+        public static int GetTimestamp()
+        {
+            return (int)(System.DateTime.UtcNow - new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc)).TotalSeconds;
+        }
     }
 }

@@ -23,5 +23,14 @@ namespace RENNETIA.Public
             }
             return ChineseDigits[number / 10] + "十" + (number % 10 == 0 ? "" : ChineseDigits[number % 10]);
         }
+
+        /// <summary>
+        /// Writes an item number in Chinese numerals, as DigitToChinese does: the numbered penalty
+        /// terms read "一、...；二、...". Written from its caller (NumberedItemEvent).
+        /// </summary>
+        public static string NumToUpper(int number)
+        {
+            return DigitToChinese(number);
+        }
     }
 }

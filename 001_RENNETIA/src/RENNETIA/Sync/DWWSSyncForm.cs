@@ -30,8 +30,8 @@ namespace RENNETIA.Sync
             // inclusive.
             this.dteTimeS.DateTime = DateTime.Now.Date.AddDays(-30);
 
-            // Set on load, so every sync screen receives the same supplier identifier.
-            strGysUID = "SUPPLIER_UID_PLACEHOLDER";
+            // Set on load, so every sync screen receives the same server address (the setting CloudServerUrl).
+            strGysUID = SyncSettings.CloudServerUrl;
         }
 
         private void btnYBCXSync_Click(object sender, EventArgs e)

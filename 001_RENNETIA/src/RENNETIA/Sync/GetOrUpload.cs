@@ -47,6 +47,7 @@ namespace RENNETIA.Sync
             binding.Security.Mode = BasicHttpSecurityMode.None;
             addr = new EndpointAddress(string.Format("http://{0}/DWWSIServiceCloud/CheckUsed.svc", ip));
             factory = new ChannelFactory<DWWSCloudSync.ICheckUsed>(binding);
+            ServiceKnownTypes.Apply(factory.Endpoint);
             client = factory.CreateChannel(addr);
             unitKey = "";
             code = sn;
@@ -81,7 +82,7 @@ namespace RENNETIA.Sync
                     l.QZ2 = u.QZ2;
                     l.XZQHJC = u.XZQHJC;
                     l.YB = u.YB;
-                    NHDBHelper.SaveOrUpdate<DwInfo>(l);
+                    NHDBHelper.SaveOrUpdate((object)l);
                 }
                 
             }
@@ -98,7 +99,7 @@ namespace RENNETIA.Sync
                 var u = this.client.GetUsers(unitKey);
                 if (u != null && u.Count > 0)
                 {
-                    NHDBHelper.ExecuteScalar("delete User");
+                    NHDBHelper.ExecuteScalar("delete [User]");
                     foreach (var item in u)
                     {
                         NHDBHelper.Save<User>(item);

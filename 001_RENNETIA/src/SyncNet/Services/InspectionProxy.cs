@@ -14,7 +14,12 @@ namespace SyncNet.Services
         /// The channel is created once per proxy instance and shared by every call below, so one
         /// instance reuses a single service connection rather than opening one per request.
         /// </summary>
-        private RENNETIA.SyncNet.SV.IXCJCService proxy = RedMethodIXCJCService();
+        private RENNETIA.SyncNet.SV.IXCJCService proxy;
+
+        public InspectionProxy()
+        {
+            proxy = GetProxy();
+        }
         /// <summary>
         /// CheckAndDownloadXCJCJBXX
         /// </summary>

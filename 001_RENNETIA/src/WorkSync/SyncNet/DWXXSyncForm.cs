@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using RENNETIA;
 using RENNETIA.Public;
 using RENNETIA.SyncNet.SV;
 using TelriRa;
@@ -225,9 +226,8 @@ namespace WorkSync.SyncNet
 
                 SetShowInfo4("完成同步>>>>>>>>>>>");
 
-                // This delegate is called directly, not through Invoke, so the prompt is raised
-                // from the sync thread before the window closes.
-                setshowinfo2("同步完成！");
+                // The prompt is raised on the UI thread before the window closes.
+                SetShowInfo5("同步完成！");
                 SetShowInfo3(string.Empty);
             }
             catch (Exception)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
+using RENNETIA;
 using RENNETIA.Common;
 
 namespace WorkSync.SyncNet
@@ -98,7 +99,7 @@ namespace WorkSync.SyncNet
 
             foreach (var item in dic)
             {
-                var jbxx = NHDBHelper.FindById<TelriRa.BasicInfo>(item.Key);
+                var jbxx = NHDBHelper.FindById<BasicInfo>(item.Key);
 
                 if (jbxx == null)
                 {
@@ -150,9 +151,9 @@ namespace WorkSync.SyncNet
                 }
 
                 // 同步文书数据
-                foreach (var item3 in NHDBHelper.GetAll<TelriRa.AttachmentRecord>("from ZFWS where BHJBXXID=?", item.Key))
+                foreach (var item3 in NHDBHelper.GetAll<AttachmentRecord>("DocID", item.Key))
                 {
-                    TelriRa.AttachmentRecord wsUpdate = bhsvproxy.CheckAndDownloadZFWS(item3.ID, item3.Version, SyncPublic.GetAccessToken());
+                    AttachmentRecord wsUpdate = bhsvproxy.CheckAndDownloadZFWS(item3.ID, item3.Version, SyncPublic.GetAccessToken());
 
                     if (wsUpdate == null)
                     {
@@ -175,7 +176,7 @@ namespace WorkSync.SyncNet
             {
                 List<string> bhjbxxguids = bhjbxxids.ToList();
 
-                foreach (TelriRa.BasicInfo jbxxTemp in NHDBHelper.GetAllBetweenDate<TelriRa.BasicInfo>(_JYRQStart, _JYRQEnd))
+                foreach (BasicInfo jbxxTemp in NHDBHelper.GetAllBetweenDate<BasicInfo>(_JYRQStart, _JYRQEnd))
                 {
                     // Remove drops only the first match, so a duplicate ID from the server would
                     // still be downloaded once more.
@@ -216,9 +217,7 @@ namespace WorkSync.SyncNet
 
 
             setTextBox("【程序执行结束】数据同步完成");
-            // Called directly, this runs PublicObj.ShowMsg on the worker thread rather than
-            // through Invoke.
-            _ShowMsg.Invoke("同步数据完成。");
+            textBox1.Invoke(_ShowMsg, new object[] { "同步数据完成。" });
         }
 
         protected override void Dispose(bool disposing)

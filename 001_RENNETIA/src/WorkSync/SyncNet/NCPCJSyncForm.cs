@@ -7,6 +7,7 @@ using WorkSync.SyncNet;
 using TelriRa;
 using System.Collections.Generic;
 using System.Linq;
+using RENNETIA;
 
 namespace WorkSync.SyncNet
 {
@@ -104,9 +105,11 @@ namespace WorkSync.SyncNet
                 //*************************产品检测记录单*************************************//
                 CheckNCPProductDoc ckncpdoc = NHDBHelper.FindById<CheckNCPProductDoc>(keyValuePair.Key);
                 // Each key of dic is looked up as a CheckNCPProductDoc ID; its values are never
-                // read. If the lookup finds nothing, this log call and the later ckncpdoc.ID
-                // lookups throw, and SyncData() reports the exception and skips every remaining
-                // record and the top-down pass.
+                // read. A key with no local record is skipped.
+                if (ckncpdoc == null)
+                {
+                    continue;
+                }
                 SetInfo(String.Format("开始检查{0}-{1}-{2}-{3}单据上传", ckncpdoc.QZ1, ckncpdoc.QZ2, ckncpdoc.CheckNum1, ckncpdoc.CheckNum2));
                 if (ckncpdoc != null)
                 {
@@ -125,7 +128,7 @@ namespace WorkSync.SyncNet
                     }
                 }
                 //*************************检验项目检验结果***************************************//
-                CheckObjectForDoc ckob = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("CheckDocID", ckncpdoc.ID);
+                CheckObjectForDoc ckob = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", ckncpdoc.ID);
                 if (ckob != null)
                 {
                     //检查是否已同步单据到服务器
@@ -153,7 +156,7 @@ namespace WorkSync.SyncNet
                     }
                 }
                 //***********************检验项目信息表*********************************//
-                CheckProduct ckp = NHDBHelper.GetObjectByPropertyName<CheckProduct>("CheckDocID", ckncpdoc.ID);
+                CheckProduct ckp = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", ckncpdoc.ID);
                 if (ckp != null)
                 {
                     CheckProduct serverckp = sv.CheckAndDownloadCheckProduct(ckp.ID, ckp.Version, SyncPublic.GetAccessToken());
@@ -179,7 +182,7 @@ namespace WorkSync.SyncNet
                         listzf.Add(serverckpdown.ID);
                     }
                 }
-                CheckDocument ncpzl = NHDBHelper.GetObjectByPropertyName<CheckDocument>("CheckDocID", ckncpdoc.ID);
+                CheckDocument ncpzl = NHDBHelper.GetObjectByPropertyName<CheckDocument>("DocID", ckncpdoc.ID);
                 if (ncpzl != null)
                 {
                     CheckDocument serverncpzl = sv.CheckAndDownloadNCPZLAQJDCCCYGZD(ncpzl.ID, ncpzl.Version, SyncPublic.GetAccessToken());
@@ -210,7 +213,7 @@ namespace WorkSync.SyncNet
                         listzf.Add(serverncpzldown.ID);
                     }
                 }
-                CheckDocRecord zljd = NHDBHelper.GetObjectByPropertyName<CheckDocRecord>("CheckDocID", ckncpdoc.ID);
+                CheckDocRecord zljd = NHDBHelper.GetObjectByPropertyName<CheckDocRecord>("DocID", ckncpdoc.ID);
                 if (zljd != null)
                 {
                     CheckDocRecord serverzl = sv.CheckAndDownloadZLJDCCJGTZD(zljd.ID, zljd.Version, SyncPublic.GetAccessToken());
@@ -237,7 +240,7 @@ namespace WorkSync.SyncNet
                         listzf.Add(serverzldown.ID);
                     }
                 }
-                CheckDocObject xcpsys = NHDBHelper.GetObjectByPropertyName<CheckDocObject>("CheckDocID", ckncpdoc.ID);
+                CheckDocObject xcpsys = NHDBHelper.GetObjectByPropertyName<CheckDocObject>("DocID", ckncpdoc.ID);
                 if (xcpsys != null)
                 {
                     CheckDocObject serverxcpsys = sv.CheckAndDownloadXCPSYSLWTJYXYS(xcpsys.ID, xcpsys.Version, SyncPublic.GetAccessToken());
@@ -264,7 +267,7 @@ namespace WorkSync.SyncNet
                         listzf.Add(serverxcpsysdown.ID);
                     }
                 }
-                NcpDocument ncpsj = NHDBHelper.GetObjectByPropertyName<NcpDocument>("CheckDocID", ckncpdoc.ID);
+                NcpDocument ncpsj = NHDBHelper.GetObjectByPropertyName<NcpDocument>("DocID", ckncpdoc.ID);
                 if (ncpsj != null)
                 {
                     NcpDocument serverncpsj = sv.CheckAndDownloadNCPSJYPWTD(ncpsj.ID, ncpsj.Version, SyncPublic.GetAccessToken());
@@ -297,7 +300,7 @@ namespace WorkSync.SyncNet
                 //上传动作
                 foreach (string k in listzfws)
                 {
-                    AttachmentRecord zfv = NHDBHelper.GetObjectByPropertyName<AttachmentRecord>("CheckDocID", k);
+                    AttachmentRecord zfv = NHDBHelper.GetObjectByPropertyName<AttachmentRecord>("DocID", k);
                     if (zfv != null)
                     {
                         AttachmentRecord serverzf = sv.CheckAndDownloadZFWS(zfv.ID, zfv.Version, SyncPublic.GetAccessToken());

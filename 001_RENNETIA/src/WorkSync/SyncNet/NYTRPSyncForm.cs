@@ -101,6 +101,10 @@ namespace WorkSync.SyncNet
 			foreach (KeyValuePair<string, string> keyValuePair in dic)
 			{
 				CheckProductDoc checkProductDoc = NHDBHelper.FindById<CheckProductDoc>(keyValuePair.Key);
+				if (checkProductDoc == null)
+				{
+					continue;
+				}
 				this.showInformationSafe(string.Format("上传文档:{0}{1}年第{2}号{3}", new object[]
 				{
 					checkProductDoc.QZ1,
@@ -144,7 +148,7 @@ namespace WorkSync.SyncNet
 						}));
 						NHDBHelper.SaveOrUpdate<CheckProductDoc>(checkProductDoc2);
 					}
-					CheckObjectForDoc checkObjectForDoc = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("CheckInfoID", checkProductDoc.ID);
+					CheckObjectForDoc checkObjectForDoc = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", checkProductDoc.ID);
 					if (checkObjectForDoc != null)
 					{
 						CheckObjectForDoc checkObjectForDoc2 = checkServiceProxy.CheckAndDownloadCheckObjectForDoc(checkObjectForDoc.ID, checkObjectForDoc.Version, SyncPublic.GetAccessToken());
@@ -170,7 +174,7 @@ namespace WorkSync.SyncNet
 							list2.Add(checkObjectForDoc3.ID);
 						}
 					}
-					CheckProduct checkProduct = NHDBHelper.GetObjectByPropertyName<CheckProduct>("CheckInfoID", checkProductDoc.ID);
+					CheckProduct checkProduct = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", checkProductDoc.ID);
 					if (checkProduct != null)
 					{
 						CheckProduct checkProduct2 = checkServiceProxy.CheckAndDownloadCheckProduct(checkProduct.ID, checkProduct.Version, SyncPublic.GetAccessToken());
@@ -195,7 +199,7 @@ namespace WorkSync.SyncNet
 						}
 					}
 				}
-				CHOUYANGDAN cHOUYANGDAN = NHDBHelper.GetObjectByPropertyName<CHOUYANGDAN>("CheckInfoID", checkProductDoc.ID);
+				CHOUYANGDAN cHOUYANGDAN = NHDBHelper.GetObjectByPropertyName<CHOUYANGDAN>("DocID", checkProductDoc.ID);
 				if (cHOUYANGDAN != null)
 				{
 					CHOUYANGDAN cHOUYANGDAN2 = checkServiceProxy.CheckAndDownloadCHOUYANGDAN(cHOUYANGDAN.ID, cHOUYANGDAN.Version, SyncPublic.GetAccessToken());
@@ -225,7 +229,7 @@ namespace WorkSync.SyncNet
 						list2.Add(cHOUYANGDAN3.ID);
 					}
 				}
-				CHOUYANGQRD cHOUYANGQRD = NHDBHelper.GetObjectByPropertyName<CHOUYANGQRD>("CheckInfoID", checkProductDoc.ID);
+				CHOUYANGQRD cHOUYANGQRD = NHDBHelper.GetObjectByPropertyName<CHOUYANGQRD>("DocID", checkProductDoc.ID);
 				if (cHOUYANGQRD != null)
 				{
 					CHOUYANGQRD cHOUYANGQRD2 = checkServiceProxy.CheckAndDownloadCHOUYANGQRD(cHOUYANGQRD.ID, cHOUYANGQRD.Version, SyncPublic.GetAccessToken());
@@ -251,7 +255,7 @@ namespace WorkSync.SyncNet
 						list2.Add(cHOUYANGQRD3.ID);
 					}
 				}
-				CheckDocObject checkDocObject = NHDBHelper.GetObjectByPropertyName<CheckDocObject>("CheckInfoID", checkProductDoc.ID);
+				CheckDocObject checkDocObject = NHDBHelper.GetObjectByPropertyName<CheckDocObject>("DocID", checkProductDoc.ID);
 				if (checkDocObject != null)
 				{
 					CheckDocObject checkDocObject2 = checkServiceProxy.CheckAndDownloadXCPSYSLWTJYXYS(checkDocObject.ID, checkDocObject.Version, SyncPublic.GetAccessToken());
@@ -277,7 +281,7 @@ namespace WorkSync.SyncNet
 						list2.Add(checkDocObject3.ID);
 					}
 				}
-				CheckDocRecord checkDocRecord = NHDBHelper.GetObjectByPropertyName<CheckDocRecord>("CheckInfoID", checkProductDoc.ID);
+				CheckDocRecord checkDocRecord = NHDBHelper.GetObjectByPropertyName<CheckDocRecord>("DocID", checkProductDoc.ID);
 				if (checkDocRecord != null)
 				{
 					CheckDocRecord checkDocRecord2 = checkServiceProxy.CheckAndDownloadZLJDCCJGTZD(checkDocRecord.ID, checkDocRecord.Version, SyncPublic.GetAccessToken());
@@ -303,7 +307,7 @@ namespace WorkSync.SyncNet
 						list2.Add(checkDocRecord3.ID);
 					}
 				}
-				CPQRTZSForCheck cPQRTZSForCheck = NHDBHelper.GetObjectByPropertyName<CPQRTZSForCheck>("CheckInfoID", checkProductDoc.ID);
+				CPQRTZSForCheck cPQRTZSForCheck = NHDBHelper.GetObjectByPropertyName<CPQRTZSForCheck>("DocID", checkProductDoc.ID);
 				if (cPQRTZSForCheck != null)
 				{
 					CPQRTZSForCheck cPQRTZSForCheck2 = checkServiceProxy.CheckAndDownloadCPQRTZSForCheck(cPQRTZSForCheck.ID, cPQRTZSForCheck.Version, SyncPublic.GetAccessToken());
@@ -330,11 +334,11 @@ namespace WorkSync.SyncNet
 					}
 				}
 				// Only documents uploaded in this pass (collected in list) have their attachments
-				// checked for upload. Attachments are matched by CheckInfoID equal to the
+				// checked for upload. Attachments are matched by DocID equal to the
 				// document's ID, not the case ID.
 				foreach (string current in list)
 				{
-					AttachmentRecord attachmentRecord = NHDBHelper.GetObjectByPropertyName<AttachmentRecord>("CheckInfoID", current);
+					AttachmentRecord attachmentRecord = NHDBHelper.GetObjectByPropertyName<AttachmentRecord>("DocID", current);
 					if (attachmentRecord != null)
 					{
 						AttachmentRecord attachmentRecord2 = checkServiceProxy.CheckAndDownloadZFWS(attachmentRecord.ID, attachmentRecord.Version, SyncPublic.GetAccessToken());

@@ -6,6 +6,7 @@ namespace WorkSync.SyncNet
     using System.Windows.Forms;
     using System.Drawing;
     using System.Collections.Generic;
+    using RENNETIA;
     using RENNETIA.Public;
     using RENNETIA.SyncNet.SV;
     using RENNETIA.Common;
@@ -139,6 +140,10 @@ namespace WorkSync.SyncNet
             foreach (KeyValuePair<string, string> pair in dic)
             {
                 DocumentRecord2 record = NHDBHelper.FindById<DocumentRecord2>(pair.Key);
+                if (record == null)
+                {
+                    continue;
+                }
                 setShowInfo(string.Format(Resources3.StringTable.Resolve(71240), new object[] { record.XZQHJC, record.CFJGJC, record.NF, record.XH }));
                 CheckObject checkObject;
                 ProductForXCJC product;
@@ -242,7 +247,7 @@ namespace WorkSync.SyncNet
                 }
             }
             setShowInfo(Resources3.StringTable.Resolve(71642));
-            this.delgFunSetFinish.Invoke(Resources3.StringTable.Resolve(67152));
+            this.tbInfo.Invoke(this.delgFunSetFinish, new object[] { Resources3.StringTable.Resolve(67152) });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

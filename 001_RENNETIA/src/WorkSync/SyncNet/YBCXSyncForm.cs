@@ -96,10 +96,12 @@ namespace WorkSync.SyncNet
             //先同步本地已经存在的CheckRecord、CheckObject、ProductForYBCX、AttachmentRecord
             foreach (var i in dic)
             {
-                // dsr is dereferenced for the log line and later for DSRID and Version even
-                // outside the null check, so a missing record ends the whole run in the catch
-                // block.
+                // A key with no local record is skipped.
                 CheckRecord dsr = NHDBHelper.FindById<CheckRecord>(i.Key);
+                if (dsr == null)
+                {
+                    continue;
+                }
                 tbMsg.Invoke(AddMsgToResultDelegate,
                     string.Format("同步企业：{0}{1}{2}{3}...", dsr.XZQHJC, dsr.CFJGJC, dsr.NF, dsr.XH));
                 if (dsr != null)
@@ -143,9 +145,9 @@ namespace WorkSync.SyncNet
                 }
 
                 //检查监督抽查结果产品
-                var products = NHDBHelper.GetObjectByPropertyName<ProductForYBCX>("BASEID", i.Key);
-                // Only a single product per record is looked up by BASEID; other products with the
-                // same BASEID are not synced here.
+                var products = NHDBHelper.GetObjectByPropertyName<ProductForYBCX>("DocID", i.Key);
+                // Only a single product per record is looked up by DocID; other products with the
+                // same DocID are not synced here.
                 if (products != null)
                 {
                     var result = proxy.CheckAndDownloadProductForYBCX(products.ID, dsr.Version,
@@ -163,7 +165,7 @@ namespace WorkSync.SyncNet
                 }
 
                 //检查监督抽查文书
-                var wshs = NHDBHelper.GetAll<AttachmentRecord>("BASEID", i.Key);
+                var wshs = NHDBHelper.GetAll<AttachmentRecord>("DocID", i.Key);
                 foreach (var wsh in wshs)
                 {
                     // Documents are compared by their own version, unlike the object and product.
@@ -171,7 +173,7 @@ namespace WorkSync.SyncNet
                     if (result == null)//需要上传
                     {
                         tbMsg.Invoke(AddMsgToResultDelegate, "上传抽查文书" + wsh.WSMC);
-                        proxy.UploadZFWS(wsh, "");
+                        proxy.UploadZFWS(wsh, SyncPublic.GetAccessToken());
                     }
                     else//需要下载
                     {
@@ -234,8 +236,7 @@ namespace WorkSync.SyncNet
                 }
             }
             tbMsg.Invoke(AddMsgToResultDelegate, "同步完毕。");
-            // Called directly on the worker thread, not through Invoke.
-            SetButtonTextDelegate.Invoke("操作成功");
+            tbMsg.Invoke(SetButtonTextDelegate, "操作成功");
         }
         protected override void Dispose(bool disposing)
         {

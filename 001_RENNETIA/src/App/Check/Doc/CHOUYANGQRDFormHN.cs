@@ -29,12 +29,11 @@ namespace App.Check.Doc
         {
             InitializeComponent();
             this.CheckDoc = obj;
-            // All four lookups use the check document's ID as the key. An existing record is found
-            // by its own ID equal to obj.ID, while a new record gets a fresh ID on first save and
-            // stores obj.ID in DocID.
-            currentDoc = NHDBHelper.GetObjectByPropertyName<CHOUYANGQRD>("ID", obj.ID);
-            objct = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("ID", obj.ID);
-            CheckProduct product = NHDBHelper.GetObjectByPropertyName<CheckProduct>("ID", obj.ID);
+            // All lookups use the check document's ID as the key. A new record gets a fresh ID on
+            // first save and stores obj.ID in DocID, by which it is found again.
+            currentDoc = NHDBHelper.GetObjectByPropertyName<CHOUYANGQRD>("DocID", obj.ID);
+            objct = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", obj.ID);
+            CheckProduct product = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", obj.ID);
             if (currentDoc == null)
             {
                 currentDoc = new CHOUYANGQRD();

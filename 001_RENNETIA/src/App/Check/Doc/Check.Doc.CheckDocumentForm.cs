@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using TelriRa;
 using System;
 using System.Windows.Forms;
-using DWWSIServiceCloud;
 using RENNETIA;
 using RENNETIA.Public;
 using System.ServiceModel;
@@ -46,9 +45,9 @@ namespace App.Check.Doc
         {
             InitializeComponent();
             kO = obj;
-            // The inspection record shares its ID with the document. If none is found, a new one
-            // is prepared with defaults and is not stored until Save.
-            o = NHDBHelper.GetObjectByPropertyName<CPQRTZSForCheck>("ID", obj.ID);
+            // The inspection record carries the document's ID as its DocID. If none is found, a new
+            // one is prepared with defaults and is not stored until Save.
+            o = NHDBHelper.GetObjectByPropertyName<CPQRTZSForCheck>("DocID", obj.ID);
 
             if (o == null)
             {
@@ -65,8 +64,8 @@ namespace App.Check.Doc
             // straight into o, which Save persists.
             this.Load += (a, b) =>
             {
-                mO = NHDBHelper.GetObjectByPropertyName<CheckProduct>("ID", obj.ID);
-                CheckObjectForDoc kO2 = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("ID", obj.ID);
+                mO = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", obj.ID);
+                CheckObjectForDoc kO2 = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", obj.ID);
                 // The company name is read-only and only shown. It is not bound to o, so it is
                 // never saved with the record.
                 if(kO2!=null)

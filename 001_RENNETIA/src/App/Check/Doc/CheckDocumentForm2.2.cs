@@ -52,10 +52,11 @@ namespace App.Check.Doc
         {
             try
             {
-                // An empty id marks a record never saved, so creator and modifier get the same
-                // user and a fresh version of 0; a saved record keeps its creator.
+                // An empty id marks a record never saved, so it gets a new id, creator and modifier
+                // get the same user and a fresh version of 0; a saved record keeps its creator.
                 if (IsTextEmpty(GetNcpId(currentDocument)))
                 {
+                    currentDocument.ID = Guid.NewGuid().ToString().Replace("-", "");
                     SetCreatedBy(currentDocument, GetUserName(GetCurrentUser()));
                     SetCreatedDate(currentDocument, GetCurrentTime());
                     SetModifiedBy(currentDocument, GetUserName(GetCurrentUser()));

@@ -94,15 +94,15 @@ namespace App.Check.Doc
             // the block below builds a new one. Lookups run on every call, so each one reads the
             // database again.
             this.currentDocument = NHDBHelper.GetObjectByPropertyName<NcpCheckDocument>(
-                "CheckID", GetNcpProductDocId(obj));
+                "DocID", GetNcpProductDocId(obj));
             // The result of this lookup is not kept. The call still runs the query each time the
             // form opens.
             NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>(
-                "CheckID", GetNcpProductDocId(obj));
+                "DocID", GetNcpProductDocId(obj));
             // Product fields are read from this object further down without a null check. A check
             // with no stored product therefore fails when the form is built.
             CheckProduct product = NHDBHelper.GetObjectByPropertyName<CheckProduct>(
-                "CheckID", GetNcpProductDocId(obj));
+                "DocID", GetNcpProductDocId(obj));
 
             // Defaults apply only to a newly created document. A saved document keeps its stored
             // terms, commissioning-unit details and contact, but the product fields below are
@@ -186,12 +186,12 @@ namespace App.Check.Doc
             // Looks the document up by this check's id, as in the other constructor. A missing
             // document leads to the same default setup below.
             this.currentDocument = NHDBHelper.GetObjectByPropertyName<NcpCheckDocument>(
-                "CheckID", GetProductDocId(obj));
+                "DocID", GetProductDocId(obj));
             NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>(
-                "CheckID", GetProductDocId(obj));
+                "DocID", GetProductDocId(obj));
             // As above, the product must exist or the field copies below fail.
             CheckProduct product = NHDBHelper.GetObjectByPropertyName<CheckProduct>(
-                "CheckID", GetProductDocId(obj));
+                "DocID", GetProductDocId(obj));
 
             if (this.currentDocument == null)
             {

@@ -118,13 +118,13 @@ namespace App.Check.Doc
         public CheckDocumentForm3(CheckNCPProductDoc obj)
         {
             BuildLayout();
-            // The same ObjectDocId key links the record, the inspected-object info and the product
+            // The same DocID key links the record, the inspected-object info and the product
             // row, so all three lookups must receive the same id from the product test document.
-            this.document = NHDBHelper.GetObjectByPropertyName<CheckDocument>("ObjectDocId", GetDocumentProductId(obj));
+            this.document = NHDBHelper.GetObjectByPropertyName<CheckDocument>("DocID", GetDocumentProductId(obj));
             // objInfo and objProduct can come back null and are passed on unchecked; whatever the
             // getters return for a missing row is what the record will hold.
-            CheckObjectForDoc objInfo = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("ObjectDocId", GetDocumentProductId(obj));
-            CheckProduct objProduct = NHDBHelper.GetObjectByPropertyName<CheckProduct>("ObjectDocId", GetDocumentProductId(obj));
+            CheckObjectForDoc objInfo = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", GetDocumentProductId(obj));
+            CheckProduct objProduct = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", GetDocumentProductId(obj));
             // Only a record not found in the database gets the defaults below. An existing record
             // keeps its saved contractor details and submitter fields.
             if (this.document == null)

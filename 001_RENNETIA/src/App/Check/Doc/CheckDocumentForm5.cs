@@ -2,14 +2,10 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using TelriRa;
-using DWWSBLL;
 using System.Drawing.Printing;
-using DWWSWriter;
 using DCSoft.Writer;
 using App.Check.Doc;
-using RENNETIA.Check.Product;
 using RENNETIA;
-using RENNETIA.Check.Enterprise;
 using RENNETIA.Public;
 using System.Drawing;
 
@@ -245,6 +241,13 @@ namespace App.Check.Doc
         private static string LoadResourceString(int id)
         {
             return Resources3.StringTable.Resolve(id);
+        }
+
+        // The style call each constructor makes before InitializeComponent is in no file of the
+        // repository; it stands where the obfuscator's start-up hook stands and, like that
+        // hook's stand-in, does nothing.
+        private static void InitFormStyle(Form form)
+        {
         }
 
         protected override void Dispose(bool disposing)

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using RENNETIA;
 using RENNETIA.Common;
 using TelriRa;
 using NHibernate;
@@ -19,7 +20,7 @@ namespace App.Check.Doc
     /// </summary>
     public class CheckDocumentForm6 : DevExpress.XtraEditors.XtraForm
     {
-        private TelriRa.CheckDocRecord record;
+        private CheckDocRecord record;
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.LabelControl titleLabel;
         private DevExpress.XtraEditors.TextEdit zxqjbmcTextEdit;
@@ -74,7 +75,7 @@ namespace App.Check.Doc
         /// stored. The record must be non-null by the time Load runs, because every binding points
         /// at it.
         /// </summary>
-        public CheckDocumentForm6(TelriRa.CheckDocRecord obj)
+        public CheckDocumentForm6(CheckDocRecord obj)
         {
             InitializeComponent();
 

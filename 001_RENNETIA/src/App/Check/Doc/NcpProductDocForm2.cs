@@ -23,7 +23,7 @@ namespace App.Check.Doc
         /// <summary>
         /// 对应模型
         /// </summary>
-        Model.NcpDocument data;
+        NcpDocument data;
 
         #region 构造函数及初始化
 
@@ -44,15 +44,15 @@ namespace App.Check.Doc
             InitializeComponent();
 
             // Existing request, assigned inspection target and product are all looked up by the
-            // same CPDJ key, the id of the passed record, so reopening a product edits its earlier
+            // same DocID key, the id of the passed record, so reopening a product edits its earlier
             // request instead of making a second one.
-            data = NHDBHelper.GetObjectByPropertyName<Model.NcpDocument>("CPDJ", obj.ID);
-            Model.CheckObjectForDoc objectForDoc = NHDBHelper.GetObjectByPropertyName<Model.CheckObjectForDoc>("CPDJ", obj.ID);
-            Model.CheckProduct product = NHDBHelper.GetObjectByPropertyName<Model.CheckProduct>("CPDJ", obj.ID);
+            data = NHDBHelper.GetObjectByPropertyName<NcpDocument>("DocID", obj.ID);
+            Model.CheckObjectForDoc objectForDoc = NHDBHelper.GetObjectByPropertyName<Model.CheckObjectForDoc>("DocID", obj.ID);
+            Model.CheckProduct product = NHDBHelper.GetObjectByPropertyName<Model.CheckProduct>("DocID", obj.ID);
             // No saved request yet: start a new one whose ID stays empty until the first save.
             if (data == null)
             {
-                data = new Model.NcpDocument();
+                data = new NcpDocument();
                 // Free-text fields start as empty strings rather than null, so the bound editors
                 // open blank.
                 data.BZ = "";
@@ -99,7 +99,7 @@ namespace App.Check.Doc
         private void FormCYDwfl_Load(object sender, EventArgs e)
         {
             //绑定数据
-            txtDj.DataBindings.Add("EditValue", data, "DJ");
+            txtDj.DataBindings.Add("EditValue", data, "CPDJ");
             // Bindings write editor values straight into data, which btnSave_Click then persists
             // as is.
             txtJyjcyj.DataBindings.Add("EditValue", data, "JYJCYJ");

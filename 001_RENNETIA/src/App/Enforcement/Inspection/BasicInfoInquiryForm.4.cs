@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using TelriRa;
 using RENNETIA.Common;
 using System.ServiceModel;
-using NHibernate.Expression;
 using TelriRa;
 using RENNETIA.Public;
 using DevExpress.XtraGrid.Columns;
@@ -22,7 +21,7 @@ using System.Management;
 
 namespace App.Enforcement.Inspection
 {
-    public partial class BasicInfoInquiryForm : DevExpress.XtraEditors.XtraForm
+    public partial class InspectionInfoForm : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
         /// The caller must pass a CheckedComboBoxEdit; any other editor type throws
@@ -610,7 +609,7 @@ namespace App.Enforcement.Inspection
         /// </summary>
         internal static void DisposeForm(object form, bool disposing)
         {
-            ((XtraForm)form).Dispose(disposing);
+            ((InspectionInfoForm)form).Dispose(disposing);
         }
 
         /// <summary>

@@ -246,7 +246,7 @@ namespace App.Enforcement.Inspection
         {
             // Marks the record for upload and writes it straight away, without the required-field
             // and duplicate checks that SaveRecord runs.
-            SetUploadFlag(currentRecord, LookupValue(33836));
+            SetDocState(currentRecord, LookupValue(33836));
             NHDBHelper.SaveOrUpdate<BasicInfo>(currentRecord);
         }
 

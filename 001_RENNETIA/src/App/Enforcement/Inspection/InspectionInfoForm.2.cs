@@ -18,9 +18,9 @@ namespace App.Enforcement.Inspection
             CheckObjectForm frmc = new CheckObjectForm(filterComboBox.Text);
             if (frmc.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                checkObject = (CheckObject)GetCheckObjectDsr(frmc);
+                checkObject = (CheckObject)GetFormParty(frmc);
                 // The grid is bound to a one-item list because a case concerns exactly one party.
-                checkObjectGrid.DataSource = new List<CheckObject>() { (CheckObject)GetCheckObjectDsr(frmc) };
+                checkObjectGrid.DataSource = new List<CheckObject>() { (CheckObject)GetFormParty(frmc) };
                 RefreshGridData(checkObjectGrid);
             }
         }
@@ -30,7 +30,7 @@ namespace App.Enforcement.Inspection
         private void OnClearClick(object sender, EventArgs e)
         {
             // Unlinks the party from the case by blanking its id in basicInfo.
-            SetDsrId(basicInfo, "");
+            SetPartyId(basicInfo, "");
             checkObjectGrid.DataSource = null;
         }
         private void InspectionInfoForm_Load(object sender, EventArgs e)
@@ -45,17 +45,17 @@ namespace App.Enforcement.Inspection
         {
             // Only these two categories change the columns. Any other text leaves the columns as
             // they were.
-            if (filterComboBox.Text == (string)FetchRecord(21440))
+            if (filterComboBox.Text == (string)LookupValue(21440))
             {
-                nameColumn.Caption = (string)FetchRecord(21448);
+                nameColumn.Caption = (string)LookupValue(21448);
                 unitColumn.Visible = true;
                 dateColumn2.Visible = false;
                 itemsColumn.Visible = false;
                 remarkColumn.Visible = false;
             }
-            if (filterComboBox.Text == (string)FetchRecord(21460))
+            if (filterComboBox.Text == (string)LookupValue(21460))
             {
-                nameColumn.Caption = (string)FetchRecord(21468);
+                nameColumn.Caption = (string)LookupValue(21468);
                 unitColumn.Visible = false;
                 dateColumn2.Visible = true;
                 itemsColumn.Visible = true;
@@ -69,21 +69,21 @@ namespace App.Enforcement.Inspection
         {
             // The three template buttons share the flow level and menu code. FieldName decides
             // which field of basicInfo the chosen template text goes into.
-            new SubTemplateForm(new GZSXWSEvent() { FlowLevel = "J8301", MenuCode = "经营异常名录通知书", FieldName = "SPECIAL", docObj = basicInfo }).ShowDialog();
+            new SubTemplateForm(new GZSXWSEvent() { WSFL = "J8301", WSMC = "经营异常名录通知书", FieldName = "SPECIAL", docObj = basicInfo }).ShowDialog();
         }
         /// <summary>
         /// 选择模板事件
         /// </summary>
         private void OpenFundsTemplate(object sender, EventArgs e)
         {
-            new SubTemplateForm(new NumberedItemEvent() { FlowLevel = "J8301", MenuCode = "经营异常名录通知书", FieldName = "CFYJJNR", docObj = basicInfo }).ShowDialog();
+            new SubTemplateForm(new NumberedItemEvent() { WSFL = "J8301", WSMC = "经营异常名录通知书", FieldName = "CFYJJNR", docObj = basicInfo }).ShowDialog();
         }
         /// <summary>
         /// 选择模板事件
         /// </summary>
         private void OpenPenaltyTemplate(object sender, EventArgs e)
         {
-            new SubTemplateForm(new WFSSWSEvent() { FlowLevel = "J8301", MenuCode = "经营异常名录通知书", FieldName = "WFSS", docObj = basicInfo }).ShowDialog();
+            new SubTemplateForm(new WFSSWSEvent() { WSFL = "J8301", WSMC = "经营异常名录通知书", FieldName = "WFSS", docObj = basicInfo }).ShowDialog();
         }
         /// <summary>
         /// 打印事件
@@ -92,9 +92,9 @@ namespace App.Enforcement.Inspection
         {
             // Printing needs a case with an id. Otherwise a message is shown and no print dialog
             // opens.
-            if (basicInfo == null || IsEmptyText(GetId(basicInfo)))
+            if (basicInfo == null || IsTextEmpty(GetBasicId(basicInfo)))
             {
-                ShowMessage(FetchRecord(33846));
+                ShowMessage(LookupValue(33846));
                 return;
             }
             System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
@@ -121,35 +121,35 @@ namespace App.Enforcement.Inspection
             float left = 60f;
             RectangleF rect;
 
-            string unitName = (string)GetBaseDwmc(GetDwInfo());
+            string unitName = (string)GetUnitName(GetUnitInfo());
             int titleX = 0;
-            if (!IsEmptyText(unitName))
+            if (!IsTextEmpty(unitName))
             {
                 // Centres the title on the 210 mm page axis at 105 mm, allowing about 11 mm per
                 // unit of GetStringLength at 26 pt; a length of 10 gives 105 - 55 = 50 mm. An
                 // empty name starts at 0.
-                titleX = 105 - GetStringLength(unitName) * 11 / 2;
+                titleX = 105 - GetTextLength(unitName) * 11 / 2;
             }
-            Font titleFont = new Font((string)FetchRecord(33898), 26f, FontStyle.Bold);
+            Font titleFont = new Font((string)LookupValue(33898), 26f, FontStyle.Bold);
             e.Graphics.DrawString(EmptyIfNull(unitName), titleFont, Brushes.Black, titleX, 18f, new StringFormat());
 
-            Font textFont = new Font((string)FetchRecord(33910), 14f);
-            Font contentFont = new Font((string)FetchRecord(33910), 12f);
+            Font textFont = new Font((string)LookupValue(33910), 14f);
+            Font contentFont = new Font((string)LookupValue(33910), 12f);
 
-            string docNumber = string.Concat(new object[] { GetRegionCode(basicInfo), GetUnitCode(basicInfo), FetchRecord(33918), GetNf(basicInfo), FetchRecord(33928), GetXh(basicInfo), FetchRecord(31764) });
+            string docNumber = string.Concat(new object[] { GetBasicCode(basicInfo), GetBasicCategory(basicInfo), LookupValue(33918), GetBasicYear(basicInfo), LookupValue(33928), GetSerialNumber(basicInfo), LookupValue(31764) });
             int docNumberX = 0;
-            if (!IsEmptyText(docNumber))
+            if (!IsTextEmpty(docNumber))
             {
                 // Right-aligns the document number so it ends near 195 mm, allowing 5 mm per
                 // length unit; a length of 20 gives 195 - 100 = 95 mm.
-                docNumberX = 195 - GetStringLength(docNumber) * 5;
+                docNumberX = 195 - GetTextLength(docNumber) * 5;
             }
             e.Graphics.DrawString(docNumber, textFont, Brushes.Black, docNumberX, 40f, new StringFormat());
 
             // This is the same category test as ApplyColumnVisibility. The first kind fills name,
             // legal representative, address and phone. The other kind fills the personal fields
             // (sex, age, ID) and prints placeholders over the unit-only slots.
-            if ((string)GetDxlb(checkObject) == (string)FetchRecord(21440))
+            if ((string)GetCheckCategory(checkObject) == (string)LookupValue(21440))
             {
                 e.Graphics.DrawString("___", textFont, Brushes.Black, 80f, 50f, new StringFormat());
                 e.Graphics.DrawString("___", textFont, Brushes.Black, 145f, 50f, new StringFormat());
@@ -160,24 +160,24 @@ namespace App.Enforcement.Inspection
                 // Text in a rectangle wraps within the box width. Text drawn at a point does not
                 // wrap.
                 rect = new RectangleF(left, 88f, 55f, 15f);
-                e.Graphics.DrawString(EmptyIfNull((string)GetQymdmc(checkObject)), textFont, Brushes.Black, rect, new StringFormat());
-                e.Graphics.DrawString(EmptyIfNull((string)GetFrfzr(checkObject)), textFont, Brushes.Black, 142f, 93f, new StringFormat());
+                e.Graphics.DrawString(EmptyIfNull((string)GetCompanyName(checkObject)), textFont, Brushes.Black, rect, new StringFormat());
+                e.Graphics.DrawString(EmptyIfNull((string)GetResponsiblePerson(checkObject)), textFont, Brushes.Black, 142f, 93f, new StringFormat());
                 rect = new RectangleF(60f, 104f, 65f, 15f);
-                e.Graphics.DrawString(EmptyIfNull((string)GetDz(checkObject)), textFont, Brushes.Black, rect, new StringFormat());
+                e.Graphics.DrawString(EmptyIfNull((string)GetAddress(checkObject)), textFont, Brushes.Black, rect, new StringFormat());
                 rect = new RectangleF(142f, 107f, 40f, 15f);
-                e.Graphics.DrawString(EmptyIfNull((string)GetDh(checkObject)), textFont, Brushes.Black, rect, new StringFormat());
+                e.Graphics.DrawString(EmptyIfNull((string)GetPhoneNumber(checkObject)), textFont, Brushes.Black, rect, new StringFormat());
             }
             else
             {
                 rect = new RectangleF(left, 48f, 65f, 15f);
-                e.Graphics.DrawString((string)GetQymdmc(checkObject), textFont, Brushes.Black, rect, new StringFormat());
+                e.Graphics.DrawString((string)GetCompanyName(checkObject), textFont, Brushes.Black, rect, new StringFormat());
                 rect = new RectangleF(142f, 50f, 40f, 15f);
-                e.Graphics.DrawString(EmptyIfNull((string)GetDh(checkObject)), textFont, Brushes.Black, rect, new StringFormat());
-                e.Graphics.DrawString(EmptyIfNull((string)GetXb(checkObject)), textFont, Brushes.Black, 62f, 64f, new StringFormat());
-                e.Graphics.DrawString(string.Concat(EmptyIfNull((string)GetNl(checkObject)), FetchRecord(33934)), textFont, Brushes.Black, 90f, 64f, new StringFormat());
-                e.Graphics.DrawString(EmptyIfNull((string)GetSfz(checkObject)), textFont, Brushes.Black, 130f, 64f, new StringFormat());
+                e.Graphics.DrawString(EmptyIfNull((string)GetPhoneNumber(checkObject)), textFont, Brushes.Black, rect, new StringFormat());
+                e.Graphics.DrawString(EmptyIfNull((string)GetGender(checkObject)), textFont, Brushes.Black, 62f, 64f, new StringFormat());
+                e.Graphics.DrawString(string.Concat(EmptyIfNull((string)GetAge(checkObject)), LookupValue(33934)), textFont, Brushes.Black, 90f, 64f, new StringFormat());
+                e.Graphics.DrawString(EmptyIfNull((string)GetIdCardNumber(checkObject)), textFont, Brushes.Black, 130f, 64f, new StringFormat());
                 rect = new RectangleF(60f, 74f, 123f, 15f);
-                e.Graphics.DrawString(EmptyIfNull((string)GetDz(checkObject)), textFont, Brushes.Black, rect, new StringFormat());
+                e.Graphics.DrawString(EmptyIfNull((string)GetAddress(checkObject)), textFont, Brushes.Black, rect, new StringFormat());
                 e.Graphics.DrawString("___", textFont, Brushes.Black, left, 91f, new StringFormat());
                 e.Graphics.DrawString("___", textFont, Brushes.Black, 145f, 93f, new StringFormat());
                 e.Graphics.DrawString("___", textFont, Brushes.Black, 63f, 108f, new StringFormat());
@@ -185,33 +185,33 @@ namespace App.Enforcement.Inspection
             }
 
             rect = new RectangleF(36f, 120f, 148f, 40f);
-            e.Graphics.DrawString((string)GetLct(GetWfss(basicInfo)), contentFont, Brushes.Black, rect, new StringFormat());
+            e.Graphics.DrawString((string)FormatValue(GetViolationSummary(basicInfo)), contentFont, Brushes.Black, rect, new StringFormat());
             rect = new RectangleF(36f, 170f, 148f, 30f);
             // Trailing line breaks are stripped so the text fits its 30 mm tall box, which ends
             // just where the next box starts at 198 mm.
-            e.Graphics.DrawString((string)RemoveEndRn(GetLct(GetCfyjnr(basicInfo))), contentFont, Brushes.Black, rect, new StringFormat());
+            e.Graphics.DrawString((string)TrimLineEnding(FormatValue(GetPunishmentBasis(basicInfo))), contentFont, Brushes.Black, rect, new StringFormat());
             rect = new RectangleF(36f, 198f, 148f, 45f);
-            e.Graphics.DrawString((string)GetLct(GetGzsx(basicInfo)), contentFont, Brushes.Black, rect, new StringFormat());
+            e.Graphics.DrawString((string)FormatValue(GetTimeLimit(basicInfo)), contentFont, Brushes.Black, rect, new StringFormat());
 
-            if (!IsEmptyText(GetZfry(basicInfo)))
+            if (!IsTextEmpty(GetEnforcer(basicInfo)))
             {
                 // Officers are stored comma-separated. Only the first two are printed, at 65 mm
                 // and 102 mm, and any further names are dropped.
-                string[] officers = ((string)GetZfry(basicInfo)).Split(new char[] { ',' });
+                string[] officers = ((string)GetEnforcer(basicInfo)).Split(new char[] { ',' });
                 if (officers.Length != 0)
                 {
-                    e.Graphics.DrawString(EmptyIfNull((string)GetZfzjhByText(officers[0])), textFont, Brushes.Black, 65f, 246f, new StringFormat());
+                    e.Graphics.DrawString(EmptyIfNull((string)LookupEnforcerCertificate(officers[0])), textFont, Brushes.Black, 65f, 246f, new StringFormat());
                     if (officers.Length >= 2)
                     {
-                        e.Graphics.DrawString(EmptyIfNull((string)GetZfzjhByText(officers[1])), textFont, Brushes.Black, 102f, 246f, new StringFormat());
+                        e.Graphics.DrawString(EmptyIfNull((string)LookupEnforcerCertificate(officers[1])), textFont, Brushes.Black, 102f, 246f, new StringFormat());
                     }
                 }
             }
-            e.Graphics.DrawString((string)GetSfdczx(basicInfo), textFont, Brushes.Black, 145f, 254f, new StringFormat());
+            e.Graphics.DrawString((string)GetOnlineSubmitFlag(basicInfo), textFont, Brushes.Black, 145f, 254f, new StringFormat());
 
             // The date is printed as separate year, month and day numbers into the printed date
             // boxes, so these three x positions must line up with the form.
-            DateTime penaltyDate = ParseDate(GetCfrq(basicInfo));
+            DateTime penaltyDate = ParseDateTime(GetBasicDate(basicInfo));
             e.Graphics.DrawString(penaltyDate.Year.ToString(), textFont, Brushes.Black, 145f, 244f, new StringFormat());
             e.Graphics.DrawString(penaltyDate.Month.ToString(), textFont, Brushes.Black, 161f, 244f, new StringFormat());
             e.Graphics.DrawString(penaltyDate.Day.ToString(), textFont, Brushes.Black, 171f, 244f, new StringFormat());
@@ -222,7 +222,7 @@ namespace App.Enforcement.Inspection
         private string EmptyIfNull(string s)
         {
             // Blank values print as "___" so the empty field stays visible on the paper form.
-            if (!IsEmptyText(s))
+            if (!IsTextEmpty(s))
                 return s;
             else
                 return "___";
@@ -234,7 +234,7 @@ namespace App.Enforcement.Inspection
         {
             // Editing opens only for a party that already has an id, so a party that was never
             // selected does nothing.
-            if (checkObject != null && !IsEmptyText(GetCheckObjectId(checkObject)))
+            if (checkObject != null && !IsTextEmpty(GetCheckObjectId(checkObject)))
             {
                 EditCheckObjectForm frmc = new EditCheckObjectForm((string)GetCheckObjectId(checkObject));
                 if (frmc.ShowDialog() == System.Windows.Forms.DialogResult.OK)

@@ -181,7 +181,7 @@ namespace App.Enforcement.Inspection
             this.closeButton.Size = new System.Drawing.Size(45, 23);
             this.closeButton.TabIndex = 1;
             this.closeButton.Text = "查询";
-            this.closeButton.Click += new System.EventHandler(this.OnCloseClick);
+            this.closeButton.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // exportButton
             // 
@@ -226,7 +226,7 @@ namespace App.Enforcement.Inspection
             this.filterComboBox.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.filterComboBox.Size = new System.Drawing.Size(128, 20);
             this.filterComboBox.TabIndex = 0;
-            this.filterComboBox.SelectedIndexChanged += new System.EventHandler(this.OnFilterSelectedIndexChanged);
+            this.filterComboBox.SelectedIndexChanged += new System.EventHandler(this.InspectionInfoForm_Load);
             // 
             // nameComboBox
             // 

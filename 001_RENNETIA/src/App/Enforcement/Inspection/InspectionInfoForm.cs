@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using App.Documents;
+using RENNETIA;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -19,58 +20,6 @@ namespace App.Enforcement.Inspection
         private BasicInfo basicInfo;
         private CheckObject checkObject;
         private System.ComponentModel.IContainer components;
-        private LabelControl inspectionNoLabel;
-        private XtraScrollableControl contentScroll;
-        private ComboBoxEdit typeComboBox;
-        private ButtonEdit selectButtonEdit;
-        private MemoExEdit remarkMemo;
-        private LabelControl typeLabel;
-        private LabelControl resultLabel;
-        private ComboBoxEdit resultComboBox;
-        private LabelControl dateLabel;
-        private LabelControl nameLabel;
-        private LabelControl codeLabel;
-        private LabelControl unitLabel;
-        private LabelControl operatorLabel;
-        private SimpleButton searchButton;
-        private LabelControl statusLabel;
-        private SimpleButton closeButton;
-        private GridControl checkObjectGrid;
-        private GridView gridView;
-        private GridColumn numberColumn;
-        private GridColumn nameColumn;
-        private GridColumn codeColumn;
-        private GridColumn unitColumn;
-        private GridColumn dateColumn;
-        private GridColumn remarkColumn;
-        private LabelControl typeLabelTwo;
-        private LabelControl dateLabelTwo;
-        private ComboBoxEdit nameComboBox;
-        private ComboBoxEdit unitComboBox;
-        private SimpleButton addButton;
-        private SimpleButton editButton;
-        private SimpleButton deleteButton;
-        private ComboBoxEdit statusComboBox;
-        private DateEdit dateEdit;
-        private PanelControl filterPanel;
-        private LabelControl filterLabel;
-        private ComboBoxEdit filterComboBox;
-        private GridColumn dateColumn2;
-        private LabelControl itemsLabel;
-        private CheckedComboBoxEdit itemsCheckedComboBox;
-        private GridColumn itemsColumn;
-        private SimpleButton exportButton;
-        private SimpleButton printButton;
-        private RepositoryItemComboBox nameRepositoryComboBox;
-        private RepositoryItemComboBox unitRepositoryComboBox;
-        private SimpleButton refreshButton;
-        private TextEdit codeTextEdit;
-        private PanelControl buttonPanel;
-        private LabelControl noteLabel;
-        private SimpleButton okButton;
-        private LabelControl summaryLabel;
-        private TextEdit summaryTextEdit;
-        private SimpleButton cancelButton;
 
         /// <summary>
         /// Used when adding a new record: region and unit codes come from the current unit info,
@@ -80,12 +29,12 @@ namespace App.Enforcement.Inspection
         {
             //此为在编辑界面增加时使用
             InitializeComponent();
-            CreateCheckBox(this.itemsCheckedComboBox);
+            CreateCheckedBoxes(this.itemsCheckedComboBox);
             basicInfo = new BasicInfo();
-            SetRegionCode(basicInfo, GetBaseRegionCode(GetDwInfo()));
-            SetUnitCode(basicInfo, GetBaseUnitCode(GetDwInfo()));
-            SetCfrqValue(basicInfo, DateTime.Now.Date.ToString((string)FetchRecord(21004)));
-            SetYear(basicInfo, SysPublicObj.LocalizedText);
+            SetBasicCode(basicInfo, GetUnitCode(GetUnitInfo()));
+            SetBasicCategory(basicInfo, GetUnitCategory(GetUnitInfo()));
+            SetBasicDate(basicInfo, DateTime.Now.Date.ToString((string)LookupValue(21004)));
+            SetBasicYear(basicInfo, SysPublicObj.LocalizedText);
         }
 
         /// <summary>
@@ -96,15 +45,15 @@ namespace App.Enforcement.Inspection
         public InspectionInfoForm(string id)
         {//此为在编辑界面查看或修改时使用
             InitializeComponent();
-            if (!IsEmptyText(id))
+            if (!IsTextEmpty(id))
             {
                 basicInfo = NHDBHelper.FindById<BasicInfo>(id);
                 // The check object is looked up by the record's stored link id, so a record
                 // without a link can leave this null.
-                checkObject = NHDBHelper.FindById<CheckObject>((string)GetDsrId(basicInfo));
+                checkObject = NHDBHelper.FindById<CheckObject>((string)GetPartyId(basicInfo));
                 this.checkObjectGrid.DataSource = new List<CheckObject> { checkObject };
             }
-            CreateCheckBox(this.itemsCheckedComboBox);
+            CreateCheckedBoxes(this.itemsCheckedComboBox);
             if ((object)basicInfo == null)
             {
                 basicInfo = new BasicInfo();
@@ -119,19 +68,19 @@ namespace App.Enforcement.Inspection
         private void BindEditors(object sender, EventArgs e)
         {
             #region 数据绑定 
-            this.codeTextEdit.DataBindings.Add((string)FetchRecord(21264), basicInfo, (string)FetchRecord(21276));
-            this.nameComboBox.DataBindings.Add((string)FetchRecord(21264), basicInfo, (string)FetchRecord(21292));
-            this.resultComboBox.DataBindings.Add((string)FetchRecord(21264), basicInfo, (string)FetchRecord(21308));
-            this.statusComboBox.DataBindings.Add((string)FetchRecord(21264), basicInfo, (string)FetchRecord(20178));
+            this.codeTextEdit.DataBindings.Add((string)LookupValue(21264), basicInfo, (string)LookupValue(21276));
+            this.nameComboBox.DataBindings.Add((string)LookupValue(21264), basicInfo, (string)LookupValue(21292));
+            this.resultComboBox.DataBindings.Add((string)LookupValue(21264), basicInfo, (string)LookupValue(21308));
+            this.statusComboBox.DataBindings.Add((string)LookupValue(21264), basicInfo, (string)LookupValue(20178));
             // This binding writes back as soon as the text changes, so the rule chosen in the
             // picker reaches the record without the editor losing focus.
-            this.selectButtonEdit.DataBindings.Add((string)FetchRecord(21264), basicInfo, (string)FetchRecord(12326), false, DataSourceUpdateMode.OnPropertyChanged);
-            this.typeComboBox.DataBindings.Add((string)FetchRecord(21264), basicInfo, (string)FetchRecord(33768));
-            this.dateEdit.DataBindings.Add((string)FetchRecord(21264), basicInfo, (string)FetchRecord(33780));
-            this.remarkMemo.DataBindings.Add((string)FetchRecord(21264), basicInfo, (string)FetchRecord(33792));
-            this.unitComboBox.DataBindings.Add((string)FetchRecord(21264), basicInfo, (string)FetchRecord(33808));
-            this.itemsCheckedComboBox.DataBindings.Add((string)FetchRecord(21264), basicInfo, (string)FetchRecord(20748));
-            this.summaryTextEdit.DataBindings.Add((string)FetchRecord(21264), basicInfo, (string)FetchRecord(33824));
+            this.selectButtonEdit.DataBindings.Add((string)LookupValue(21264), basicInfo, (string)LookupValue(12326), false, DataSourceUpdateMode.OnPropertyChanged);
+            this.typeComboBox.DataBindings.Add((string)LookupValue(21264), basicInfo, (string)LookupValue(33768));
+            this.dateEdit.DataBindings.Add((string)LookupValue(21264), basicInfo, (string)LookupValue(33780));
+            this.remarkMemo.DataBindings.Add((string)LookupValue(21264), basicInfo, (string)LookupValue(33792));
+            this.unitComboBox.DataBindings.Add((string)LookupValue(21264), basicInfo, (string)LookupValue(33808));
+            this.itemsCheckedComboBox.DataBindings.Add((string)LookupValue(21264), basicInfo, (string)LookupValue(20748));
+            this.summaryTextEdit.DataBindings.Add((string)LookupValue(21264), basicInfo, (string)LookupValue(33824));
             #endregion
             ApplyColumnVisibility();
         }
@@ -146,9 +95,9 @@ namespace App.Enforcement.Inspection
             if (fazfz.ShowDialog() == DialogResult.OK)
             {
                 SetControlText(selectButtonEdit, fazfz.ViolationRule);
-                SetWffgValue(basicInfo, fazfz.ViolationRule);
-                SetWfxwCode(basicInfo, fazfz.CaseNumber);
-                SetWfxw(basicInfo, fazfz.ViolationType);
+                SetWfFlag(basicInfo, fazfz.ViolationRule);
+                SetViolationCode(basicInfo, fazfz.CaseNumber);
+                SetViolation(basicInfo, fazfz.ViolationType);
             }
 
         }
@@ -163,35 +112,35 @@ namespace App.Enforcement.Inspection
             {
                 // Region code, unit code, year and sequence number together identify the record,
                 // so all four must be present before the duplicate check can run.
-                if (IsEmptyText(GetRegionCode(basicInfo))
-                    || IsEmptyText(GetUnitCode(basicInfo))
-                    || IsEmptyText(GetNf(basicInfo))
-                    || IsEmptyText(GetXh(basicInfo).ToString()))
+                if (IsTextEmpty(GetBasicCode(basicInfo))
+                    || IsTextEmpty(GetBasicCategory(basicInfo))
+                    || IsTextEmpty(GetBasicYear(basicInfo))
+                    || IsTextEmpty(GetSerialNumber(basicInfo).ToString()))
                 {
-                    ShowMessage(FetchRecord(21380));
+                    ShowMessage(LookupValue(21380));
                     return;
                 }
                 Hashtable conditions = new Hashtable();
-                AddToHashtable(conditions, FetchRecord(21276), GetRegionCode(basicInfo));
-                AddToHashtable(conditions, FetchRecord(21292), GetUnitCode(basicInfo));
-                AddToHashtable(conditions, FetchRecord(21308), GetNf(basicInfo));
-                AddToHashtable(conditions, FetchRecord(20178), GetXh(basicInfo));
+                AddHashEntry(conditions, LookupValue(21276), GetBasicCode(basicInfo));
+                AddHashEntry(conditions, LookupValue(21292), GetBasicCategory(basicInfo));
+                AddHashEntry(conditions, LookupValue(21308), GetBasicYear(basicInfo));
+                AddHashEntry(conditions, LookupValue(20178), GetSerialNumber(basicInfo));
                 // The record's own id is passed along with the four key fields so that an existing
                 // record being edited is not reported as a duplicate of itself.
-                AddToHashtable(conditions, FetchRecord(9114), GetId(basicInfo));
+                AddHashEntry(conditions, LookupValue(9114), GetBasicId(basicInfo));
                 if (NHDBHelper.CheckObjectIsExist<BasicInfo>(conditions))
                 {
-                    ShowMessage(FetchRecord(21406));
+                    ShowMessage(LookupValue(21406));
                     return;
                 }
                 // An empty id means the record has never been saved; it gets a new id, creation
                 // audit fields and version 0. An existing record only gets modification fields and
                 // a version bump.
-                if (IsEmptyText(GetId(basicInfo)))
+                if (IsTextEmpty(GetBasicId(basicInfo)))
                 {
                     // The new id is a fresh GUID string with a fetched separator text removed from
                     // it.
-                    SetId(basicInfo, ReplaceText(Guid.NewGuid().ToString(), FetchRecord(21422), ""));
+                    SetBasicId(basicInfo, ReplaceText(Guid.NewGuid().ToString(), LookupValue(21422), ""));
                     SetCreatedDate(basicInfo, DateTime.Now.Date);
                     SetCreatedBy(basicInfo, GetUserCode(GetCurrentUser()));
                     SetCreatedByName(basicInfo, GetUserName(GetCurrentUser()));
@@ -209,39 +158,39 @@ namespace App.Enforcement.Inspection
                 }
                 // The unit id is only filled from the current unit info when still empty, so a
                 // value already on the record is kept.
-                if (IsEmptyText(GetDwid(basicInfo)))
+                if (IsTextEmpty(GetBasicUnitId(basicInfo)))
                 {
-                    SetDwid(basicInfo, GetBaseDwid(GetDwInfo()));
+                    SetBasicUnitId(basicInfo, GetUnitId(GetUnitInfo()));
                 }
-                if (!IsEmptyText(GetZfry(basicInfo)))
+                if (!IsTextEmpty(GetEnforcer(basicInfo)))
                 {
                     // Inspector names are stored as one comma-separated text; only the first two
                     // entries are copied to the separate name and certificate fields, and any
                     // further names are ignored.
-                    string[] sz = (string[])SplitText(GetZfry(basicInfo), new char[] { ',' });
+                    string[] sz = (string[])SplitText(GetEnforcer(basicInfo), new char[] { ',' });
                     if (sz.Length > 0)
                     {
-                        SetZfry1(basicInfo, sz[0]);
+                        SetEnforcer1(basicInfo, sz[0]);
                         // When no certificate number is found for a name, an empty string is
                         // stored instead.
-                        SetZfryZh1(basicInfo, IsEmptyText(GetZfzjhByText(sz[0])) ? "" : GetZfzjhByText(sz[0]));
+                        SetEnforcerNumber1(basicInfo, IsTextEmpty(LookupEnforcerCertificate(sz[0])) ? "" : LookupEnforcerCertificate(sz[0]));
                         // With a single name, the second name and certificate fields keep whatever
                         // values they already had.
                         if (sz.Length >= 2)
                         {
-                            SetZfry2(basicInfo, sz[1]);
-                            SetZfryZh2(basicInfo, IsEmptyText(GetZfzjhByText(sz[1])) ? "" : GetZfzjhByText(sz[1]));
+                            SetEnforcer2(basicInfo, sz[1]);
+                            SetEnforcerNumber2(basicInfo, IsTextEmpty(LookupEnforcerCertificate(sz[1])) ? "" : LookupEnforcerCertificate(sz[1]));
                         }
                     }
                 }
                 // The linked check object id is copied only when a check object was loaded and has
                 // a non-empty id; otherwise the existing link stays unchanged.
-                if ((object)this.checkObject != null && !IsEmptyText(GetCheckObjectId(this.checkObject)))
+                if ((object)this.checkObject != null && !IsTextEmpty(GetCheckObjectId(this.checkObject)))
                 {
-                    SetDsrId(basicInfo, GetCheckObjectId(this.checkObject));
+                    SetPartyId(basicInfo, GetCheckObjectId(this.checkObject));
                 }
                 NHDBHelper.SaveOrUpdate<BasicInfo>(basicInfo);
-                ShowMessage(FetchRecord(21428));
+                ShowMessage(LookupValue(21428));
             }
             catch (Exception ex)
             {
@@ -255,7 +204,7 @@ namespace App.Enforcement.Inspection
         /// </summary>
         private void OnApproveClick(object sender, EventArgs e)
         {
-            SetDocState(basicInfo, FetchRecord(33836));
+            SetDocState(basicInfo, LookupValue(33836));
             NHDBHelper.SaveOrUpdate<BasicInfo>(basicInfo);
         }
 
@@ -265,9 +214,9 @@ namespace App.Enforcement.Inspection
         /// </summary>
         private void OnRecordChanged(object sender, EventArgs e)
         {
-            if ((object)basicInfo == null || IsEmptyText(GetId(basicInfo)))
+            if ((object)basicInfo == null || IsTextEmpty(GetBasicId(basicInfo)))
             {
-                ShowMessage(FetchRecord(33846));
+                ShowMessage(LookupValue(33846));
                 return;
             }
             SetCreatedBy(basicInfo, GetUserCode(GetCurrentUser()));
@@ -280,7 +229,7 @@ namespace App.Enforcement.Inspection
             SetModifiedByName(basicInfo, GetUserName(GetCurrentUser()));
             SetVersion(basicInfo, GetVersion(basicInfo) + 1);
             NHDBHelper.SaveOrUpdate<BasicInfo>(basicInfo);
-            ShowControl(new DocumentForm((string)FetchRecord(33858), (string)FetchRecord(2794), basicInfo));
+            ShowControl(new DocumentForm((string)LookupValue(33858), (string)LookupValue(2794), basicInfo));
         }
 
         private void OnFormClosing(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using TelriRa.Model.Management;
 using DWWSIService;
 
 namespace App.Sync.Client
@@ -27,6 +26,7 @@ namespace App.Sync.Client
             _b.ReceiveTimeout = new TimeSpan(0, 10, 0);
             _b.SendTimeout = new TimeSpan(0, 10, 0);
             ss = new ChannelFactory<DWWSCloudSync.ICloudSyncContract>(_b);
+            RENNETIA.Sync.ServiceKnownTypes.Apply(ss.Endpoint);
             address = new EndpointAddress(String.Format("http://{0}/DWWSICStockIntegration.svc", ip));
             proxy = ss.CreateChannel(address);
         }

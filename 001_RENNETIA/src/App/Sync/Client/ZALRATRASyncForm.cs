@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using RENNETIA;
 using RENNETIA.Common;
 using TelriRa;
 using DevExpress.XtraEditors;
@@ -114,7 +115,7 @@ namespace App.Sync.Client
                     }
                     else
                     {
-                        obj = NHDBHelper.GetObjectByDocID(type, item.ID);
+                        obj = NHDBHelper.GetObjectByDocID("TelriRa." + type + ", Model", item.ID);
                     }
                     if (obj == null)
                         continue;
@@ -130,7 +131,7 @@ namespace App.Sync.Client
                     if (type == "WebAPP.DWWSMAN.TelriRa.Model.ReceiptDocLRD")
                         continue;
                     //关联文件回执
-                    obj = NHDBHelper.GetObjectByDocID("LinkedDocType", basetype);
+                    obj = NHDBHelper.GetObjectByDocID("TelriRa.LinkedDocType, Model", basetype);
                     if (obj != null)
                     {
                         string basenumber = obj.GetType().GetProperty("BaseType").GetValue(obj, null).ToString();
@@ -170,7 +171,7 @@ namespace App.Sync.Client
                 {
                     continue;
                 }
-                object obj1 = NHDBHelper.GetObjectByID(s[0], s[1]);
+                object obj1 = NHDBHelper.GetObjectByID("TelriRa." + s[0] + ", Model", s[1]);
                 if (obj1 == null)
                     continue;
                 list.Add(obj1);

@@ -29,6 +29,7 @@ namespace App.Sync.Cloud
                 binding.SendTimeout = new TimeSpan(0, 10, 0);
                 endpoint = new System.ServiceModel.EndpointAddress(string.Format("http://{0}/DWWSCloudSync/YBCX.svc", ip));
                 channel = new System.ServiceModel.ChannelFactory<DWWSCloudSync.ICloudSync2>(binding);
+                RENNETIA.Sync.ServiceKnownTypes.Apply(channel.Endpoint);
             }
             proxy = channel.CreateChannel(endpoint);
             key = string.Concat(dwid, Resources3.StringTable.Resolve(8438), sn);

@@ -18,14 +18,14 @@ namespace RENNETIA.Archive.Editing
             {
                 // All four case-number parts must be filled before any lookup or stamping happens,
                 // so an incomplete number never reaches the duplicate check.
-                if (string.IsNullOrEmpty((string)GetRecordWz(currentRecord)) || string.IsNullOrEmpty((string)GetRecordCfjgjc(currentRecord)) || string.IsNullOrEmpty((string)GetRecordNf(currentRecord)) || string.IsNullOrEmpty(GetRecordXh(currentRecord).ToString()))
+                if (string.IsNullOrEmpty((string)GetRecordXzqhjc(currentRecord)) || string.IsNullOrEmpty((string)GetRecordCfjgjc(currentRecord)) || string.IsNullOrEmpty((string)GetRecordNf(currentRecord)) || string.IsNullOrEmpty(GetRecordXh(currentRecord).ToString()))
                 {
                     ShowMessage(GetFactoryItem(21380));
                     return;
                 }
 
                 Hashtable ht = new Hashtable();
-                ht.Add(GetFactoryItem(21276), GetRecordWz(currentRecord));
+                ht.Add(GetFactoryItem(21276), GetRecordXzqhjc(currentRecord));
                 ht.Add(GetFactoryItem(21292), GetRecordCfjgjc(currentRecord));
                 ht.Add(GetFactoryItem(21308), GetRecordNf(currentRecord));
                 ht.Add(GetFactoryItem(20178), GetRecordXh(currentRecord));

@@ -23,7 +23,7 @@ namespace RENNETIA.Archive.Editing
                     ProductForYBCX cP = obj as ProductForYBCX;
                     if (cP != null)
                     {
-                        if (!string.IsNullOrEmpty(cP.Id))
+                        if (!string.IsNullOrEmpty(cP.ID))
                         {
                             // The database delete runs before the list removal, so if it throws,
                             // the row stays in both the list and the grid.
@@ -41,7 +41,7 @@ namespace RENNETIA.Archive.Editing
             {
                 // Any failure, including a failed database delete, is reported to the user instead
                 // of ending the handler.
-                ex.ShowException();
+                ShowError(ex);
             }
         }
 
@@ -52,7 +52,7 @@ namespace RENNETIA.Archive.Editing
             // current value as it was.
             if (sLDWForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = sLDWForm.FH;
+                ((ButtonEdit)sender).Text = sLDWForm.SLDW;
             }
         }
 
@@ -61,7 +61,7 @@ namespace RENNETIA.Archive.Editing
             ConnectionForm xSJGForm = new ConnectionForm();
             if (xSJGForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = xSJGForm.JG;
+                ((ButtonEdit)sender).Text = xSJGForm.Selection;
             }
         }
 
@@ -70,17 +70,17 @@ namespace RENNETIA.Archive.Editing
             SLDWForm sLDWForm = new SLDWForm();
             if (sLDWForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = sLDWForm.FH;
+                ((ButtonEdit)sender).Text = sLDWForm.SLDW;
             }
         }
 
         private void PickGgxhValue(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             SelectionDialog gGXHForm = new SelectionDialog();
-            // The dialog result is not checked here, so the field is overwritten with JLDW even
-            // when the dialog is cancelled.
+            // The dialog result is not checked here, so the field is overwritten with SelectedValue
+            // even when the dialog is cancelled.
             gGXHForm.ShowDialog();
-            ((ButtonEdit)sender).Text = gGXHForm.JLDW;
+            ((ButtonEdit)sender).Text = gGXHForm.SelectedValue;
         }
 
         private void PickDateValue(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -97,7 +97,7 @@ namespace RENNETIA.Archive.Editing
             SLDWForm sLDWForm = new SLDWForm();
             if (sLDWForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = sLDWForm.FH;
+                ((ButtonEdit)sender).Text = sLDWForm.SLDW;
             }
         }
 
@@ -106,7 +106,7 @@ namespace RENNETIA.Archive.Editing
             ConnectionForm xSJGForm = new ConnectionForm();
             if (xSJGForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = xSJGForm.JG;
+                ((ButtonEdit)sender).Text = xSJGForm.Selection;
             }
         }
 

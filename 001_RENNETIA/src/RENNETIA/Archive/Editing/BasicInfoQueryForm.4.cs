@@ -10,8 +10,6 @@ using RENNETIA.CheckObjectManage;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using RENNETIA.Common;
-using RENNETIA.DM;
-using RENNETIA.Setting;
 
 namespace RENNETIA.Archive.Editing
 {
@@ -764,8 +762,7 @@ namespace RENNETIA.Archive.Editing
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetCheckProductCz(object product)
         {
-            // CZ is the last of the copied product fields shown here. A field added to either type
-            // must get its own getter and setter pair.
+            // A field added to either type must get its own getter and setter pair.
             return ((CheckProduct)product).CZ;
         }
 
@@ -773,6 +770,18 @@ namespace RENNETIA.Archive.Editing
         internal static void SetProductCz(object product, object value)
         {
             ((ProductForYBCX)product).CZ = ((string)value);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetCheckProductBz(object product)
+        {
+            return ((CheckProduct)product).BZ;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetProductBz(object product, object value)
+        {
+            ((ProductForYBCX)product).BZ = ((string)value);
         }
     }
 }

@@ -433,7 +433,7 @@ namespace RENNETIA.Archive.Editing
             this.repoRemoveButton.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.repoRemoveButton.Name = "repoRemoveButton";
-            this.repoRemoveButton.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.RemoveCheckObject);
+            this.repoRemoveButton.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.SelectXsjgValue);
             //
             // btnClose
             //

@@ -53,7 +53,7 @@ namespace RENNETIA.Archive.Editing
                 }
                 this.checkObjectGrid.DataSource = new List<CheckObject>() { currentCheckObject };
                 //配置飞信息处理
-                products = NHDBHelper.GetAll<ProductForYBCX>("SELECT * FROM T_ProductBYBCX WHERE YBCXJBXXID = '@YBCXJBXXID'", GetRecordId(currentRecord));
+                products = NHDBHelper.GetAll<ProductForYBCX>("DocID", GetRecordId(currentRecord));
                 //初始化飞信息数据
                 this.ProductGrid.DataSource = products;
                 // Only the first product's type goes into cmbSearchItem. With no products the
@@ -248,5 +248,9 @@ namespace RENNETIA.Archive.Editing
         private LabelControl lblFooter;
         private ComboBoxEdit cmbSearchItem;
         private ComboBoxEdit cmbSampleCategory;
+        private LabelControl lblGridHint;
+        private GridColumn colObjectName;
+        private PanelControl pnlTop;
+        private ComboBoxEdit cmbScope;
     }
 }

@@ -256,7 +256,7 @@ namespace RENNETIA.Archive.Editing
         #endregion
         private void ReloadTree(object sender, ItemClickEventArgs e)
         {
-            LoadTreeData(this);
+            BuildTreeNodes(this, e);
         }
 
         private void OnTreeNodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)

@@ -7,16 +7,9 @@ using System.Data.SqlClient;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 
-using DWWSReport;
-using DWWSReport.XZZF.ZJWS;
-using DWWSReport.Business;
-using DWWSReport.Utility;
 using DWWSDB;
-using DWWSReport.Template.JCWZGL.GCGJWZTB;
 using TelriRa;
-using RENNETIA.Template.JCWZGL.GCWZGLTB;
 using RENNETIA.Template.Common;
-using RENNETIA.Template.JCWZGL.GCWZTJTB;
 using TemplatePicker;
 namespace RENNETIA.Archive.Editing
 {
@@ -63,7 +56,7 @@ namespace RENNETIA.Archive.Editing
         {
             if (string.IsNullOrEmpty(BasicInfoId))
             {
-                Shared.ShowInfo("请先保存基本信息");
+                ShowMessage("请先保存基本信息");
                 return;
             }
 

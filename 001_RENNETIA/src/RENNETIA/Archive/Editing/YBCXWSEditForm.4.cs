@@ -142,7 +142,7 @@ namespace RENNETIA.Archive.Editing
 
         internal static object GetTemplateWsmc(object template)
         {
-            return ((Template)template).WSMC;
+            return ((TelriRa.Template)template).WSMC;
         }
 
         internal static void SetWorkSheetWsmc(object workSheet, object value)
@@ -152,7 +152,7 @@ namespace RENNETIA.Archive.Editing
 
         internal static object GetTemplateWsfl(object template)
         {
-            return ((Template)template).WSFL;
+            return ((TelriRa.Template)template).WSFL;
         }
 
         internal static void SetWorkSheetWsfl(object workSheet, object value)
@@ -198,7 +198,7 @@ namespace RENNETIA.Archive.Editing
 
         internal static object GetTemplateMbText(object template)
         {
-            return ((Template)template).MBText;
+            return ((TelriRa.Template)template).MBText;
         }
 
         internal static void SetWorkSheetNr(object workSheet, object value)
@@ -604,6 +604,65 @@ namespace RENNETIA.Archive.Editing
             // Creates any missing parent folders and succeeds without error when the folder
             // already exists. It returns a DirectoryInfo, and an invalid path throws.
             return Directory.CreateDirectory((string)path);
+        }
+
+        // The helpers below are called by YBCXWSEditForm.2.cs and were missing from this file;
+        // written from those calls, as XCJCWSEditForm.4.cs has them.
+        internal static object BoxInt(int id)
+        {
+            // The number is an entry of the hidden string table.
+            return Resources3.StringTable.Resolve(id);
+        }
+
+        internal static object ToContentBytes(object text)
+        {
+            // The document body is kept as Base64 text.
+            return Convert.FromBase64String((string)text);
+        }
+
+        internal static bool LoadDocument(object writer, object stream, object format)
+        {
+            return ((DCSoft.Writer.Controls.WriterControl)writer).LoadDocument((Stream)stream, (string)format);
+        }
+
+        internal static void SetFileFormat(object parameter, object format)
+        {
+            ((DCSoft.Writer.Commands.FileSaveCommandParameter)parameter).Format = (string)format;
+        }
+
+        internal static object GetDefaultEncoding()
+        {
+            return System.Text.Encoding.Default;
+        }
+
+        internal static void SetFileName(object parameter, object fileName)
+        {
+            ((DCSoft.Writer.Commands.FileSaveCommandParameter)parameter).FileName = (string)fileName;
+        }
+
+        internal static object ConcatFour(object first, object second, object third, object fourth)
+        {
+            return string.Concat((string)first, (string)second, (string)third, (string)fourth);
+        }
+
+        internal static object ExecuteCommand(object writer, object commandName, bool showUI, object parameter)
+        {
+            return ((DCSoft.Writer.Controls.WriterControl)writer).ExecuteCommand((string)commandName, showUI, parameter);
+        }
+
+        internal static void DisposeControl(object control)
+        {
+            ((Control)control).Dispose();
+        }
+
+        internal static int GetNodeCount(object nodes)
+        {
+            return ((TreeNodeCollection)nodes).Count;
+        }
+
+        internal static object GetTreeNodeTag(object node)
+        {
+            return ((TreeNode)node).Tag;
         }
     }
 }

@@ -6,7 +6,6 @@ namespace RENNETIA.Archive.Editing {
 
     using DevExpress.XtraEditors;
     using TelriRa;
-    using DWWSIServiceCloud;
     using RENNETIA.Archive.Editing;
 
     /// <summary>

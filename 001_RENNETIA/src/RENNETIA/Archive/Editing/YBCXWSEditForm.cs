@@ -5,13 +5,13 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using System.Data;
 using RENNETIA.Common;
+using RENNETIA.Public;
 using TelriRa;
 using DocumentFieldEditor;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraGrid;
 using DevExpress.XtraRichEdit.API.Native;
 using System.Collections;
-using DWWSIServiceCloud;
 using NHibernate.Cfg;
 using DevExpress.XtraRichEdit.Layout;
 
@@ -33,15 +33,15 @@ namespace RENNETIA.Archive.Editing
         private DevExpress.XtraBars.BarDockControl rightBarDock;
         private DevExpress.XtraBars.BarManager barManager;
         private DevExpress.XtraBars.Bar toolbar;
-        private DevExpress.XtraBars.BarStaticItem statusItem;
+        private DevExpress.XtraBars.BarStaticItem rywoKFB6WH;
         private System.Windows.Forms.ContextMenuStrip treeContextMenu;
-        private System.Windows.Forms.ToolStripMenuItem newItemMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem FBdo5gSAKT;
         private System.Windows.Forms.TreeView treeView;
         private System.Windows.Forms.ContextMenuStrip contextMenu;
-        private DevExpress.XtraBars.Bar commandBar;
+        private DevExpress.XtraBars.Bar pCookkP2UO;
         private DevExpress.XtraBars.BarButtonItem addButton;
         private DevExpress.XtraBars.BarButtonItem editButton;
-        private DevExpress.XtraBars.BarButtonItem deleteButton;
+        private DevExpress.XtraBars.BarButtonItem LTjotI6c7g;
         private DevExpress.XtraBars.BarButtonItem printButton;
         private DevExpress.XtraBars.BarButtonItem refreshButton;
         private System.Windows.Forms.ToolStripMenuItem expandAllMenuItem;
@@ -84,7 +84,7 @@ namespace RENNETIA.Archive.Editing
             OpenBasicInfoForm(null, null);
             if (string.IsNullOrEmpty(BasicInfoId))
                 return;
-            IList<AttachmentRecord> ts = NHDBHelper.GetAll<AttachmentRecord>("JBXXID", this.BasicInfoId);
+            IList<AttachmentRecord> ts = NHDBHelper.GetAll<AttachmentRecord>("DocID", this.BasicInfoId);
             // With no saved documents, the tree keeps only its categories and templates.
             if (ts == null || ts.Count <= 0)
                 return;
@@ -98,10 +98,10 @@ namespace RENNETIA.Archive.Editing
                     foreach (AttachmentRecord m in ts.Where(x => x.WSFL == tnp.Name && x.WSMC == tns.Name))
                     {
                         TreeNode tn = new TreeNode();
-                        // A document node's Name holds the record Id and its Text holds the number
-                        // WSBH. Opening a document relies on Name being the record id.
-                        tn.Name = m.Id;
-                        tn.Text = m.WSBH;
+                        // A document node's Name holds the record ID and its Text holds the number
+                        // WSSLMC. Opening a document relies on Name being the record id.
+                        tn.Name = m.ID;
+                        tn.Text = m.WSSLMC;
                         tn.ContextMenuStrip = this.contextMenu;
                         tn.ImageIndex = 2;
                         tn.SelectedImageIndex = 2;
@@ -148,30 +148,30 @@ namespace RENNETIA.Archive.Editing
             // nothing happens.
             if (!string.IsNullOrEmpty(templateId) && string.IsNullOrEmpty(wsid))
             {
-                Template t = NHDBHelper.FindById<Template>(templateId);
+                TelriRa.Template t = NHDBHelper.FindById<TelriRa.Template>(templateId);
                 ws = new AttachmentRecord();
                 ws.WSMC = t.WSMC;
                 ws.WSFL = t.WSFL;
 
                 // Numbers the new document by counting the record's existing documents that match
-                // on the JBXXID, WSLX and WSZT keys with this template's category and name. With
-                // none found, WSBH is the template name alone. With 2 found, it is the name
+                // on the DocID, WSFL and WSMC keys with this template's category and name. With
+                // none found, WSSLMC is the template name alone. With 2 found, it is the name
                 // followed by "2".
-                IList<AttachmentRecord> multi = NHDBHelper.GetAllByProperty<AttachmentRecord>(new Hashtable { { "JBXXID", jbxxId }, { "WSLX", t.WSFL }, { "WSZT", t.WSMC } });
+                IList<AttachmentRecord> multi = NHDBHelper.GetAllByProperty<AttachmentRecord>(new Hashtable { { "DocID", jbxxId }, { "WSFL", t.WSFL }, { "WSMC", t.WSMC } });
                 if (multi.Count > 0)
-                    ws.WSBH = t.WSMC + multi.Count;
+                    ws.WSSLMC = t.WSMC + multi.Count;
                 else
-                    ws.WSBH = t.WSMC;
+                    ws.WSSLMC = t.WSMC;
 
-                ws.Id = Guid.NewGuid().ToString();
-                ws.NR = t.MBNR;
-                ws.JBXXID = jbxxId;
-                ws.Modifyusername = GlobalInfo.CurrentUser.UserName;
-                ws.Modifyuser = GlobalInfo.CurrentUser.UserCode;
-                ws.Modifytime = DateTime.Now;
-                ws.Createuser = GlobalInfo.CurrentUser.UserCode;
-                ws.Createusername = GlobalInfo.CurrentUser.UserName;
-                ws.Createtime = DateTime.Now;
+                ws.ID = Guid.NewGuid().ToString();
+                ws.WSNR = t.MBText;
+                ws.DocID = jbxxId;
+                ws.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                ws.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                ws.ModifiedDate = DateTime.Now;
+                ws.CreatedBy = SysPublicObj.CurrentUser.Code;
+                ws.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                ws.CreatedDate = DateTime.Now;
                 ws.Version = 0;
                 // The record is saved before the tree node is added and the editor opened, so the
                 // editor loads it by ws.Id from the database.
@@ -190,8 +190,8 @@ namespace RENNETIA.Archive.Editing
                             continue;
                         TreeNode node = new TreeNode();
                         node.ContextMenuStrip = this.contextMenu;
-                        node.Name = ws.Id;
-                        node.Text = ws.WSBH;
+                        node.Name = ws.ID;
+                        node.Text = ws.WSSLMC;
                         node.ImageIndex = 2;
                         node.SelectedImageIndex = 2;
                         tn.Nodes.Add(node);
@@ -202,8 +202,8 @@ namespace RENNETIA.Archive.Editing
                     }
                 }
 
-                FieldEditorForm fm = new FieldEditorForm(xmmc, jbxxId, ws.Id);
-                fm.Text = ws.WSBH;
+                FieldEditorForm fm = new FieldEditorForm(xmmc, jbxxId, ws.ID);
+                fm.Text = ws.WSSLMC;
                 fm.MdiParent = this;
                 fm.Show();
             }

@@ -33,6 +33,7 @@ namespace RENNETIA.Sync.CloudClient
             binding.ReceiveTimeout = TimeSpan.FromMinutes(10.0);
             this.address = new EndpointAddress(string.Format("{0}/EcpVerSync.svc", ip));
             this.cFactory = new ChannelFactory<DWWSCloudSync.ICloudSync>(binding);
+            ServiceKnownTypes.Apply(this.cFactory.Endpoint);
             this.channel = this.cFactory.CreateChannel(this.address);
             this._ID = sn;
             Ver = dwid + "" + sn;

@@ -174,9 +174,8 @@ namespace RENNETIA.Sync.CloudClient
                 if (t1.Length == 3)
                 {
                     object hh;
-                    // Field 1 of the entry is passed as the key, so for "model|2020...|15" the
-                    // lookup uses the time field, not the ID in field 2.
-                    hh = NHDBHelper.FindById<MaintenanceRecord>(t1[1]);
+                    // The entry is "model|updateTime|id": the record is looked up by its ID, field 2.
+                    hh = NHDBHelper.FindById<MaintenanceRecord>(t1[2]);
                     if (hh != null)
                         data.Add(hh);
 

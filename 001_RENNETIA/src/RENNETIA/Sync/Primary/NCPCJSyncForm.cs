@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using TelriRa;
 using RENNETIA.Common;
 using RENNETIA.Public;
-using Model.TableMap;
-using RENNETIA.FormFactory;
 using System.Threading;
 using System.Collections.Generic;
 
@@ -124,7 +122,7 @@ namespace RENNETIA.Sync.Primary
                     }
                     else
                     {
-                        ModelDoc = NHDBHelper.GetObjectByDocID(models, document.ID);
+                        ModelDoc = NHDBHelper.GetObjectByDocID("TelriRa." + models + ", Model", document.ID);
                     }
                     if (ModelDoc == null) continue;
                     docID = ModelDoc.GetType().GetProperty("ID").GetValue(ModelDoc, null) as string;
@@ -139,7 +137,7 @@ namespace RENNETIA.Sync.Primary
 
                     // Only one detail row is taken for each related record, found by DocID. docID
                     // and strdate are then overwritten with that row's values.
-                    object DetailDoc = NHDBHelper.GetObjectByPropertyName("DocID", docID, DetailModelName);
+                    object DetailDoc = NHDBHelper.GetObjectByPropertyName("DocID", docID, "TelriRa." + DetailModelName + ", Model");
                     if (DetailDoc == null) continue;
                     docID = DetailDoc.GetType().GetProperty("ID").GetValue(DetailDoc, null) as string;
                     strdate = DetailDoc.GetType().GetProperty("DJDate").GetValue(DetailDoc, null).ToString();
@@ -186,7 +184,7 @@ namespace RENNETIA.Sync.Primary
                 }
                 else
                 {
-                    Doc = NHDBHelper.GetObjectByPropertyName("ID", docListIsSendOtherDw[1], docListIsSendOtherDw[0]);
+                    Doc = NHDBHelper.GetObjectByPropertyName("ID", docListIsSendOtherDw[1], "TelriRa." + docListIsSendOtherDw[0] + ", Model");
                 }
                 if (Doc == null)
                     continue;

@@ -28,6 +28,7 @@ namespace RENNETIA.Sync.Primary
             binding.SendTimeout = new TimeSpan(0, 10, 0);
             ea = new EndpointAddress(String.Format(StringTable.Resolve(66248), ip));
             cf = new ChannelFactory<IPrimarySyncService>(binding);
+            ServiceKnownTypes.Apply(cf.Endpoint);
             icc = cf.CreateChannel(ea);
             apikey = sn;
             str = dwid + StringTable.Resolve(8438) + sn;

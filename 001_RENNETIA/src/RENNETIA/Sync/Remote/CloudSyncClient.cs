@@ -2,7 +2,6 @@ using DWWSCloudSync;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using TelriRa.Entity;
 namespace RENNETIA.Sync.Remote
 {
     public class CloudSyncClient
@@ -28,6 +27,7 @@ namespace RENNETIA.Sync.Remote
             http.SendTimeout = new TimeSpan(0, 10, 0);
             address = new EndpointAddress(string.Format("http://{0}:8000/YBCXSync/YBCXSync", ip));
             cf = new ChannelFactory<ICloudSyncChannel>(http);
+            ServiceKnownTypes.Apply(cf.Endpoint);
             server = cf.CreateChannel(address);
             S0 = dwid + ":" + sn;
         }

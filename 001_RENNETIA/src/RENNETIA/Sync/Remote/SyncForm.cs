@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using RENNETIA.Common;
 using RENNETIA.Public;
-using DWWSIServiceCloud;
 using NHibernate;
 using System;
 using System.Collections.Generic;
@@ -119,7 +118,7 @@ namespace RENNETIA.Sync.Remote
                     }
                     else
                     {
-                        db = NHDBHelper.GetObjectByDocID("XCJCModels." + fname + ", TelriRa", ent.ID);
+                        db = NHDBHelper.GetObjectByDocID("TelriRa." + fname + ", Model", ent.ID);
                     }
                     if (db == null)
                         continue;
@@ -159,7 +158,7 @@ namespace RENNETIA.Sync.Remote
                 // matches, so the server gets the record together with its child rows.
                 if (da[0] != "DOCID")
                 {
-                    entity = NHDBHelper.GetObjectByID("XCJCModels." + da[0] + ", TelriRa", da[1]);
+                    entity = NHDBHelper.GetObjectByID("TelriRa." + da[0] + ", Model", da[1]);
                     if (entity != null)
                         UpdatedData.Add(entity);
                     continue;

@@ -29,6 +29,7 @@ namespace RENNETIA.Sync.Secondary
             binding.SendTimeout = new TimeSpan(0, 10, 0);
             ea = new EndpointAddress(String.Format(StringTable.Resolve(66312), ip));
             cf = new ChannelFactory<ISecondarySyncService>(binding);
+            ServiceKnownTypes.Apply(cf.Endpoint);
             icc = cf.CreateChannel(ea);
             this.sn = sn;
             str = dwid + StringTable.Resolve(8438) + sn;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Threading;
-using RENNETIA.Common.TDBC;
  
 using RENNETIA.Common;
 using RENNETIA.Public;
@@ -107,7 +106,7 @@ namespace RENNETIA.Sync.Secondary
                     // is looked up by the base record's ID.
                     if (ss != "JYCXJBXX1")
                     {
-                        obj = NHDBHelper.GetObjectByDocID("TelriRa." + ss, item.ID);
+                        obj = NHDBHelper.GetObjectByDocID("TelriRa." + ss + ", Model", item.ID);
                     }
                     if (obj == null) continue;
                     reportNo = obj.GetType().GetProperty("REPORT_NO").GetValue(obj, null) as string;
@@ -159,7 +158,7 @@ namespace RENNETIA.Sync.Secondary
                 }
                 else
                 {
-                    obj = NHDBHelper.GetObjectByID("TelriRa." + ss1[0], ss1[1]);
+                    obj = NHDBHelper.GetObjectByID("TelriRa." + ss1[0] + ", Model", ss1[1]);
                 }
                 if (obj == null) continue;
                 list.Add(obj);

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.ServiceModel;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -14,10 +15,14 @@ namespace RENNETIA.SyncNet.SV
     public class CheckServiceProxy : SVProxyBase<INYTRPCJService>
     {
         /// <summary>
-        /// Nothing in this class assigns _channel, so each forwarding method depends on it being
-        /// set before first use; the channel that GetProxy creates is not stored here.
+        /// The channel that GetProxy creates, stored once per proxy.
         /// </summary>
         private INYTRPCJService _channel;
+
+        public CheckServiceProxy()
+        {
+            _channel = GetProxy();
+        }
 
         #region ICheckProductDoc Members
         /// <summary>
@@ -378,6 +383,13 @@ namespace RENNETIA.SyncNet.SV
 
     }
     /// <summary>
+    /// The platform's address: the setting PlatformAddress of the program's config file.
+    /// </summary>
+    public static class SVSettings
+    {
+        public static string PlatformAddress = ConfigurationManager.AppSettings["PlatformAddress"];
+    }
+    /// <summary>
     /// Shared base for the service proxies, typed by the service contract T. It holds the address,
     /// binding, factory and endpoint used to open channels.
     /// </summary>
@@ -388,6 +400,18 @@ namespace RENNETIA.SyncNet.SV
         private ChannelFactory<T> factory;
         private EndpointAddress endpoint;
         public BasicHttpBinding serviceBinding = null;
+        /// <summary>
+        /// The endpoint is the platform's address (SVSettings.PlatformAddress) followed by the
+        /// contract's name.
+        /// </summary>
+        public SVProxyBase()
+        {
+            address = SVSettings.PlatformAddress;
+            serviceName = typeof(T).Name;
+            serviceBinding = new BasicHttpBinding();
+            factory = new ChannelFactory<T>(serviceBinding);
+            endpoint = new EndpointAddress(address.TrimEnd('/') + "/" + serviceName);
+        }
         /// <summary>
         /// Opens a new channel from factory to endpoint on each call, so callers own the returned
         /// channel. Both factory and endpoint must be set before this runs, or the call fails.

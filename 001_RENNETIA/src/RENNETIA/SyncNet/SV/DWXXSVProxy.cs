@@ -16,7 +16,7 @@ namespace RENNETIA.SyncNet.SV
         /// <returns></returns>
         public DwInfo GetDWXX(String access_token)
         {
-            return GetClient().GetDWXX(access_token);
+            return GetProxy().GetDWXX(access_token);
         }
     }
 }

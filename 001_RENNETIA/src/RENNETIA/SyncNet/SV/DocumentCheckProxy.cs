@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using TelriRa;
-using DWWS;
 
 namespace RENNETIA.SyncNet.SV
 {
@@ -13,9 +12,14 @@ namespace RENNETIA.SyncNet.SV
     public class DocumentCheckProxy : SVProxyBase<INCPCJService>
     {
         /// <summary>
-        /// Every member below reads this field. None of them checks it for null first.
+        /// Every member below reads this field; it holds the channel that GetProxy creates.
         /// </summary>
         private INCPCJService _proxy;
+
+        public DocumentCheckProxy()
+        {
+            _proxy = GetProxy();
+        }
 
         /// <summary>
         /// The explicit cast throws InvalidCastException if the service returns an object of

@@ -23,7 +23,7 @@ namespace RENNETIA.SyncNet.SV
         {
             // The version is the local copy's version; the service decides whether its copy is
             // newer, so callers must handle a result meaning nothing newer.
-            return GetClient().CheckAndDownloadJYCXJBXX(id, version, access_token);
+            return GetProxy().CheckAndDownloadJYCXJBXX(id, version, access_token);
         }
         /// <summary>
         /// 检查服务器上的检验车型中的复检处方，如果检测到，则下载更新。
@@ -36,7 +36,7 @@ namespace RENNETIA.SyncNet.SV
         {
             // Same version comparison as the basic record, applied to the re-inspection
             // prescription of one record.
-            return GetClient().CheckAndDownloadCheckObjectForJYCX(id, version, access_token);
+            return GetProxy().CheckAndDownloadCheckObjectForJYCX(id, version, access_token);
 
         }
         /// <summary>
@@ -50,7 +50,7 @@ namespace RENNETIA.SyncNet.SV
         {
             // Same version comparison, applied to a sub-template; the id is the sub-template's own
             // id, as listed by DownloadCheckSubTemplate.
-            return GetClient().CheckAndDownloadSubTemplate(id, version, access_token);
+            return GetProxy().CheckAndDownloadSubTemplate(id, version, access_token);
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace RENNETIA.SyncNet.SV
         {
             // The returned flag is the service's own answer; a false result is not turned into an
             // exception here.
-            return GetClient().UploadJYCXJBXX(model, access_token);
+            return GetProxy().UploadJYCXJBXX(model, access_token);
 
         }
 
@@ -74,7 +74,7 @@ namespace RENNETIA.SyncNet.SV
         /// <returns></returns>
         public bool UploadCheckObjectForJYCX(CheckObject model, string access_token)
         {
-            return GetClient().UploadCheckObjectForJYCX(model, access_token);
+            return GetProxy().UploadCheckObjectForJYCX(model, access_token);
 
         }
 
@@ -85,7 +85,7 @@ namespace RENNETIA.SyncNet.SV
         /// <returns></returns>
         public bool UploadSubTemplate(SubTemplate model, string access_token)
         {
-            return GetClient().UploadSubTemplate(model, access_token);
+            return GetProxy().UploadSubTemplate(model, access_token);
 
         }
 
@@ -103,7 +103,7 @@ namespace RENNETIA.SyncNet.SV
         {
             // The two times bound the period searched for changed records and are passed in the
             // given order; the result holds record ids to fetch one by one with DownloadJYCXJBXX.
-            return GetClient().CheckNewJYCXJBXX(dt1,dt2, access_token);
+            return GetProxy().CheckNewJYCXJBXX(dt1,dt2, access_token);
         }
 
 
@@ -114,7 +114,7 @@ namespace RENNETIA.SyncNet.SV
         /// <returns></returns>
         public BasicInfo DownloadJYCXJBXX(string id, string access_token)
         {
-            return GetClient().DownloadJYCXJBXX(id, access_token);
+            return GetProxy().DownloadJYCXJBXX(id, access_token);
         }
 
 
@@ -124,7 +124,7 @@ namespace RENNETIA.SyncNet.SV
         /// <returns></returns>
         public CheckObject DownloadCheckObject(string id, string access_token)
         {
-            return GetClient().DownloadCheckObject(id, access_token);
+            return GetProxy().DownloadCheckObject(id, access_token);
         }
         /// <summary>
         /// 下载检验车型对应需要同步的子模板的编号列表。
@@ -136,7 +136,7 @@ namespace RENNETIA.SyncNet.SV
         {
             // Returns ids only; each sub-template then needs its own DownloadSubTemplate or
             // CheckAndDownloadSubTemplate call.
-            return GetClient().DownloadCheckSubTemplate(id, access_token);
+            return GetProxy().DownloadCheckSubTemplate(id, access_token);
         }
         /// <summary>
         /// 下载检验车型所对应的整方数据。
@@ -148,7 +148,7 @@ namespace RENNETIA.SyncNet.SV
         {
             // Returns ids only; each attached document is then fetched with DownloadZFWS or
             // CheckAndDownloadZFWS.
-            return GetClient().DownloadCheckZFWS(id, access_token);
+            return GetProxy().DownloadCheckZFWS(id, access_token);
         }
         /// <summary>
         /// 下载检验车型对应的子模板数据
@@ -158,7 +158,7 @@ namespace RENNETIA.SyncNet.SV
         /// <returns></returns>
         public SubTemplate DownloadSubTemplate(string id, string access_token)
         {
-            return GetClient().DownloadSubTemplate(id, access_token);
+            return GetProxy().DownloadSubTemplate(id, access_token);
         }
         /// <summary>
         /// 下载整方数据
@@ -168,7 +168,7 @@ namespace RENNETIA.SyncNet.SV
         /// <returns></returns>
         public AttachmentRecord DownloadZFWS(string id, string access_token)
         {
-            return GetClient().DownloadZFWS(id, access_token);
+            return GetProxy().DownloadZFWS(id, access_token);
         }
         
         /// <summary>
@@ -181,7 +181,7 @@ namespace RENNETIA.SyncNet.SV
         {
             // Unlike DownloadZFWS, this takes the local version so the service can skip sending an
             // unchanged document.
-            return GetClient().CheckAndDownloadZFWS(id, version , access_token);
+            return GetProxy().CheckAndDownloadZFWS(id, version , access_token);
         }
         /// <summary>
         /// 上传整方数据。
@@ -191,7 +191,7 @@ namespace RENNETIA.SyncNet.SV
         /// <returns></returns>
         public bool UploadZFWS(AttachmentRecord model, string access_token)
         {
-            return GetClient().UploadZFWS(model,access_token);
+            return GetProxy().UploadZFWS(model,access_token);
         }
 
 

@@ -13,9 +13,14 @@ namespace RENNETIA.SyncNet.SV
     {
         #region 现场检查
         /// <summary>
-        /// All calls go through this field, so it must be set before any method here runs.
+        /// All calls go through this field: the channel that GetProxy creates.
         /// </summary>
         private IXCJCService service;
+
+        public XCJCSVProxy()
+        {
+            service = GetProxy();
+        }
         /// <summary>
         /// 从服务器下载现场检查基本信息
         /// </summary>

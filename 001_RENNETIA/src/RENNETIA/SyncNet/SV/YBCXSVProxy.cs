@@ -12,9 +12,14 @@ namespace RENNETIA.SyncNet.SV
     {
         #region 样本抽样
         /// <summary>
-        /// All calls go through this field, so it must be set before any method here runs.
+        /// All calls go through this field: the channel that GetProxy creates.
         /// </summary>
         private IYBCXService service;
+
+        public YBCXSVProxy()
+        {
+            service = GetProxy();
+        }
         /// <summary>
         /// 从服务器下载样本抽样基本信息
         /// </summary>

@@ -9,7 +9,6 @@ using DevExpress.XtraBars;
 using DCSoft.Writer;
 using DCSoft.Writer.Controls;
 using DCSoft.Writer.Dom;
-using DCSoft.Writer.Extension;
 using DCSoft.Writer.Commands;
 
 using DevExpress.XtraNavBar;
@@ -23,8 +22,6 @@ using DevExpress.XtraEditors.Repository;
 
 using System.ServiceModel;
 using RENNETIA;//引用客户端代理
-using RENNETIA.ServiceReference1;
-using RENNETIA.Template.SubTemplate.UserControls;
 
 using TelriRa;
 
@@ -35,7 +32,7 @@ namespace RENNETIA.Template.SubTemplate.Event
         public string WSFL;
         public string WSMC;
         public string FieldName;
-        public object docObj;
+        public dynamic docObj;
         public DCSoft.Writer.Controls.WriterControl writerControl;
 
         public virtual void elementEventTemplate_MouseDblClick(object eventSender, ElementMouseEventArgs args)

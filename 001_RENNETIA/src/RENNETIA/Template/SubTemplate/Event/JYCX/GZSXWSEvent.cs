@@ -4,11 +4,7 @@ using TelriRa;
 using DCSoft.Writer;
 using DCSoft.Writer.Dom;
 using System.Windows.Forms;
-using DWWSIServiceCloud.WorkFlow;
 using System.ServiceModel;
-using RENNETIA.Public.Model;
-using RENNETIA.Template.DynamicForm;
-using RENNETIA.Public.ExcuteGJTypeDLL;
 using DevExpress.XtraEditors;
 
 namespace RENNETIA.Template.SubTemplate.Event.JYCX {

@@ -1,0 +1,13 @@
+namespace RENNETIA.CheckObjectManage
+{
+    public partial class CheckObjectPhoto
+    {
+        /// <summary>
+        /// The obfuscator's per-instance start-up hook, which is not in the repository; like
+        /// Startup.Startup2.Prepare it does nothing.
+        /// </summary>
+        internal static void InitializeBaseControl(object control)
+        {
+        }
+    }
+}
