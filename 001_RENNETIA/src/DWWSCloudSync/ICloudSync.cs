@@ -1,32 +1,11 @@
-using System;
-using System.Collections.Generic;
 using System.ServiceModel;
-using TelriRa;
 
 namespace DWWSCloudSync
 {
     /// <summary>
-    /// The contract of the JGDX cloud sync (RENNETIA.Sync.CloudClient.CloudSyncClient at {ip}/EcpVerSync.svc): its channel is used as ICloudSync2, with DWWSIService.IModelService's four operations as the callers use them: sn is the
-    /// caller's key, ids its "model|id|version" entries (answered with a flag appended) or record IDs, d1 and d2 the
-    /// date range as strings. The entities travel as objects, so they are declared here as known types.
+    /// The contract of the JGDX cloud sync (RENNETIA.Sync.CloudClient.CloudSyncClient at {ip}/EcpVerSync.svc): its channel is used as ICloudSync2, whose operations and known types it takes.
     /// </summary>
     [ServiceContract]
-    [ServiceKnownType(typeof(CheckRecord))]
-    [ServiceKnownType(typeof(ProductForYBCX))]
-    [ServiceKnownType(typeof(DocumentRecord2))]
-    [ServiceKnownType(typeof(ProductForXCJC))]
-    [ServiceKnownType(typeof(WorkflowRecord))]
-    [ServiceKnownType(typeof(BasicInfo))]
-    [ServiceKnownType(typeof(JYCXNodes))]
-    [ServiceKnownType(typeof(CheckNCPProductDoc))]
-    [ServiceKnownType(typeof(CheckNCPProductDetail))]
-    [ServiceKnownType(typeof(CPCDocNodes))]
-    [ServiceKnownType(typeof(CheckCPCProductDocDetail))]
-    [ServiceKnownType(typeof(CheckProductDoc))]
-    [ServiceKnownType(typeof(CheckProduct))]
-    [ServiceKnownType(typeof(CheckProductAppendFile))]
-    [ServiceKnownType(typeof(MaintenanceRecord))]
-    [ServiceKnownType(typeof(CheckObject))]
     public interface ICloudSync : ICloudSync2
     {
     }
