@@ -243,5 +243,243 @@ namespace Tests
             }
             Assert.Empty(NHDBHelper.GetAll<TelriRa.CheckObjectPhoto>());
         }
+    
+        // ---- farm-product cases (CheckNCPProductDoc): AddOrEditCheckNCPDocForm and NCPCJFormNet ----
+
+        static string dataFile;
+
+        static void SignInNcp()
+        {
+            dataFile = Path.Combine(SignIn(), "data.sdf");
+        }
+
+        /// <summary>A farm-product case with its product, party and linked documents, stored as the editors store them.</summary>
+        static CheckNCPProductDoc StoreFarmProductCase(DateTime? receiveDate)
+        {
+            var doc = new CheckNCPProductDoc { ID = Guid.NewGuid().ToString("N"), CheckDate = "2026-03-15", QZ1 = "京", QZ2 = "农抽", CheckNum1 = "2026", CheckNum2 = "011", DWID = SysPublicObj.DWInfo.ID };
+            NHDBHelper.SaveOrUpdate((object)doc);
+            NHDBHelper.SaveOrUpdate((object)new CheckProduct { DocID = doc.ID, ProductName = "大白菜", ProductType = "蔬菜", SCDW = "城南农场" });
+            NHDBHelper.SaveOrUpdate((object)new CheckObjectForDoc { DocID = doc.ID, QYMDMC = "城南农场", FRFZR = "王五", CheckObjectType = "生产者" });
+            if (receiveDate != null)
+                FillReceiveDate(doc.ID, receiveDate.Value);
+            return doc;
+        }
+
+        /// <summary>
+        /// The list filters on ReceiveDate, a column of the table that no member of CheckNCPProductDoc
+        /// maps, so nothing in the client fills it; it is filled here.
+        /// </summary>
+        static void FillReceiveDate(string id, DateTime date)
+        {
+            using (var connection = new System.Data.SqlServerCe.SqlCeConnection("Data Source=" + dataFile))
+            {
+                connection.Open();
+                var command = new System.Data.SqlServerCe.SqlCeCommand { Connection = connection, CommandText = "UPDATE CheckNCPProductDoc SET ReceiveDate=@d WHERE ID=@id" };
+                command.Parameters.Add(new System.Data.SqlServerCe.SqlCeParameter("@d", date.ToString("yyyy-MM-dd HH:mm:ss")));
+                command.Parameters.Add(new System.Data.SqlServerCe.SqlCeParameter("@id", id));
+                Assert.Equal(1, command.ExecuteNonQuery());
+            }
+        }
+
+        /// <summary>Opens the farm-product list on March 2026 and searches it.</summary>
+        static NCPCJFormNet OpenNcpList()
+        {
+            var list = new NCPCJFormNet();
+            list.Show();
+            Field<DateEdit>(list, "dtStart").DateTime = new DateTime(2026, 3, 1);
+            Field<DateEdit>(list, "dtEnd").DateTime = new DateTime(2026, 3, 31);
+            Field<SimpleButton>(list, "bnSearch").PerformClick();
+            return list;
+        }
+
+        static System.Data.DataTable Listed(NCPCJFormNet list)
+        {
+            return (System.Data.DataTable)Field<GridControl>(list, "ItemDataGrid").DataSource;
+        }
+
+        static void CloseList(NCPCJFormNet list)
+        {
+            Field<Form>(list, "loadingForm").Close();
+            list.Close();
+            list.Dispose();
+        }
+
+        /// <summary>
+        /// The list writes its date bounds into the SQL as DateTime.ToString() text, which SQL CE reads
+        /// as dates; SQLite behind the stand-in compares text, so the list runs here under a culture
+        /// that writes dates as the database keeps them.
+        /// </summary>
+        static T IsoDates<T>(Func<T> act)
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            var iso = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+            iso.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
+            iso.DateTimeFormat.LongTimePattern = "HH:mm:ss";
+            Thread.CurrentThread.CurrentCulture = iso;
+            try { return act(); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        [Fact]
+        public void AddingAFarmProductCaseThroughTheEditorStopsAtItsBindings()
+        {
+            SignInNcp();
+            var list = new NCPCJFormNet();
+            list.Show();
+            // The list's new button opens the editor, which fills the unit's details in.
+            var reported = Reported(() => { Field<SimpleButton>(list, "bnCreate").PerformClick(); Application.DoEvents(); });
+            var editor = Application.OpenForms.OfType<AddOrEditCheckNCPDocForm>().Single();
+            var doc = Field<CheckNCPProductDoc>(editor, "Document");
+            Assert.Equal("市场监督管理局", doc.DWMC);
+            Assert.Equal("张三", doc.LXR);
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), doc.CheckDate);
+            // Its first binding names Department, which CheckNCPProductDoc does not have: the load
+            // stops there, and no editor or button is left to save the case with.
+            Assert.Contains("Department", Assert.IsType<ArgumentException>(reported.Single()).Message);
+            Assert.False(Field<SimpleButton>(editor, "okButton").Enabled);
+            editor.Dispose();
+            CloseList(list);
+            Assert.Empty(NHDBHelper.GetAll<CheckNCPProductDoc>());
+        }
+
+        [Fact]
+        public void AFarmProductCaseIsFoundInTheListByItsDate()
+        {
+            SignInNcp();
+            var inMarch = StoreFarmProductCase(new DateTime(2026, 3, 15, 9, 30, 0));
+            StoreFarmProductCase(new DateTime(2026, 2, 15));
+            StoreFarmProductCase(null);
+            var list = IsoDates(OpenNcpList);
+            var rows = Listed(list).Rows.Cast<System.Data.DataRow>().ToList();
+            Assert.Equal(inMarch.ID, rows.Single()["ID"]);
+            Assert.Equal(1, rows.Single()["Number"]);
+            CloseList(list);
+        }
+
+        [Fact]
+        public void EditingAFarmProductCaseFromTheListBringsBackItsProductAndParty()
+        {
+            SignInNcp();
+            StoreFarmProductCase(new DateTime(2026, 3, 15));
+            var list = IsoDates(OpenNcpList);
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView").FocusedRowHandle = 0;
+            var reported = Reported(() =>
+            {
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<GridControl>(list, "ItemDataGrid"), new object[] { EventArgs.Empty });
+                Application.DoEvents();
+            });
+            var editor = Application.OpenForms.OfType<AddOrEditCheckNCPDocForm>().Single();
+            Assert.Contains("Department", reported.Single().Message);
+            // The grids are filled before the bindings stop: the product and the party saved under
+            // the case's DocID come back.
+            Assert.Equal("大白菜", ((CheckProduct)OnlyRow(Field<GridControl>(editor, "ProductGrid"))).ProductName);
+            Assert.Equal("城南农场", ((CheckObjectForDoc)OnlyRow(Field<GridControl>(editor, "ObjectGrid"))).QYMDMC);
+            Assert.True(Field<SimpleButton>(editor, "okButton").Enabled);
+            editor.Dispose();
+            CloseList(list);
+        }
+
+        [Fact]
+        public void OpeningAFarmProductCasesDocumentsFromTheEditorFindsNoKindToOpen()
+        {
+            SignInNcp();
+            var stored = StoreFarmProductCase(null);
+            using (var editor = new AddOrEditCheckNCPDocForm(NHDBHelper.FindById<CheckNCPProductDoc>(stored.ID)))
+            {
+                Reported(() => { editor.Show(); Application.DoEvents(); });
+                // The document kinds are hidden strings and the list offering them is empty, so the
+                // open button opens nothing.
+                Assert.Equal(0, Field<ListBoxControl>(editor, "listBox").Items.Count);
+                int before = Application.OpenForms.Count;
+                Assert.Empty(Ui.Boxes(() => Field<SimpleButton>(editor, "okButton").PerformClick(), DialogResult.OK));
+                Assert.Equal(before, Application.OpenForms.Count);
+                editor.Close();
+            }
+        }
+
+        [Fact]
+        public void MakingAFarmProductCaseAGeneralProcedureRecordNumbersItAfterTheLastAndCopiesItsProductAndParty()
+        {
+            SignInNcp();
+            var doc = StoreFarmProductCase(new DateTime(2026, 3, 15));
+            NHDBHelper.SaveOrUpdate((object)new YBCXJBXX { XH = 4, NF = "2025" });
+            var list = IsoDates(OpenNcpList);
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView").FocusedRowHandle = 0;
+            var boxes = Ui.Boxes(() => Field<SimpleButton>(list, "btnRuRCJC").PerformClick(), DialogResult.OK);
+            Assert.Equal("确认|您确认要纳入一般日常吗？", boxes.First());
+            CloseList(list);
+            // The next number is SELECT (MAX(XH)+1), which SQL CE types int.
+            var made = NHDBHelper.GetAll<YBCXJBXX>().Single(r => r.XH != 4);
+            Assert.Equal(5, made.XH);
+            Assert.Equal(doc.CheckNum1, made.NF);
+            Assert.Equal("大白菜", NHDBHelper.GetAll<ProductForYBCX>("DocID", made.ID).Single().ProductName);
+            Assert.Equal("城南农场", NHDBHelper.GetAll<CheckObject>().Single().QYMDMC);
+        }
+
+        [Fact]
+        public void MakingAGeneralProcedureRecordWithoutARowAsksForOneAndACancelMakesNothing()
+        {
+            SignInNcp();
+            StoreFarmProductCase(new DateTime(2026, 3, 15));
+            var list = new NCPCJFormNet();
+            list.Show();
+            var boxes = Ui.Boxes(() => Field<SimpleButton>(list, "btnRuRCJC").PerformClick(), DialogResult.OK);
+            Assert.Equal(new[] { "确认|请选择要纳入一般日常监督的记录！" }, boxes);
+            list.Close();
+            list = IsoDates(OpenNcpList);
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView").FocusedRowHandle = 0;
+            boxes = Ui.Boxes(() => Field<SimpleButton>(list, "btnRuRCJC").PerformClick(), DialogResult.Cancel);
+            Assert.Equal(new[] { "确认|您确认要纳入一般日常吗？" }, boxes);
+            CloseList(list);
+            Assert.Empty(NHDBHelper.GetAll<YBCXJBXX>());
+            Assert.Empty(NHDBHelper.GetAll<ProductForYBCX>());
+        }
+
+        [Fact]
+        public void AFarmProductCaseIsDeletedWithItsLinkedRecords()
+        {
+            SignInNcp();
+            var stored = StoreFarmProductCase(new DateTime(2026, 3, 15));
+            var kept = StoreFarmProductCase(new DateTime(2026, 2, 15));
+            NHDBHelper.SaveOrUpdate((object)new NCPSJYPWTD { DocID = stored.ID });
+            NHDBHelper.SaveOrUpdate((object)new NCPZLAQJDCCCYGZD { DocID = stored.ID });
+            NHDBHelper.SaveOrUpdate((object)new XCPSYSLWTJYXYS { DocID = stored.ID });
+            NHDBHelper.SaveOrUpdate((object)new ZLJDCCJGTZD { DocID = stored.ID });
+            var list = IsoDates(OpenNcpList);
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView").FocusedRowHandle = 0;
+            var boxes = IsoDates(() => Ui.Boxes(() => Field<SimpleButton>(list, "bnDelete").PerformClick(), DialogResult.OK));
+            Assert.Equal(new[] { "确认|您确认要删除所有选中的记录吗？" }, boxes);
+            Assert.Equal(0, Listed(list).Rows.Count);
+            CloseList(list);
+
+            Assert.Equal(kept.ID, NHDBHelper.GetAll<CheckNCPProductDoc>().Single().ID);
+            Assert.Equal(kept.ID, NHDBHelper.GetAll<CheckProduct>().Single().DocID);
+            Assert.Equal(kept.ID, NHDBHelper.GetAll<CheckObjectForDoc>().Single().DocID);
+            Assert.Empty(NHDBHelper.GetAll<NCPSJYPWTD>());
+            Assert.Empty(NHDBHelper.GetAll<NCPZLAQJDCCCYGZD>());
+            Assert.Empty(NHDBHelper.GetAll<XCPSYSLWTJYXYS>());
+            Assert.Empty(NHDBHelper.GetAll<ZLJDCCJGTZD>());
+        }
+
+        [Fact]
+        public void DeletingWithoutARowAsksForOneAndACancelDeletesNothing()
+        {
+            SignInNcp();
+            StoreFarmProductCase(new DateTime(2026, 3, 15));
+            var list = new NCPCJFormNet();
+            list.Show();
+            var boxes = Ui.Boxes(() => Field<SimpleButton>(list, "bnDelete").PerformClick(), DialogResult.OK);
+            Assert.Equal(new[] { "确认|请选择要删除的记录！" }, boxes);
+            list.Close();
+            list = IsoDates(OpenNcpList);
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView").FocusedRowHandle = 0;
+            boxes = Ui.Boxes(() => Field<SimpleButton>(list, "bnDelete").PerformClick(), DialogResult.Cancel);
+            Assert.Single(boxes);
+            Assert.Equal(1, Listed(list).Rows.Count);
+            CloseList(list);
+            Assert.Single(NHDBHelper.GetAll<CheckNCPProductDoc>());
+            Assert.Single(NHDBHelper.GetAll<CheckProduct>());
+        }
+
     }
 }

@@ -687,5 +687,42 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void FarmProductSampleRecord_FilledFromTheCaseStopsAtItsHiddenBindingsAndANewRecordsSaveAtTheHiddenIdSeparator()
+        {
+            SignIn();
+            var doc = FarmCase();
+            using (var form = new CheckDocumentForm3(doc))
+            {
+                Assert.Contains("Cannot bind to property ''", Show(form).Message);
+                var record = Field<NCPZLAQJDCCCYGZD>(form, "document");
+                Assert.Equal(doc.ID, record.DocID);
+                Assert.Equal("脐橙", record.ProductName);
+                Assert.Equal("某果园", record.SCDWMC);
+                Assert.Equal("某批发市场", record.SJDWMC);
+                Assert.Equal("市场监督管理局", record.CYDWMC);
+                Assert.Equal("张三", record.CYDWLXR);
+                Assert.Equal("农检2026003", record.YPBH);
+                // A new record's id is a Guid with a hidden separator (21422) taken out: empty, so the save stops.
+                Assert.Contains("ArgumentException", ErrorShownBy(() => Field<SimpleButton>(form, "simpleButton01").PerformClick()));
+                form.Close();
+            }
+            Assert.Empty(NHDBHelper.GetAll<NCPZLAQJDCCCYGZD>());
+
+            // A stored record is refreshed from the case, saved and found again with its next version.
+            NHDBHelper.SaveOrUpdate((object)new NCPZLAQJDCCCYGZD { DocID = doc.ID, BZSM = "复检", CreatedBy = "u00" });
+            using (var form = new CheckDocumentForm3(doc))
+            {
+                Show(form);
+                Assert.Equal(new[] { "|" }, Ui.Boxes(() => Field<SimpleButton>(form, "simpleButton01").PerformClick()));
+                form.Close();
+            }
+            var saved = NHDBHelper.GetAll<NCPZLAQJDCCCYGZD>("DocID", doc.ID).Single();
+            Assert.Equal("复检", saved.BZSM);
+            Assert.Equal("脐橙", saved.ProductName);
+            Assert.Equal("u01", saved.ModifiedBy);
+            Assert.Equal(1, saved.Version);
+        }
     }
 }

@@ -27,9 +27,26 @@ namespace System.Data.SqlServerCe
         public override string GetName(int ordinal) { return inner.GetName(ordinal); }
         public override int GetOrdinal(string name) { return inner.GetOrdinal(name); }
         public override string GetDataTypeName(int ordinal) { return inner.GetDataTypeName(ordinal); }
-        public override Type GetFieldType(int ordinal) { return inner.GetFieldType(ordinal); }
-        public override object GetValue(int ordinal) { return inner.GetValue(ordinal); }
-        public override int GetValues(object[] values) { return inner.GetValues(values); }
+        // SQL CE types an expression over int columns (COUNT(*), MAX(XH)+1) as int; SQLite leaves such a column
+        // without a declared type, as long, or untyped while its value is null.
+        private bool IntExpression(int ordinal)
+        {
+            Type t = inner.GetFieldType(ordinal);
+            return inner.GetDataTypeName(ordinal) == "" && (t == typeof(long) || t == typeof(object));
+        }
+        public override Type GetFieldType(int ordinal) { return IntExpression(ordinal) ? typeof(int) : inner.GetFieldType(ordinal); }
+        public override object GetValue(int ordinal)
+        {
+            object v = inner.GetValue(ordinal);
+            return v is long l && l >= int.MinValue && l <= int.MaxValue && IntExpression(ordinal) ? (object)(int)l : v;
+        }
+        public override int GetValues(object[] values)
+        {
+            int n = Math.Min(values.Length, FieldCount);
+            for (int i = 0; i < n; i++)
+                values[i] = GetValue(i);
+            return n;
+        }
         public override bool IsDBNull(int ordinal) { return inner.IsDBNull(ordinal); }
 
         public override bool GetBoolean(int ordinal) { return inner.GetBoolean(ordinal); }

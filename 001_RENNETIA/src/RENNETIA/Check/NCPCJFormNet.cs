@@ -369,8 +369,7 @@ namespace RENNETIA.Check
                 }
                 // The sync window gets the chosen cases together with the current date range. The
                 // range is passed unchanged, without the extra day that DataLoad adds.
-                // Left out until the WorkSync forms of issue #12 join the build:
-                // new WorkSync.SyncNet.NCPCJSyncForm(selectdictionarys, dtStart.DateTime, this.dtEnd.DateTime).Show();
+                new WorkSync.SyncNet.NCPCJSyncForm(selectdictionarys, dtStart.DateTime, this.dtEnd.DateTime).Show();
             }
             catch (Exception ex)
             {

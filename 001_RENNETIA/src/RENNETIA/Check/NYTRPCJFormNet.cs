@@ -343,8 +343,7 @@ namespace RENNETIA.Check
                 }
                 // The sync form receives the chosen documents together with the current date
                 // range, not the year filter.
-                // Left out until the WorkSync forms of issue #12 join the build:
-                // new WorkSync.SyncNet.NYTRPSyncForm(data, this.dt_startTime.DateTime, this.dt_endTime.DateTime).Show();
+                new WorkSync.SyncNet.NYTRPSyncForm(data, this.dt_startTime.DateTime, this.dt_endTime.DateTime).Show();
             }
             catch (Exception ex) {
                 Common.PublicObj.ShowError(ex);

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using TelriRa;
 using RENNETIA;
 using RENNETIA.Check;
-using RENNETIA.Check.Approval;
 using App.Documents;
 using NHibernate.Criterion;
 using NHibernate;
@@ -23,7 +22,7 @@ namespace App.Check.Doc
             // it before SaveDocument reads it. Adding a binding for a property twice on one
             // control throws, so this handler must run only once per form.
             WidthBox.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(21750));
-            LengthBox.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(124060));
+            textEdit01.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(124060));
             PreparedByBox.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(21848));
             ApprovedByBox.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(21360));
             TitleBox.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(116526));
@@ -31,7 +30,7 @@ namespace App.Check.Doc
             IdBox.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(21924));
             LocationBox.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(115450));
             ResultBox.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(22030));
-            WeightBox.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(116458));
+            textEdit02.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(116458));
             DepthBox.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(105716));
             ReviewDateBox.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(112608));
             CommentBox.DataBindings.Add((string)GetItemByIndex(21264), document, (string)GetItemByIndex(116474));

@@ -4,14 +4,7 @@ namespace App.Check.Doc
 {
     public partial class CheckDocumentForm3 : DevExpress.XtraEditors.XtraForm
     {
-        private DevExpress.XtraEditors.TextEdit textEdit01;
-        private DevExpress.XtraEditors.TextEdit textEdit02;
         private DevExpress.XtraEditors.XtraScrollableControl scrollableControl01;
-        private DevExpress.XtraEditors.LabelControl labelControl24;
-        private DevExpress.XtraEditors.LabelControl labelControl26;
-        private DevExpress.XtraEditors.LabelControl labelControl28;
-        private DevExpress.XtraEditors.LabelControl labelControl32;
-        private DevExpress.XtraEditors.LabelControl labelControl37;
 
         /// <summary>
         /// Builds every control of the form and wires its events. The order is kept throughout: all
