@@ -724,5 +724,47 @@ namespace Tests
             Assert.Equal("u01", saved.ModifiedBy);
             Assert.Equal(1, saved.Version);
         }
+    
+        [Fact]
+        public void SampleRequest_FilledFromTheCaseStopsAtItsHiddenBindingsSavesUnderTheCaseAndReopensWithIt()
+        {
+            SignIn();
+            var doc = Case();
+            string id;
+            using (var form = new CheckDocumentForm2(doc))
+            {
+                // Every binding's property is a hidden string (21264): empty, so Load stops at the first.
+                Assert.Contains("Cannot bind to property ''", Show(form).Message);
+                var record = Field<NCPNYWTJYXYS>(form, "currentDocument");
+                Assert.Equal("小白菜", record.ProductName);
+                Assert.Equal("农抽2026017", record.YPBH);
+                Assert.Equal("市场监督管理局", record.WTFDW);
+                // The "save first" message of the report button is hidden (33846).
+                Assert.Equal(new[] { "系统提示|" }, Ui.Boxes(() => Click(form, "reportButton")));
+                record.BZ = "留样";
+                // The "saved" message is hidden (21428).
+                Assert.Equal(new[] { "系统提示|" }, Ui.Boxes(() => Click(form, "saveButton")));
+                id = record.ID;
+                form.Close();
+            }
+            var saved = NHDBHelper.GetObjectByPropertyName<NCPNYWTJYXYS>("DocID", doc.ID);
+            Assert.Equal(id, saved.ID);
+            Assert.Equal("留样", saved.BZ);
+            Assert.Equal("农抽2026017", saved.CYBH);
+            Assert.Equal("张三", saved.CreatedBy);
+            Assert.Equal("DW001", saved.DWID);
+            Assert.Equal(0, saved.Version);
+
+            using (var form = new CheckDocumentForm2(doc))
+            {
+                Show(form);
+                Assert.Equal("留样", Field<NCPNYWTJYXYS>(form, "currentDocument").BZ);
+                Ui.Boxes(() => Click(form, "saveButton"));
+                form.Close();
+            }
+            var again = NHDBHelper.GetAll<NCPNYWTJYXYS>("DocID", doc.ID);
+            Assert.Single(again);
+            Assert.Equal(1, again[0].Version);
+        }
     }
 }

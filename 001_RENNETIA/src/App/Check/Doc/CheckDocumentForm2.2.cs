@@ -76,7 +76,7 @@ namespace App.Check.Doc
                 SetDwid(currentDocument, GetBdwxxDwid(GetDwInfo()));
                 // SaveOrUpdate inserts or updates as NHibernate decides for this entity; the
                 // fields stamped above must be set before this call to be stored.
-                NHDBHelper.SaveOrUpdate<TelriRa.NcpCheckDocument>(currentDocument);
+                RENNETIA.NHDBHelper.SaveOrUpdate<NcpCheckDocument>(currentDocument);
                 ShowMessage(GetLookupValue(21428));
             }
             catch (Exception ex)

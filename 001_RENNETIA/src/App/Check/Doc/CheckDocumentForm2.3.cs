@@ -613,7 +613,7 @@ namespace App.Check.Doc
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void DisposeForm(object a, bool b)
 		{
-			((XtraForm)a).Dispose(b);
+			((CheckDocumentForm2)a).Dispose(b);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
