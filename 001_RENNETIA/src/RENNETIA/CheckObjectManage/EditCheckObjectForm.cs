@@ -11,8 +11,8 @@ namespace RENNETIA.CheckObjectManage
     /// 编辑检查对象：loads the TelriRa.CheckObject of the given ID (an ID that finds no record, an
     /// empty one included, starts a new record of the user's unit), shows one TextEdit per field and
     /// saves it with 保存, which refuses an empty 企业名称. Written from its callers (the case and
-    /// inspection forms, which read the saved record back as checkObject after an OK result, and
-    /// CheckObjectForm's 新增).
+    /// inspection forms, which read the saved record back as checkObject after an OK result,
+    /// CheckObjectForm's 新增, and CheckObjectListForm's 新增 and 修改).
     /// </summary>
     public class EditCheckObjectForm : DevExpress.XtraEditors.XtraForm
     {
