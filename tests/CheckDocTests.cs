@@ -76,6 +76,22 @@ namespace Tests
             return Application.OpenForms.Cast<Form>().Single(f => f.GetType().FullName == typeName);
         }
 
+        // Prints the open DocumentForm (titled title, where given) through a PNG print controller into
+        // folder, closes it, and hands back the one page written.
+        static string PrintedDocumentPage(string folder, string title = null)
+        {
+            using (var document = OpenForm("App.Documents.DocumentForm"))
+            {
+                if (title != null)
+                    Assert.Equal(title, document.Text);
+                var pages = new PngPrintController(folder);
+                Assert.Equal(true, Ui.Named<WriterControl>(document, "document").ExecuteCommand("FilePrint", false, pages));
+                Assert.Single(pages.Files);
+                document.Close();
+                return pages.Files[0];
+            }
+        }
+
         // The document template DocumentForm takes for the names a form passes it.
         static void DocumentTemplate(string id, string type)
         {
@@ -159,15 +175,7 @@ namespace Tests
                 Show(form);
                 Ui.Boxes(() => Click(form, "saveButton"));
                 Click(form, "printButton");
-                using (var document = OpenForm("App.Documents.DocumentForm"))
-                {
-                    Assert.Equal("合格证", document.Text);
-                    var pages = new PngPrintController(folder);
-                    Assert.Equal(true, Ui.Named<WriterControl>(document, "document").ExecuteCommand("FilePrint", false, pages));
-                    Assert.Single(pages.Files);
-                    Assert.True(new FileInfo(pages.Files[0]).Length > 0);
-                    document.Close();
-                }
+                Assert.True(new FileInfo(PrintedDocumentPage(folder, "合格证")).Length > 0);
                 form.Close();
             }
         }
@@ -223,14 +231,7 @@ namespace Tests
                 Show(form);
                 Ui.Boxes(() => Click(form, "btOK"));
                 Click(form, "btPreview");
-                using (var document = OpenForm("App.Documents.DocumentForm"))
-                {
-                    Assert.Equal("产品确认通知书", document.Text);
-                    var pages = new PngPrintController(folder);
-                    Assert.Equal(true, Ui.Named<WriterControl>(document, "document").ExecuteCommand("FilePrint", false, pages));
-                    Assert.Single(pages.Files);
-                    document.Close();
-                }
+                PrintedDocumentPage(folder, "产品确认通知书");
                 form.Close();
             }
         }
@@ -564,13 +565,7 @@ namespace Tests
                 Show(form);
                 Ui.Boxes(() => Click(form, "cmdADD"));
                 Click(form, "btnUsreSign");
-                using (var document = OpenForm("App.Documents.DocumentForm"))
-                {
-                    var pages = new PngPrintController(Folder());
-                    Assert.Equal(true, Ui.Named<WriterControl>(document, "document").ExecuteCommand("FilePrint", false, pages));
-                    Assert.Single(pages.Files);
-                    document.Close();
-                }
+                PrintedDocumentPage(Folder());
                 form.Close();
             }
         }
@@ -677,13 +672,7 @@ namespace Tests
                 Show(form);
                 Ui.Boxes(() => ClickField(form, "btnSave"));
                 ClickField(form, "btnPrint");
-                using (var document = OpenForm("App.Documents.DocumentForm"))
-                {
-                    var pages = new PngPrintController(Folder());
-                    Assert.Equal(true, Ui.Named<WriterControl>(document, "document").ExecuteCommand("FilePrint", false, pages));
-                    Assert.Single(pages.Files);
-                    document.Close();
-                }
+                PrintedDocumentPage(Folder());
                 form.Close();
             }
         }
