@@ -136,10 +136,10 @@ namespace Tests
                 skins.PerformListItemClick(index);
                 Assert.Equal("Caramel", UserLookAndFeel.Default.SkinName);
                 string saved = Path.Combine(Application.StartupPath, "皮肤.bin");
-                Assert.Equal("Caramel", File.ReadAllText(saved).Trim());
+                Assert.Equal("Caramel", File.ReadAllText(saved));
                 UserLookAndFeel.Default.SkinName = "Black";
                 using (var next = (Form)Activator.CreateInstance(MainForm, true))
-                    Assert.Equal("Caramel", UserLookAndFeel.Default.SkinName.Trim());
+                    Assert.Equal("Caramel", UserLookAndFeel.Default.SkinName);
                 File.Delete(saved);
             }
         }
@@ -157,17 +157,57 @@ namespace Tests
             }
         }
 
+        // The ribbon's entry of an item: the stand-in shows each page as a menu, each group as its submenu.
+        static ToolStripMenuItem Entry(Form main, string field)
+        {
+            var item = Item<BarItem>(main, field);
+            var ribbon = Item<DevExpress.XtraBars.Ribbon.RibbonControl>(main, "spareSlot02");
+            var pages = ribbon.Pages.Where(p => p.Visible).ToList();
+            for (int p = 0; p < pages.Count; p++)
+            {
+                var groups = pages[p].Groups.Where(g => g.Visible).ToList();
+                for (int g = 0; g < groups.Count; g++)
+                {
+                    int k = groups[g].ItemLinks.Select(l => l.Item).ToList().IndexOf(item);
+                    if (k < 0) continue;
+                    var group = (ToolStripMenuItem)((ToolStripMenuItem)ribbon.MenuStrip.Items[p]).DropDownItems[g];
+                    return group.DropDownItems.OfType<ToolStripMenuItem>().ElementAt(k);
+                }
+            }
+            throw new InvalidOperationException(field + " is in no page group");
+        }
+
+        // Runs act; when Mono's file dialog shows, path is typed as its file name and the dialog confirmed.
+        static void ChooseFile(Action act, string path)
+        {
+            bool done = false;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
+                if (done || f == null) return;
+                done = true;
+                var all = f.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToList();
+                all.OfType<ComboBox>().ElementAt(1).Text = path;
+                all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Dispose(); }
+            Assert.True(done, "the file dialog was not shown");
+        }
+
         [Fact]
-        public void BackupAndRestoreCopyTheDatabaseOutAndBack()
+        public void BackupAndRestoreFromTheRibbonCopyTheDatabaseOutAndBack()
         {
             using (var main = Open())
             {
                 string backup = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sdf");
                 NHDBHelper.SaveOrUpdate((object)new CheckObject { QYMDMC = "备份前" });
-                MainForm.GetMethod("BackupData", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { backup });
+                ChooseFile(() => Entry(main, "spareSlot53").PerformClick(), backup);
                 NHDBHelper.ExecuteNonQuery("delete from CheckObject");
                 Assert.Empty(NHDBHelper.GetAll<CheckObject>());
-                MainForm.GetMethod("RestoreData", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { backup });
+                ChooseFile(() => Entry(main, "spareSlot54").PerformClick(), backup);
                 Assert.Equal("备份前", NHDBHelper.GetAll<CheckObject>().Single().QYMDMC);
                 File.Delete(backup);
             }

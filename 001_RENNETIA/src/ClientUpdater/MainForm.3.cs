@@ -31,7 +31,7 @@ namespace ClientUpdater
                 }
                 FileStream fs = new FileStream(fileName, FileMode.OpenOrCreate);
                 StreamWriter sw = new StreamWriter(fs);
-                sw.WriteLine(itemTextSource.Strings[b.Index]);
+                sw.Write(itemTextSource.Strings[b.Index]);
                 // Flush is required because only the FileStream is closed; the writer's buffered
                 // text would otherwise never reach the file.
                 sw.Flush();

@@ -463,7 +463,7 @@ namespace ClientUpdater
             this.spareSlot53.LargeWidth = 70;
             this.spareSlot53.Name = "spareSlot53";
             this.spareSlot53.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.spareSlot53.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnToolItemTwoClick);
+            this.spareSlot53.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnSaveFileClick);
             // 
             // spareSlot54
             // 
@@ -649,6 +649,8 @@ namespace ClientUpdater
             this.spareSlot26.ItemLinks.Add(this.itemTextSource, true);
             this.spareSlot26.ItemLinks.Add(this.spareSlot25, true);
             this.spareSlot26.ItemLinks.Add(this.spareSlot51);
+            this.spareSlot26.ItemLinks.Add(this.spareSlot53, true);
+            this.spareSlot26.ItemLinks.Add(this.spareSlot54);
             this.spareSlot26.Name = "spareSlot26";
             this.spareSlot26.ShowCaptionButton = false;
             // 
