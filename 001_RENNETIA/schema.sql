@@ -1071,9 +1071,17 @@ CREATE TABLE YCBXJBBX_MaterialCollection (
 )
 GO
 
--- DateRangeExportForm: select * from ZB_SYCJB where CJSJ>=... and CJSJ<...
+-- DateRangeExportForm: select * from ZB_SYCJB where CJSJ>=... and CJSJ<... (its grid shows the other columns)
 CREATE TABLE ZB_SYCJB (
-    CJSJ datetime NULL
+    CJSJ datetime NULL,
+    BJDW nvarchar(4000) NULL,
+    CJDD nvarchar(4000) NULL,
+    BJYP nvarchar(4000) NULL,
+    JCYYJ nvarchar(4000) NULL,
+    CJRY nvarchar(4000) NULL,
+    YPPH nvarchar(4000) NULL,
+    YPSCRQ nvarchar(4000) NULL,
+    ZXBZ nvarchar(4000) NULL
 )
 GO
 

@@ -37,12 +37,15 @@ namespace Tests
 
         static DateTime InRange => DateTime.Now.Date.AddDays(-1);
 
-        /// <summary>The cloud's stand-in on a free port; the setting CloudServerUrl points at it as host:port.</summary>
-        static CloudServer StartCloud(int port = 0)
+        /// <summary>
+        /// The cloud's stand-in on a free port, its XCJC service on xcjcPort where one is given; the setting
+        /// CloudServerUrl points at it as host:port.
+        /// </summary>
+        static CloudServer StartCloud(int xcjcPort = 0)
         {
-            if (port == 0) port = Ui.FreePort();
+            int port = Ui.FreePort();
             var cloud = new CloudServer();
-            Task.Run(() => cloud.Start(port)).Wait();
+            Task.Run(() => cloud.Start(port, xcjcPort == 0 ? port : xcjcPort)).Wait();
             SyncSettings.CloudServerUrl = "127.0.0.1:" + port;
             SysPublicObj.DWInfo = new BDWXX { DWID = "DW-1" };
             ClientManager.ServiceNumber = "SN-7";
@@ -195,7 +198,9 @@ namespace Tests
         public void XcjcSyncFetchesTheCloudsNewRecordsOnPort8000()
         {
             TestDb.Create();
+            // As Services.exe is started (README): the registration service and the XCJC cloud share port 8000.
             using (var hub = OpenHub())
+            using (var registration = Task.Run(() => Services.Program.Start(8000, new PCService(new string[0]))).Result)
             using (var cloud = StartCloud(8000))
             {
                 // The hub hands it host:port; this client adds its own scheme and port 8000.

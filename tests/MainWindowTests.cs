@@ -101,12 +101,13 @@ namespace Tests
         }
 
         [Fact]
-        public void TheExportReportQueriesItsRangeIntoTheGridAndExportsIt()
+        public void TheExportReportQueriesItsRangeIntoTheGridExportsAndPrintsIt()
         {
             using (var main = Open())
             {
-                NHDBHelper.ExecuteNonQuery("insert into ZB_SYCJB(CJSJ) values('" + DateTime.Today.ToString("yyyy-MM-dd HH:mm:ss") + "')");
-                NHDBHelper.ExecuteNonQuery("insert into ZB_SYCJB(CJSJ) values('2001-01-01 00:00:00')");
+                // Dates written as DateTime.ToString() of the current culture, as SQL CE reads them.
+                NHDBHelper.ExecuteNonQuery("insert into ZB_SYCJB(CJSJ, BJDW, BJYP) values('" + DateTime.Today.ToString() + "', '绿野种子站', '玉米种子')");
+                NHDBHelper.ExecuteNonQuery("insert into ZB_SYCJB(CJSJ) values('" + new DateTime(2001, 1, 1).ToString() + "')");
                 Click(main, "spareSlot50");
                 var report = Application.OpenForms.OfType<Core.Check.Doc.Other.DateRangeExportForm>().Single();
                 string xls = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
@@ -116,10 +117,13 @@ namespace Tests
                     Ui.Named<DateEdit>(report, "dateEdit_CZDS").DateTime = DateTime.Today;
                     Ui.Named<SimpleButton>(report, "XXXButton_cx").PerformClick();
                     var grid = Ui.Named<DevExpress.XtraGrid.GridControl>(report, "dataGrid_TJFXXXDataGrid");
-                    Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).RowCount);
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+                    Assert.Equal(1, view.RowCount);
+                    Assert.Equal("玉米种子", view.GetRowCellValue(0, "BJYP"));
                     grid.ExportToXls(xls);
                     using (var file = File.OpenRead(xls))
                         Assert.Equal(1, new NPOI.HSSF.UserModel.HSSFWorkbook(file).GetSheetAt(0).LastRowNum);
+                    Assert.True(new FileInfo(Ui.Printed(() => Ui.Named<SimpleButton>(report, "XXXButton_Print").PerformClick())).Length > 0);
                 }
                 finally { report.Close(); File.Delete(xls); }
             }

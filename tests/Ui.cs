@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -63,6 +64,26 @@ namespace Tests
         public static T Find<T>(Control parent, string text) where T : Control
         {
             return parent.Controls.OfType<T>().First(c => c.Text == text);
+        }
+
+        /// <summary>
+        /// Runs act, which prints to the default printer (CUPS' PDF printer, .ci/run), and answers the PDF file that
+        /// appears in ~/PDF for it, pumping messages meanwhile.
+        /// </summary>
+        public static string Printed(Action act)
+        {
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            var before = new HashSet<string>(Directory.Exists(folder) ? Directory.GetFiles(folder) : new string[0]);
+            act();
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (watch.Elapsed < TimeSpan.FromSeconds(60))
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(100);
+                string pdf = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf").FirstOrDefault(f => !before.Contains(f)) : null;
+                if (pdf != null && new FileInfo(pdf).Length > 0 && File.ReadAllText(pdf).TrimEnd().EndsWith("%%EOF")) return pdf;
+            }
+            throw new TimeoutException("no PDF was printed");
         }
 
         public static int FreePort()

@@ -584,7 +584,9 @@ namespace DCSoft.Writer.Controls
         bool DrawPage(Graphics g, Rectangle margins)
         {
             var font = box.Font;
-            var area = new RectangleF(margins.Left, margins.Top, margins.Width, margins.Height);
+            // Laid out in points: Mono's printing places text laid out in a rectangle correctly in that unit only.
+            g.PageUnit = GraphicsUnit.Point;
+            var area = new RectangleF(margins.Left * 0.72f, margins.Top * 0.72f, margins.Width * 0.72f, margins.Height * 0.72f);
             string rest = printText.Substring(printOffset);
             using (var fmt = new StringFormat(StringFormatFlags.LineLimit))
             {

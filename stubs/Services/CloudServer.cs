@@ -136,8 +136,9 @@ namespace Services
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public class YbcxCloud : CloudSyncService, ICloudSync2
     {
-        // App.Sync.Cloud.YBCXSyncForm: "model|ID|ModifyTime", "1" goes up, "0" comes down.
-        public YbcxCloud() : base(1, 2, "ModifyTime", "1", "0") { }
+        // App.Sync.Cloud.YBCXSyncForm: "model|ID|ModifyTime", "1" goes up, "0" comes down; the time is compared with
+        // the record's ModifiedDate.
+        public YbcxCloud() : base(1, 2, "ModifiedDate", "1", "0") { }
     }
 
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
@@ -208,17 +209,17 @@ namespace Services
         private readonly List<ServiceHost> hosts = new List<ServiceHost>();
 
         /// <summary>
-        /// The paths: DWWSCloudSync/YBCX.svc (ICloudSync2), EcpVerSync.svc (ICloudSync), YBCXSync/YBCXSync
-        /// (ICloudSyncChannel, whose client always asks port 8000), DWWSICStockIntegration.svc (ICloudSyncContract),
-        /// DWWSIServiceCloud/CheckUsed.svc (ICheckUsed), and PrimarySync.svc and SecondarySync.svc for the two
-        /// contracts whose clients' paths are hidden strings.
+        /// The paths: DWWSCloudSync/YBCX.svc (ICloudSync2), EcpVerSync.svc (ICloudSync), DWWSICStockIntegration.svc
+        /// (ICloudSyncContract), DWWSIServiceCloud/CheckUsed.svc (ICheckUsed), and PrimarySync.svc and SecondarySync.svc
+        /// for the two contracts whose clients' paths are hidden strings; ICloudSyncChannel at YBCXSync/YBCXSync on
+        /// xcjcPort (its client always asks port 8000).
         /// </summary>
-        public void Start(int port)
+        public void Start(int port, int xcjcPort)
         {
             string b = "http://127.0.0.1:" + port + "/";
             Host(Ybcx, typeof(ICloudSync2), b + "DWWSCloudSync/YBCX.svc");
             Host(Jgdx, typeof(ICloudSync), b + "EcpVerSync.svc");
-            Host(Xcjc, typeof(ICloudSyncChannel), b + "YBCXSync/YBCXSync");
+            Host(Xcjc, typeof(ICloudSyncChannel), "http://127.0.0.1:" + xcjcPort + "/YBCXSync/YBCXSync");
             Host(Ncpcj, typeof(IPrimarySyncService), b + "PrimarySync.svc");
             Host(Jycx, typeof(ISecondarySyncService), b + "SecondarySync.svc");
             Host(Zalratra, typeof(ICloudSyncContract), b + "DWWSICStockIntegration.svc");

@@ -1,12 +1,16 @@
 // Stand-in for the registration server (PCService), written for this project: hosts MivaTor.IPCService on 127.0.0.1.
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Dispatcher;
 using System.Threading;
+using System.Xml.Linq;
 using MivaTor;
+using TelriRa;
 
 namespace Services
 {
@@ -98,20 +102,57 @@ namespace Services
         }
 
         /// <summary>
+        /// Reads the unit of the data file (unit.xml: each element a record of the TelriRa class it is named after, each
+        /// attribute one of its properties) and hands it, with its serial number, users and check objects, to the three
+        /// servers. The platform's access token is a hidden format in the client and comes out empty: that token, and
+        /// the serial number its GetDWXX is asked with, speak for the unit.
+        /// </summary>
+        public static void Know(string file, PlatformService platform, CloudServer cloud, UploadService upload)
+        {
+            XElement root = XElement.Load(file);
+            string sn = (string)root.Attribute("SerialNumber");
+            var records = root.Elements().Select(e =>
+            {
+                object record = Activator.CreateInstance(typeof(DWXX).Assembly.GetType("TelriRa." + e.Name.LocalName, true));
+                foreach (XAttribute a in e.Attributes())
+                {
+                    PropertyInfo p = record.GetType().GetProperty(a.Name.LocalName);
+                    p.SetValue(record, Convert.ChangeType(a.Value, p.PropertyType, CultureInfo.InvariantCulture), null);
+                }
+                return record;
+            }).ToList();
+            DWXX unit = records.OfType<DWXX>().Single();
+            platform.SetUnit(records.OfType<BDWXX>().Single(), sn, "");
+            foreach (object record in records.Where(r => r is User || r is CheckObject)) platform.Put("", record);
+            cloud.CheckUsed.SerialNumber = upload.SerialNumber = sn;
+            cloud.CheckUsed.Unit = upload.Unit = unit;
+            cloud.CheckUsed.Users.AddRange(records.OfType<User>());
+            cloud.CheckUsed.Records.AddRange(records.OfType<CheckObject>());
+            upload.Users.AddRange(records.OfType<DWUser>());
+            upload.CheckObjects.AddRange(records.OfType<CheckObject>());
+        }
+
+        /// <summary>
         /// Services.exe PORT [VALUE ...]: the values are what GetUpdateInfo answers; the files of the
         /// folder "files" beside the program are served at http://127.0.0.1:PORT+1/files/; the
         /// supervision platform's contracts answer at http://127.0.0.1:PORT+2/ContractName; the cloud sync
-        /// services at http://127.0.0.1:PORT+3/ (CloudServer's paths); the upload and file services at
-        /// net.tcp://127.0.0.1:PORT+4/DWWS/.
+        /// services at http://127.0.0.1:PORT+3/ (CloudServer's paths), but for the XCJC one, on PORT itself; the upload
+        /// and file services at net.tcp://127.0.0.1:PORT+4/DWWS/. All of them know the unit of unit.xml (Know).
         /// </summary>
         public static void Main(string[] args)
         {
+            // Each host takes pool threads of its own: with Mono's small minimum the first answer waits for the pool to grow.
+            ThreadPool.SetMinThreads(64, 64);
             int port = int.Parse(args[0]);
             Start(port, new PCService(args.Skip(1).ToArray()));
             ServeFiles(port + 1, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files"));
-            PlatformService.Start(port + 2, new PlatformService());
-            new CloudServer().Start(port + 3);
-            UploadServer.Start(port + 4, new UploadService());
+            var platform = new PlatformService();
+            var cloud = new CloudServer();
+            var upload = new UploadService();
+            Know(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "unit.xml"), platform, cloud, upload);
+            PlatformService.Start(port + 2, platform);
+            cloud.Start(port + 3, port);
+            UploadServer.Start(port + 4, upload);
             Console.WriteLine("listening on http://127.0.0.1:" + args[0] + "/");
             Thread.Sleep(Timeout.Infinite);
         }

@@ -14,6 +14,9 @@ namespace System.Data.SqlServerCe
 
         public SqlCeCommand() { }
 
+        // How a DateTime is kept in the SQLite file.
+        private const string Stored = "yyyy-MM-dd HH:mm:ss.FFFFFFF";
+
         public override string CommandText { get; set; } = "";
         public override int CommandTimeout { get; set; }
         public override CommandType CommandType { get; set; } = CommandType.Text;
@@ -36,6 +39,12 @@ namespace System.Data.SqlServerCe
             inner.Transaction = transaction == null ? null : transaction.Inner;
             // SQL CE takes "DELETE table" without FROM; SQLite needs the FROM.
             inner.CommandText = Text.RegularExpressions.Regex.Replace(CommandText, @"^(\s*delete)\s+(?!from\b)", "$1 FROM ", Text.RegularExpressions.RegexOptions.IgnoreCase);
+            // SQL CE reads a quoted date in the current culture's format where it meets a datetime column; SQLite
+            // compares text, so a literal that is exactly a DateTime.ToString() of the current culture is given in
+            // the stored form below.
+            inner.CommandText = Text.RegularExpressions.Regex.Replace(inner.CommandText, "'([^']*)'", m =>
+                DateTime.TryParseExact(m.Groups[1].Value, CultureInfo.CurrentCulture.DateTimeFormat.GetAllDateTimePatterns('G'), CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime d)
+                    ? "'" + d.ToString(Stored, CultureInfo.InvariantCulture) + "'" : m.Value);
             inner.Parameters.Clear();
             foreach (SqlCeParameter p in parameters)
             {
@@ -45,7 +54,7 @@ namespace System.Data.SqlServerCe
                 {
                     // Stored as fixed text without a time-zone suffix, so values sort and compare as text and
                     // read back (through the DATETIME column type) as the same DateTime.
-                    value = ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture);
+                    value = ((DateTime)value).ToString(Stored, CultureInfo.InvariantCulture);
                     sp.DbType = DbType.String;
                 }
                 sp.Value = value ?? DBNull.Value;
