@@ -8,6 +8,7 @@ using TelriRa;
 
 using NHibernate;
 using RENNETIA;
+using RENNETIA.Public;
 using RENNETIA.Template.Common;
 using TemplatePicker;
 using TemplateEditor2;
@@ -30,17 +31,14 @@ namespace App.Reporting
             }
 
             MaintenanceRecord record = new MaintenanceRecord();
-            // Date and time are stored as separate local-format strings; create and update stamps
-            // start equal.
-            record.CreateDate = DateTime.Now.ToShortDateString();
-            record.CreateTime = DateTime.Now.ToLongTimeString();
-            record.CreateUser = LoginInfo.UserName;
-            record.UpdateDate = DateTime.Now.ToShortDateString();
-            record.UpdateTime = DateTime.Now.ToLongTimeString();
-            record.UpdateUser = LoginInfo.UserName;
-            record.ParentId = NodeTree.SelectedNode.Parent.Tag;
-            record.NodeId = NodeTree.SelectedNode.Tag;
-            record.Content = NHDBHelper.FindById<TelriRa.Template>((string)picker.SelectedTemplateId).Content;
+            // Create and update stamps start equal.
+            record.CreatedDate = DateTime.Now;
+            record.CreatedByName = SysPublicObj.CurrentUser.UserName;
+            record.ModifiedDate = DateTime.Now;
+            record.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+            record.WSFL = (string)NodeTree.SelectedNode.Parent.Tag;
+            record.WSMC = (string)NodeTree.SelectedNode.Tag;
+            record.WSNR = NHDBHelper.FindById<TelriRa.Template>((string)picker.SelectedTemplateId).MBText;
 
             EditWSMCForm nameForm = new EditWSMCForm((string)NodeTree.SelectedNode.Tag);
             if (nameForm.ShowDialog() != DialogResult.OK)
@@ -48,15 +46,15 @@ namespace App.Reporting
                 return;
             }
 
-            record.DocumentName = nameForm.returnMC;
-            record.SourceKey = SourceKey;
-            record.UnitCode = LoginInfo.CurrentUnit.UnitCode;
+            record.WSSLMC = nameForm.returnMC;
+            record.DSRID = SourceKey;
+            record.DWID = SysPublicObj.DWInfo.ID;
             // A new GUID with dashes removed gives a 32-character hex key.
-            record.Id = Guid.NewGuid().ToString().Replace("-", "");
+            record.ID = Guid.NewGuid().ToString().Replace("-", "");
             NHDBHelper.SaveOrUpdate<MaintenanceRecord>(record);
 
             // The editor opens only after the record is saved, so it can load it by this id.
-            new TemplateEditorForm((string)record.Id, (string)SourceKey).Show();
+            new TemplateEditorForm((string)record.ID, (string)SourceKey).Show();
         }
 
         protected override void Dispose(bool disposing)

@@ -6,8 +6,8 @@ using TelriRa;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
-using RenneTia.Common;
-using RenneTia.Public;
+using RENNETIA.Common;
+using RENNETIA.Public;
 using System.Runtime.CompilerServices;
 
 namespace App.Reporting

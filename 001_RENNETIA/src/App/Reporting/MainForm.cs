@@ -3,6 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using RENNETIA;
+using RENNETIA.Common;
+using RENNETIA.Public;
 using RENNETIA.Template.Common;
 using TelriRa;
 using TemplatePicker;
@@ -22,8 +24,8 @@ namespace App.Reporting
         private DevExpress.XtraBars.BarManager FilterCode;
         private DevExpress.XtraBars.Bar FilterName;
         private DevExpress.XtraBars.BarButtonItem CategoryKey;
-        private DevExpress.XtraBars.BarButtonItem CategoryName;
-        private DevExpress.XtraBars.BarButtonItem ReportTitle;
+        private DevExpress.XtraEditors.SimpleButton CategoryName;
+        private DevExpress.XtraEditors.LabelControl ReportTitle;
         private DevExpress.XtraGrid.GridControl ExportPath;
         private DevExpress.XtraGrid.Views.Grid.GridView GridView;
         private DevExpress.XtraGrid.Columns.GridColumn ResultCount;
@@ -33,23 +35,24 @@ namespace App.Reporting
         private DevExpress.XtraGrid.Columns.GridColumn PageIndex;
         private DevExpress.XtraGrid.Columns.GridColumn PageSize;
         private DevExpress.XtraEditors.PanelControl QueryPanel;
+        private DevExpress.XtraEditors.SimpleButton SearchButton;
         private DevExpress.XtraEditors.DateEdit StartDateField;
-        private DevExpress.XtraEditors.LabelControl ReportDateField;
+        private DevExpress.XtraEditors.SimpleButton ReportDateField;
         private DevExpress.XtraEditors.DateEdit EndDateField;
-        private DevExpress.XtraBars.BarDockControl UserKey;
-        private DevExpress.XtraBars.BarDockControl UserName;
-        private DevExpress.XtraBars.BarDockControl DepartmentKey;
-        private DevExpress.XtraBars.BarDockControl DepartmentName;
-        private DevExpress.XtraEditors.SplitContainerControl StatusCode;
+        private DevExpress.XtraEditors.LabelControl UserKey;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit UserName;
+        private DevExpress.XtraBars.Docking.DockManager DepartmentKey;
+        private DevExpress.XtraBars.Docking.DockPanel DepartmentName;
+        private DevExpress.XtraBars.Docking.ControlContainer StatusCode;
         private System.Windows.Forms.TreeView NodeTree;
-        private DevExpress.XtraEditors.SimpleButton TemplateKey;
-        private DevExpress.XtraEditors.SimpleButton TemplateName;
-        private DevExpress.XtraEditors.SimpleButton RecordKey;
-        private DevExpress.XtraEditors.SimpleButton RecordName;
+        private DevExpress.XtraEditors.PanelControl TemplateKey;
+        private DevExpress.XtraGrid.Columns.GridColumn TemplateName;
+        private DevExpress.XtraGrid.Columns.GridColumn RecordKey;
+        private System.Windows.Forms.ImageList RecordName;
         private System.Windows.Forms.ContextMenuStrip CheckedNodeTag;
         private System.Windows.Forms.ToolStripMenuItem RemarkText;
         private DevExpress.XtraEditors.LabelControl StatusLabel;
-        private System.Windows.Forms.ToolStripMenuItem ErrorText;
+        private DevExpress.XtraGrid.Columns.GridColumn ErrorText;
 
         public MainForm(string sourceKey)
         {
@@ -72,7 +75,7 @@ namespace App.Reporting
             {
                 strSQL = string.Format("", SelectedNodeKey, SelectedName, StartDateField.DateTime.ToString(), EndDateField.DateTime.AddDays(1).ToString());
             }
-            DataTable dt = (DataTable)DBHelper.ExecuteQuery(strSQL);
+            DataTable dt = (DataTable)NHDBHelper.GetDataTable(strSQL);
             DataColumn numberColumn = dt.Columns.Add("", typeof(int));
             for (int i = 1; i <= dt.Rows.Count; i++)
             {
@@ -100,7 +103,7 @@ namespace App.Reporting
             }
             catch (Exception ex)
             {
-                ErrorHandler.Write(ex);
+                PublicObj.ShowError(ex);
             }
         }
         /// <summary>
@@ -133,12 +136,12 @@ namespace App.Reporting
                     return;
                 }
                 string id = drv[""].ToString();
-                DBHelper.ExecuteNonQuery(string.Format("", id));
+                NHDBHelper.ExecuteNonQuery(string.Format("", id));
                 RefreshReport(sender, e);
             }
             catch (Exception ex)
             {
-                ErrorHandler.Write(ex);
+                PublicObj.ShowError(ex);
             }
         }
         /// <summary>
@@ -159,7 +162,7 @@ namespace App.Reporting
         private void LoadTreeData(object sender, EventArgs e)
         {
             CheckObject checkObject = NHDBHelper.FindById<CheckObject>(SourceKey);
-            this.Text = this.Text + "" + checkObject.Name;
+            this.Text = this.Text + "" + checkObject.QYMDMC;
             EndDateField.DateTime = DateTime.Now.Date;
             StartDateField.DateTime = DateTime.Now.AddDays(-90d).Date;
             foreach (TreeNode node in NodeTree.Nodes)
@@ -211,24 +214,24 @@ namespace App.Reporting
                 return;
             }
             MaintenanceRecord record = new MaintenanceRecord();
-            record.Id = Guid.NewGuid().ToString().Replace("", "");
-            record.CreatorId = LoginInfo.CurrentUser.Id;
-            record.CreatorName = LoginInfo.CurrentUser.Name;
-            record.CreateTime = DateTime.Now;
-            record.ModifierId = LoginInfo.CurrentUser.Id;
-            record.ModifierName = LoginInfo.CurrentUser.Name;
-            record.ModifyTime = DateTime.Now;
-            record.CategoryId = (string)NodeTree.SelectedNode.Parent.Tag;
-            record.ObjectId = (string)NodeTree.SelectedNode.Tag;
-            record.Content = NHDBHelper.FindById<TelriRa.Template>((string)picker.SelectedTemplateId).Content;
+            record.ID = Guid.NewGuid().ToString().Replace("", "");
+            record.CreatedBy = SysPublicObj.CurrentUser.Code;
+            record.CreatedByName = SysPublicObj.CurrentUser.UserName;
+            record.CreatedDate = DateTime.Now;
+            record.ModifiedBy = SysPublicObj.CurrentUser.Code;
+            record.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+            record.ModifiedDate = DateTime.Now;
+            record.WSFL = (string)NodeTree.SelectedNode.Parent.Tag;
+            record.WSMC = (string)NodeTree.SelectedNode.Tag;
+            record.WSNR = NHDBHelper.FindById<TelriRa.Template>((string)picker.SelectedTemplateId).MBText;
             EditWSMCForm nameForm = new EditWSMCForm((string)NodeTree.SelectedNode.Tag);
             if (nameForm.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
-            record.Name = nameForm.returnMC;
+            record.WSSLMC = nameForm.returnMC;
             NHDBHelper.SaveOrUpdate<MaintenanceRecord>(record);
-            new TemplateEditorForm(record.Id, SourceKey).Show();
+            new TemplateEditorForm(record.ID, SourceKey).Show();
         }
     }
 }
