@@ -48,7 +48,7 @@ namespace App.Reporting
 
             record.WSSLMC = nameForm.returnMC;
             record.DSRID = SourceKey;
-            record.DWID = SysPublicObj.DWInfo.ID;
+            record.DWID = SysPublicObj.DWInfo.DWID;
             // A new GUID with dashes removed gives a 32-character hex key.
             record.ID = Guid.NewGuid().ToString().Replace("-", "");
             NHDBHelper.SaveOrUpdate<MaintenanceRecord>(record);
