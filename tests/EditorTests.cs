@@ -81,31 +81,6 @@ namespace Tests
             return f;
         }
 
-        /// <summary>Writes each page it is given to a PNG file in a folder.</summary>
-        class PngPrintController : PrintController
-        {
-            readonly string folder;
-            Bitmap page;
-            Graphics graphics;
-            public readonly List<string> Files = new List<string>();
-            public PngPrintController(string folder) { this.folder = folder; }
-            public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
-            {
-                page = new Bitmap(e.PageBounds.Width, e.PageBounds.Height);
-                graphics = Graphics.FromImage(page);
-                graphics.Clear(Color.White);
-                return graphics;
-            }
-            public override void OnEndPage(PrintDocument document, PrintPageEventArgs e)
-            {
-                graphics.Dispose();
-                string file = Path.Combine(folder, "page" + (Files.Count + 1) + ".png");
-                page.Save(file, System.Drawing.Imaging.ImageFormat.Png);
-                page.Dispose();
-                Files.Add(file);
-            }
-        }
-
         [Fact]
         public void TemplateIsWrittenWithAnInputFieldSavedAndReopenedWithTheFieldInPlace()
         {
@@ -280,12 +255,10 @@ namespace Tests
         }
 
         [Fact]
-        public void DocumentFormPrintsThroughAPrintControllerAndItsPrinterFillsTheFields()
+        public void DocumentFormsPrintItemSavesAndPrintsTheDocumentAndItsPrinterFillsTheFields()
         {
             SignIn();
             DocumentTemplate(Body(e => e.ExecuteCommand("InsertString", false, "产品抽样确认单")));
-            var folder = Path.Combine(Path.GetTempPath(), "print-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
             var confirmation = new Confirmation { chouyangqrdCarry = "某某公司", chouyangqrdFullName = "王五", chouyangqrdNumber = "NO.7" };
             // With the source names hidden (empty) both printer choices match: the sampling
             // confirmation's and the on-the-spot penalty decision's, which takes a case record.
@@ -294,11 +267,20 @@ namespace Tests
 
             using (var form = Open("App.Documents.DocumentForm", "", "", caseRecord))
             {
-                var editor = Ui.Named<WriterControl>(form, "document");
-                var pages = new PngPrintController(folder);
-                Assert.Equal(true, editor.ExecuteCommand("FilePrint", false, pages));
-                Assert.Single(pages.Files);
-                Assert.True(new FileInfo(pages.Files[0]).Length > 0);
+                // Its print item saves the document (a blank message: hidden), then runs the print
+                // command, which hands the fields to the printers and prints through the print
+                // dialog: a PDF from the default printer (CUPS' PDF printer, .ci/run), or where no
+                // printer is installed, Mono's refusal.
+                string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+                var before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs) : new string[0];
+                Exception refused = null;
+                var boxes = PrintDialog(() => Ui.Boxes(() => refused = Record.Exception(() => Click(form, "printMenuItem")), DialogResult.OK));
+                Assert.Equal("系统提示|", boxes[0]);
+                Assert.Equal(1, NHDBHelper.GetAll<ZFWS>().Single().Version);
+                if (refused == null && !boxes.Any(b => b.EndsWith("No printer is installed.")))
+                    Assert.True(System.Threading.SpinWait.SpinUntil(() => { Application.DoEvents(); return Directory.GetFiles(pdfs, "*.pdf").Except(before).Any(f => File.ReadAllText(f).TrimEnd().EndsWith("%%EOF")); }, 60000));
+                else if (refused != null)
+                    Assert.IsType<InvalidPrinterException>(refused);
                 form.Close();
             }
 
@@ -318,6 +300,20 @@ namespace Tests
             Assert.Equal("原文", other.Text);
         }
 
+        // Runs act; Mono's print dialog, where it shows, is answered with its OK button.
+        static T PrintDialog<T>(Func<T> act)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm").ToList())
+                    dialog.AcceptButton?.PerformClick();
+            };
+            timer.Start();
+            try { return act(); }
+            finally { timer.Dispose(); }
+        }
+
         [Fact]
         public void DocumentFormsPrinterCallStopsAtTheHiddenMethodName()
         {
@@ -327,11 +323,9 @@ namespace Tests
             NHDBHelper.SaveOrUpdate((object)caseRecord);
             using (var form = Open("App.Documents.DocumentForm", "", "", caseRecord))
             {
-                var editor = Ui.Named<WriterControl>(form, "document");
-                var pages = new PngPrintController(Path.GetTempPath());
-                // The method each input field is handed to is named by a hidden string (59044).
-                Assert.ThrowsAny<Microsoft.CSharp.RuntimeBinder.RuntimeBinderException>(() => editor.ExecuteCommand("FilePrint", false, pages));
-                Assert.Empty(pages.Files);
+                // The print item's command hands each input field to the printers, by a method
+                // named by a hidden string (59044).
+                Ui.Boxes(() => Assert.ThrowsAny<Microsoft.CSharp.RuntimeBinder.RuntimeBinderException>(() => Click(form, "printMenuItem")), DialogResult.OK);
                 form.Close();
             }
         }

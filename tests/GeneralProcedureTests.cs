@@ -185,9 +185,14 @@ namespace Tests
                     Assert.Equal(11, Tree(editor).Nodes.Count);
                     Assert.Equal(15, Tree(editor).Nodes["文书制作"].Nodes.Count);
                     var basic = editor.MdiChildren.Single(f => f.GetType().Name == "BasicInfoQueryForm");
-                    // Its Load binds the editors to members the case (YBCXJBXX) does not have, the
-                    // first being CHECKRECORD, and stops there: no editor is bound.
-                    Assert.Contains("'CHECKRECORD'", Assert.Single(reported).Message);
+                    // The new case is numbered in the unit's region and office, in the current year.
+                    var current = Current(basic);
+                    Assert.Equal(new[] { "京", "市监", DateTime.Now.Year.ToString() }, new[] { current.XZQHJC, current.CFJGJC, current.NF });
+                    // Its Load binds the first editor to the case's violation facts (WFQK), still
+                    // null: the DevExpress stand-in's MemoEdit takes the DBNull Mono's binding gives
+                    // it as its value and raises EditValueChanged, and the binding writes it back
+                    // into the string, which is refused. No editor is bound.
+                    Assert.Contains("'System.DBNull' cannot be converted to type 'System.String'", Assert.Single(reported).Message);
                     Assert.DoesNotContain(All(basic), c => c.DataBindings.Count > 0);
                     // Its save (the button named btnSearch) first looks for a case with the same
                     // number, through criteria whose property names are hidden strings: the second
@@ -243,10 +248,70 @@ namespace Tests
                 DoubleClick(editor, node);
                 var opened = FieldEditor(editor);
                 Assert.Equal("DSR", Fields(opened).Single().Attributes.GetValue("fn"));
-                Assert.Equal("", opened.Text);
+                Assert.Equal("立案审批表", opened.Text);
+                // A second double-click finds the window by its title and opens no other.
+                DoubleClick(editor, node);
+                Assert.Same(opened, FieldEditor(editor));
                 opened.Close();
                 editor.Close();
             }
+        }
+
+        static YBCXJBXX Current(Form basic)
+        {
+            return (YBCXJBXX)basic.GetType().GetField("currentRecord", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(basic);
+        }
+
+        [Fact]
+        public void AStoredCasesBasicInformationShowsItsValuesAndTakesTypedOnesUpToItsHiddenBinding()
+        {
+            SignIn();
+            var party = new CheckObject { QYMDMC = "某商店", DXLB = "企业" };
+            NHDBHelper.SaveOrUpdate((object)party);
+            var record = new YBCXJBXX { XZQHJC = "京", CFJGJC = "市监", NF = "2026", XH = 7, AY = "无照经营", WFQK = "未取得营业执照", ZFRY = "张三", SASJ = "2026-01-02", JASJ = "2026-02-03", BZ = "无", DSRID = party.ID, CreatedDate = DateTime.Now, ModifiedDate = DateTime.Now };
+            NHDBHelper.SaveOrUpdate((object)record);
+            var editor = (Form)Activator.CreateInstance(Client.GetType("RENNETIA.Archive.Editing.YBCXWSEditForm"), record.ID);
+            var reported = Reported(() => { editor.Show(); Application.DoEvents(); });
+            var basic = editor.MdiChildren.Single(f => f.GetType().Name == "BasicInfoQueryForm");
+            // The editors show the case number's four parts, the party's kind, the violation
+            // facts, the officers, the remark and the cause; the case name is made of the party's
+            // name and the cause.
+            var shown = new[] { "txtSpec", "cmbUnit", "cmbProductType", "cmbCheckStatus", "cmbFilterItem", "memoNote", "cmbCheckItems", "txtRemark", "cmbCategory", "codeEdit" };
+            Assert.Equal(new[] { "京", "市监", "2026", "7", "企业", "未取得营业执照", "张三", "无", "无照经营", "某商店无照经营" }, shown.Select(n => Ui.Named<Control>(basic, n).Text));
+            Ui.Named<TextEdit>(basic, "txtRemark").Text = "已整改";
+            Assert.Equal("已整改", Current(basic).BZ);
+            Assert.Equal("某商店无照经营", Current(basic).AJMC);
+            // The violation's editor is bound to a member named by a hidden string (21340): Mono
+            // refuses the empty name, and the case's source and category are left unbound.
+            Assert.IsType<NullReferenceException>(Assert.Single(reported));
+            Assert.Empty(Ui.Named<Control>(basic, "cmbOrigin").DataBindings);
+            Assert.Empty(Ui.Named<Control>(basic, "cmbScope").DataBindings);
+            editor.Close();
+        }
+
+        [Fact]
+        public void TheCasesSourceListIsKeptThroughItsLabelAndReloadedIntoItsComboBox()
+        {
+            SignIn();
+            using (var editor = OpenCase(SaveCase(DateTime.Now).ID))
+            {
+                var basic = editor.MdiChildren.Single(f => f.GetType().Name == "BasicInfoQueryForm");
+                var combo = Ui.Named<ComboBoxEdit>(basic, "cmbOrigin");
+                // A click on its label opens SelectItemForm; the choices added are stored, in their
+                // order, and fill the combo box once the form closes with OK.
+                Ui.Modal<SelectItemForm>(() => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Ui.Named<Control>(basic, "lblOrigin"), new object[] { EventArgs.Empty }), dialog =>
+                {
+                    foreach (var item in new[] { "投诉举报", "监督检查" })
+                    {
+                        Ui.Named<TextEdit>(dialog, "txtItem").Text = item;
+                        Ui.Named<SimpleButton>(dialog, "btnAdd").PerformClick();
+                    }
+                    Ui.Named<SimpleButton>(dialog, "btnOK").PerformClick();
+                });
+                Assert.Equal(new[] { "投诉举报", "监督检查" }, combo.Properties.Items.Cast<object>());
+                editor.Close();
+            }
+            Assert.Equal(2, NHDBHelper.GetAll<CommonSelectItem>().Count);
         }
 
         [Fact]

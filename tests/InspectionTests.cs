@@ -124,6 +124,37 @@ namespace Tests
         }
 
         [Fact]
+        public void SimpleProcedureRecordsNoticeAndPenaltyBasisSectionsOpenFromTheirButtons()
+        {
+            SignIn();
+            var record = StoredPenalty();
+            foreach (var section in new[] { "GZSX", "CFYJNR" })
+                NHDBHelper.SaveOrUpdate((object)new SubTemplate { WSFL = "J8301", WSMC = "经营异常名录通知书", FieldName = section, MBTextC = Section(section + "模板"), IsMR = true });
+            // The form is made but not shown (its Load stops, see below); a click on each of the
+            // two buttons opens the record's section with that section's template.
+            using (var form = Create("App.Enforcement.Inspection.InspectionInfoForm", record.ID))
+            {
+                foreach (var (button, section) in new[] { ("okButton", "GZSX"), ("printButton", "CFYJNR") })
+                    Ui.Modal<RENNETIA.Template.SubTemplate.SubTemplateForm>(
+                        () => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Ui.Named<Control>(form, button), new object[] { EventArgs.Empty }),
+                        sub => Assert.Equal(section + "模板", Ui.Named<DCSoft.Writer.Controls.WriterControl>(sub, "writerControl1").Document.Body.Text));
+            }
+        }
+
+        static string Section(string text)
+        {
+            using (var editor = new DCSoft.Writer.Controls.WriterControl())
+            using (var ms = new System.IO.MemoryStream())
+            using (var w = new System.IO.StreamWriter(ms, System.Text.Encoding.UTF8))
+            {
+                editor.ExecuteCommand("InsertString", false, text);
+                editor.ExecuteCommand("FileSave", false, w);
+                w.Flush();
+                return Convert.ToBase64String(ms.ToArray());
+            }
+        }
+
+        [Fact]
         public void SimpleProcedureRecordIsNeitherEditedPrintedNorItsDocumentOpened_OpeningAStoredRecordStopsAtHiddenBindingNames()
         {
             SignIn();

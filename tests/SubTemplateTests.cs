@@ -212,33 +212,32 @@ namespace Tests
         }
 
         [Fact]
-        public void SavingAsTemplateAndReloadingTheSystemTemplateStopAtTheCriterionTheTemplateLacks()
+        public void SavingAsTemplateStoresTheSectionAsTheDefaultTemplateAndReloadRestoresTheSystemOne()
         {
             SignIn();
             var template = StoredTemplate("WFSS", Body(e => e.ExecuteCommand("InsertString", false, "模板")));
+            template.MBText = Body(e => e.ExecuteCommand("InsertString", false, "系统模板"));
+            NHDBHelper.SaveOrUpdate((object)template);
             var record = new JYCXJBXX();
             using (var form = Open(new WFSSWSEvent { WSFL = Category, WSMC = DocumentName, FieldName = "WFSS", docObj = record }))
             {
+                // The default template (IsMR) of the section takes the text, and so does the record.
                 TypeAtEnd(Editor(form), "修改");
-                // The default template is looked up by "IsDefault", which SubTemplate does not have
-                // (its default flag is IsMR): the lookup fails before anything is written.
-                var e = Assert.ThrowsAny<NHibernate.HibernateException>(() => Click(form, SaveAsTemplateItem));
-                Assert.Contains("IsDefault", e.Message);
-                Assert.Null(record.WFSS);
+                Assert.Equal(new[] { "系统提示|病程记录保存模版成功" }, Ui.Boxes(() => Click(form, SaveAsTemplateItem), DialogResult.OK));
+                Assert.Equal("模板修改", Text(record.WFSS));
+                Assert.Equal("模板修改", Text(NHDBHelper.FindById<SubTemplate>(template.ID).MBTextC));
+                Assert.Equal("u01", NHDBHelper.FindById<SubTemplate>(template.ID).ModifiedBy);
 
-                // Cancelling the question leaves the document as it is; confirming stops likewise.
-                var boxes = Ui.Boxes(() => Click(form, SystemTemplateItem), DialogResult.Cancel);
-                Assert.Equal(new[] { "提示|是否确定加载病历文书模板？" }, boxes);
-                Assert.Equal("模板修改", Editor(form).Document.Body.Text);
-                Exception stop = null;
-                Ui.Boxes(() => stop = Record(() => Click(form, SystemTemplateItem)), DialogResult.OK);
-                Assert.IsAssignableFrom<NHibernate.HibernateException>(stop);
+                // Cancelling the question changes nothing; confirming puts the system text back
+                // into the default template, and the section, which now holds text, shows its own.
+                Assert.Equal(new[] { "提示|是否确定加载病历文书模板？" }, Ui.Boxes(() => Click(form, SystemTemplateItem), DialogResult.Cancel));
+                Assert.Equal("模板修改", Text(NHDBHelper.FindById<SubTemplate>(template.ID).MBTextC));
+                var boxes = Ui.Boxes(() => Click(form, SystemTemplateItem), DialogResult.OK);
+                Assert.Equal(new[] { "提示|是否确定加载病历文书模板？", "系统提示|模板重载成功" }, boxes);
+                Assert.Equal("系统模板", Text(NHDBHelper.FindById<SubTemplate>(template.ID).MBTextC));
                 Assert.Equal("模板修改", Editor(form).Document.Body.Text);
                 form.Close();
             }
-            var stored = NHDBHelper.FindById<SubTemplate>(template.ID);
-            Assert.Equal(template.MBTextC, stored.MBTextC);
-            Assert.Null(stored.ModifiedBy);
         }
 
         /// <summary>A record with the members the audit-document events read.</summary>
@@ -588,12 +587,6 @@ namespace Tests
                 Assert.Equal("", editor.Document.Body.Text);
             }
             Assert.Equal(1, NHDBHelper.FindById<XZJGWS>(document.ID).Version);
-        }
-
-        static Exception Record(Action act)
-        {
-            try { act(); return null; }
-            catch (Exception e) { return e; }
         }
     }
 }

@@ -30,11 +30,14 @@ namespace App.Documents
             this.document.Name = "document";
             this.document.Dock = DockStyle.Fill;
             this.document.SelectionChanged += new WriterEventHandler(this.LogCaretPosition);
-            // menu: save, save as template, save before printing
+            // menu: save, save as template, save and print
             ToolStripMenuItem fileMenu = new ToolStripMenuItem { Name = "fileMenu" };
             fileMenu.DropDownItems.Add(new ToolStripMenuItem(null, null, this.OnRefreshRequested) { Name = "saveMenuItem" });
             fileMenu.DropDownItems.Add(new ToolStripMenuItem(null, null, this.SaveAsTemplate) { Name = "saveAsTemplateMenuItem" });
-            fileMenu.DropDownItems.Add(new ToolStripMenuItem(null, null, this.OnPrintRequested) { Name = "printMenuItem" });
+            ToolStripMenuItem printMenuItem = new ToolStripMenuItem(null, null, this.OnPrintRequested) { Name = "printMenuItem" };
+            fileMenu.DropDownItems.Add(printMenuItem);
+            // the print command, which raises the editor's print request (HandlePrintRequest)
+            this.formValue010.SetCommandName(printMenuItem, "FilePrint");
             this.mainMenu.Name = "mainMenu";
             this.mainMenu.Items.Add(fileMenu);
             this.mainStatus.Name = "mainStatus";

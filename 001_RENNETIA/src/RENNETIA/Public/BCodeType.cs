@@ -6,8 +6,8 @@ namespace RENNETIA.Public
     public static class BCodeType
     {
         /// <summary>
-        /// 年份
+        /// 年份: the current year, which the callers store as a new record's year
         /// </summary>
-        public const string NF = "NF";
+        public static readonly string NF = System.DateTime.Now.Year.ToString();
     }
 }

@@ -49,12 +49,19 @@ namespace RENNETIA.Public
         }
 
         /// <summary>
-        /// Shows the value in the combo box: the item equal to it is selected, a value that is not
-        /// among the items is shown as typed.
+        /// Loads the choices kept under the key (SelectItemForm's CommonSelectItem records) into
+        /// the combo box's items, in their order. Written from its callers, which reload the list
+        /// with it after SelectItemForm closes with OK.
         /// </summary>
-        public static void SetSelectItemValue(DevExpress.XtraEditors.ComboBoxEdit comboBox, string value)
+        public static void SetSelectItemValue(DevExpress.XtraEditors.ComboBoxEdit comboBox, string propertyName)
         {
-            comboBox.EditValue = value;
+            System.Collections.Generic.List<TelriRa.CommonSelectItem> stored = new System.Collections.Generic.List<TelriRa.CommonSelectItem>(NHDBHelper.GetAll<TelriRa.CommonSelectItem>("PropertyName", propertyName));
+            stored.Sort((a, b) => a.IndexOrder.CompareTo(b.IndexOrder));
+            comboBox.Properties.Items.Clear();
+            foreach (TelriRa.CommonSelectItem item in stored)
+            {
+                comboBox.Properties.Items.Add(item.ItemValue);
+            }
         }
 
         /// <summary>

@@ -69,14 +69,14 @@ namespace App.Enforcement.Inspection
         {
             // The three template buttons share the flow level and menu code. FieldName decides
             // which field of basicInfo the chosen template text goes into.
-            new SubTemplateForm(new GZSXWSEvent() { WSFL = "J8301", WSMC = "经营异常名录通知书", FieldName = "SPECIAL", docObj = basicInfo }).ShowDialog();
+            new SubTemplateForm(new GZSXWSEvent() { WSFL = "J8301", WSMC = "经营异常名录通知书", FieldName = "GZSX", docObj = basicInfo }).ShowDialog();
         }
         /// <summary>
         /// 选择模板事件
         /// </summary>
         private void OpenFundsTemplate(object sender, EventArgs e)
         {
-            new SubTemplateForm(new NumberedItemEvent() { WSFL = "J8301", WSMC = "经营异常名录通知书", FieldName = "CFYJJNR", docObj = basicInfo }).ShowDialog();
+            new SubTemplateForm(new NumberedItemEvent() { WSFL = "J8301", WSMC = "经营异常名录通知书", FieldName = "CFYJNR", docObj = basicInfo }).ShowDialog();
         }
         /// <summary>
         /// 选择模板事件

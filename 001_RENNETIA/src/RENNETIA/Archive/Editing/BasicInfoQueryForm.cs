@@ -88,40 +88,40 @@ namespace RENNETIA.Archive.Editing
         private void BindControls(object sender, EventArgs e)
         {
             //核查记录
-            this.memoNote.DataBindings.Add(new Binding("EditValue", currentRecord, "CHECKRECORD", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.memoNote.DataBindings.Add(new Binding("EditValue", currentRecord, "WFQK", false, DataSourceUpdateMode.OnPropertyChanged));
             // This binds to the CheckObject instance present at bind time. Replacing
             // currentCheckObject later, as AddCheckObject does, does not move this binding to the
             // new object.
-            this.cmbFilterItem.DataBindings.Add(new Binding("EditValue", currentCheckObject, "CHECKOBJECT", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbFilterItem.DataBindings.Add(new Binding("EditValue", currentCheckObject, "DXLB", false, DataSourceUpdateMode.OnPropertyChanged));
             //单据编号
-            this.txtSpec.DataBindings.Add(new Binding("EditValue", currentRecord, "INSION", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.txtSpec.DataBindings.Add(new Binding("EditValue", currentRecord, "XZQHJC", false, DataSourceUpdateMode.OnPropertyChanged));
             //抽样人
-            this.cmbUnit.DataBindings.Add(new Binding("EditValue", currentRecord, "CHOSAMPLER", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbUnit.DataBindings.Add(new Binding("EditValue", currentRecord, "CFJGJC", false, DataSourceUpdateMode.OnPropertyChanged));
             //被抽样人
-            this.cmbCheckStatus.DataBindings.Add(new Binding("EditValue", currentRecord, "CHOYBUYER", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbCheckStatus.DataBindings.Add(new Binding("EditValue", currentRecord, "XH", false, DataSourceUpdateMode.OnPropertyChanged));
             //被抽样单位
-            this.cmbProductType.DataBindings.Add(new Binding("EditValue", currentRecord, "CHOYBUNIT", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbProductType.DataBindings.Add(new Binding("EditValue", currentRecord, "NF", false, DataSourceUpdateMode.OnPropertyChanged));
             //抽样数量
-            this.txtRemark.DataBindings.Add(new Binding("EditValue", currentRecord, "SAMPLEVALUE", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.txtRemark.DataBindings.Add(new Binding("EditValue", currentRecord, "BZ", false, DataSourceUpdateMode.OnPropertyChanged));
             //检测项目
-            this.cmbCheckItems.DataBindings.Add(new Binding("EditValue", currentRecord, "TESTENTIRETY", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbCheckItems.DataBindings.Add(new Binding("EditValue", currentRecord, "ZFRY", false, DataSourceUpdateMode.OnPropertyChanged));
             //生产日期
-            this.cmbCategory.DataBindings.Add(new Binding("EditValue", currentRecord, "PACKINGDATE", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbCategory.DataBindings.Add(new Binding("EditValue", currentRecord, "AY", false, DataSourceUpdateMode.OnPropertyChanged));
             //抽样日期
-            this.dteStart.DataBindings.Add(new Binding("EditValue", currentRecord, "CHODATE", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.dteStart.DataBindings.Add(new Binding("EditValue", currentRecord, "SASJ", false, DataSourceUpdateMode.OnPropertyChanged));
             // The bound property name is taken from GetFactoryItem(20800). If the record has no
             // property by that name, adding the binding throws.
             this.dteEnd.DataBindings.Add(new Binding("EditValue", currentRecord, (string)GetFactoryItem(20800), false, DataSourceUpdateMode.OnPropertyChanged));
             //执行标准
-            this.codeEdit.DataBindings.Add(new Binding("EditValue", currentRecord, "STANDARD", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.codeEdit.DataBindings.Add(new Binding("EditValue", currentRecord, "AJMC", false, DataSourceUpdateMode.OnPropertyChanged));
             //批次号
-            this.dteExpire.DataBindings.Add(new Binding("EditValue", currentRecord, "BATCHNO", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.dteExpire.DataBindings.Add(new Binding("EditValue", currentRecord, "JASJ", false, DataSourceUpdateMode.OnPropertyChanged));
             // The bound property name here comes from GetFactoryItem(21340) in the same way.
             this.beCheckObject.DataBindings.Add(new Binding("EditValue", currentRecord, (string)GetFactoryItem(21340), false, DataSourceUpdateMode.OnPropertyChanged));
             //使用抽检类型
-            this.cmbOrigin.DataBindings.Add(new Binding("EditValue", currentRecord, "CHECKTYPEBINARY", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbOrigin.DataBindings.Add(new Binding("EditValue", currentRecord, "AJLY", false, DataSourceUpdateMode.OnPropertyChanged));
             //抽样食品类别
-            this.cmbSampleCategory.DataBindings.Add(new Binding("EditValue", currentRecord, "YBCXTYPE", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbScope.DataBindings.Add(new Binding("EditValue", currentRecord, "ZFLB", false, DataSourceUpdateMode.OnPropertyChanged));
             // This runs after every binding is in place, so it sees the values loaded into the
             // editors.
             UpdateColumnVisibility();

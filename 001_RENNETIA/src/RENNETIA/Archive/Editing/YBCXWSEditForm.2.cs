@@ -266,11 +266,11 @@ namespace RENNETIA.Archive.Editing
             {
                 return;
             }
-            // Level 2 is the document leaf under a name node; its tag and name identify which
-            // record to open.
+            // Level 2 is the document leaf under a name node; its text (the window title) and name
+            // identify which record to open.
             if (GetTreeNodeLevel(GetClickedNode(e)) == 2)
             {
-                SaveNodeData((string)GetTreeNodeTag(GetClickedNode(e)), (string)BoxInt(26714), BasicInfoId, "", (string)GetTreeNodeName(GetClickedNode(e)));
+                SaveNodeData((string)GetTreeNodeText(GetClickedNode(e)), (string)BoxInt(26714), BasicInfoId, "", (string)GetTreeNodeName(GetClickedNode(e)));
             }
         }
 
@@ -280,7 +280,7 @@ namespace RENNETIA.Archive.Editing
             // check, so it relies on the level alone.
             if (GetTreeNodeLevel(GetTreeViewSelectedNode(this.treeView)) == 2)
             {
-                SaveNodeData((string)GetTreeNodeTag(GetTreeViewSelectedNode(this.treeView)), (string)BoxInt(26714), BasicInfoId, "", (string)GetTreeNodeName(GetTreeViewSelectedNode(this.treeView)));
+                SaveNodeData((string)GetTreeNodeText(GetTreeViewSelectedNode(this.treeView)), (string)BoxInt(26714), BasicInfoId, "", (string)GetTreeNodeName(GetTreeViewSelectedNode(this.treeView)));
             }
         }
     }

@@ -660,9 +660,10 @@ namespace RENNETIA.Archive.Editing
             return ((TreeNodeCollection)nodes).Count;
         }
 
-        internal static object GetTreeNodeTag(object node)
+        internal static object GetTreeNodeText(object node)
         {
-            return ((TreeNode)node).Tag;
+            // A document's node shows its title (WSSLMC), the title its editor window is given.
+            return ((TreeNode)node).Text;
         }
     }
 }

@@ -110,7 +110,7 @@ namespace RENNETIA.Template.SubTemplate.Event
             ht.Add("WSFL", WSFL);
             ht.Add("WSMC", WSMC);
             ht.Add("FieldName", FieldName);
-            ht.Add("IsDefault", true);
+            ht.Add("IsMR", true);
             TelriRa.SubTemplate subTemplate = NHDBHelper.GetOneByProperty<TelriRa.SubTemplate>(ht);
 
             string str = "";
@@ -146,7 +146,7 @@ namespace RENNETIA.Template.SubTemplate.Event
             ht.Add("WSFL", WSFL);
             ht.Add("WSMC", WSMC);
             ht.Add("FieldName", FieldName);
-            ht.Add("IsDefault", true);
+            ht.Add("IsMR", true);
             TelriRa.SubTemplate subTemplate = NHDBHelper.GetOneByProperty<TelriRa.SubTemplate>(ht);
 
             // MBTextC holds the editable default; copying MBText over it restores the system
