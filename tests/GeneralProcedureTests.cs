@@ -281,8 +281,8 @@ namespace Tests
             Ui.Named<TextEdit>(basic, "txtRemark").Text = "已整改";
             Assert.Equal("已整改", Current(basic).BZ);
             Assert.Equal("某商店无照经营", Current(basic).AJMC);
-            // The violation's editor is bound to a member named by a hidden string (21340): Mono
-            // refuses the empty name, and the case's source and category are left unbound.
+            // The violation's editor is bound to a member named by a hidden string (21340): Mono's
+            // binding fails on the empty name, and the case's source and category stay unbound.
             Assert.IsType<NullReferenceException>(Assert.Single(reported));
             Assert.Empty(Ui.Named<Control>(basic, "cmbOrigin").DataBindings);
             Assert.Empty(Ui.Named<Control>(basic, "cmbScope").DataBindings);
