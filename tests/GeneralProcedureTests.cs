@@ -188,12 +188,11 @@ namespace Tests
                     // The new case is numbered in the unit's region and office, in the current year.
                     var current = Current(basic);
                     Assert.Equal(new[] { "京", "市监", DateTime.Now.Year.ToString() }, new[] { current.XZQHJC, current.CFJGJC, current.NF });
-                    // Its Load binds the first editor to the case's violation facts (WFQK), still
-                    // null: the DevExpress stand-in's MemoEdit takes the DBNull Mono's binding gives
-                    // it as its value and raises EditValueChanged, and the binding writes it back
-                    // into the string, which is refused. No editor is bound.
-                    Assert.Contains("'System.DBNull' cannot be converted to type 'System.String'", Assert.Single(reported).Message);
-                    Assert.DoesNotContain(All(basic), c => c.DataBindings.Count > 0);
+                    // Its Load binds the editors up to the violation's, bound to a member named by a
+                    // hidden string (21340), at which Mono's binding fails: source and category stay unbound.
+                    Assert.IsType<NullReferenceException>(Assert.Single(reported));
+                    Assert.Single(Ui.Named<Control>(basic, "memoNote").DataBindings);
+                    Assert.Empty(Ui.Named<Control>(basic, "cmbOrigin").DataBindings);
                     // Its save (the button named btnSearch) first looks for a case with the same
                     // number, through criteria whose property names are hidden strings: the second
                     // empty key is refused, and the error is shown.
@@ -268,14 +267,13 @@ namespace Tests
             SignIn();
             var party = new CheckObject { QYMDMC = "某商店", DXLB = "企业" };
             NHDBHelper.SaveOrUpdate((object)party);
-            var record = new YBCXJBXX { XZQHJC = "京", CFJGJC = "市监", NF = "2026", XH = 7, AY = "无照经营", WFQK = "未取得营业执照", ZFRY = "张三", SASJ = "2026-01-02", JASJ = "2026-02-03", BZ = "无", DSRID = party.ID, CreatedDate = DateTime.Now, ModifiedDate = DateTime.Now };
+            var record = new YBCXJBXX { XZQHJC = "京", CFJGJC = "市监", NF = "2026", XH = 7, AY = "无照经营", AJMC = "某商店无照经营", WFQK = "未取得营业执照", ZFRY = "张三", SASJ = "2026-01-02", JASJ = "2026-02-03", BZ = "无", DSRID = party.ID, CreatedDate = DateTime.Now, ModifiedDate = DateTime.Now };
             NHDBHelper.SaveOrUpdate((object)record);
             var editor = (Form)Activator.CreateInstance(Client.GetType("RENNETIA.Archive.Editing.YBCXWSEditForm"), record.ID);
             var reported = Reported(() => { editor.Show(); Application.DoEvents(); });
             var basic = editor.MdiChildren.Single(f => f.GetType().Name == "BasicInfoQueryForm");
             // The editors show the case number's four parts, the party's kind, the violation
-            // facts, the officers, the remark and the cause; the case name is made of the party's
-            // name and the cause.
+            // facts, the officers, the remark, the cause and the case name.
             var shown = new[] { "txtSpec", "cmbUnit", "cmbProductType", "cmbCheckStatus", "cmbFilterItem", "memoNote", "cmbCheckItems", "txtRemark", "cmbCategory", "codeEdit" };
             Assert.Equal(new[] { "京", "市监", "2026", "7", "企业", "未取得营业执照", "张三", "无", "无照经营", "某商店无照经营" }, shown.Select(n => Ui.Named<Control>(basic, n).Text));
             Ui.Named<TextEdit>(basic, "txtRemark").Text = "已整改";

@@ -143,7 +143,10 @@ namespace DevExpress.XtraEditors
             set
             {
                 value = ConvertEditValue(value);
-                if (Equals(value, editValue) && Text == FormatEditValue(value)) return;
+                // No value (null, DBNull) put over an empty one is no change: Mono's binding would write it back into the
+                // bound member as DBNull.
+                bool none = (value ?? DBNull.Value) is DBNull, wasEmpty = (editValue ?? DBNull.Value) is DBNull || editValue as string == "";
+                if ((Equals(value, editValue) || none && wasEmpty) && Text == FormatEditValue(value)) return;
                 var ch = new ChangingEventArgs(editValue, value);
                 EditValueChanging?.Invoke(this, ch);
                 if (ch.Cancel) return;
