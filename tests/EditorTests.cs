@@ -269,18 +269,11 @@ namespace Tests
             {
                 // Its print item saves the document (a blank message: hidden), then runs the print
                 // command, which hands the fields to the printers and prints through the print
-                // dialog: a PDF from the default printer (CUPS' PDF printer, .ci/run), or where no
-                // printer is installed, Mono's refusal.
-                string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-                var before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs) : new string[0];
-                Exception refused = null;
-                var boxes = PrintDialog(() => Ui.Boxes(() => refused = Record.Exception(() => Click(form, "printMenuItem")), DialogResult.OK));
-                Assert.Equal("系统提示|", boxes[0]);
+                // dialog to the default printer (CUPS' PDF printer, .ci/run).
+                List<string> boxes = null;
+                Ui.Printed(() => boxes = Ui.PrintDialog(() => Ui.Boxes(() => Click(form, "printMenuItem"), DialogResult.OK)));
+                Assert.Equal(new[] { "系统提示|" }, boxes);
                 Assert.Equal(1, NHDBHelper.GetAll<ZFWS>().Single().Version);
-                if (refused == null && !boxes.Any(b => b.EndsWith("No printer is installed.")))
-                    Assert.True(System.Threading.SpinWait.SpinUntil(() => { Application.DoEvents(); return Directory.GetFiles(pdfs, "*.pdf").Except(before).Any(f => File.ReadAllText(f).TrimEnd().EndsWith("%%EOF")); }, 60000));
-                else if (refused != null)
-                    Assert.IsType<InvalidPrinterException>(refused);
                 form.Close();
             }
 
@@ -298,20 +291,6 @@ namespace Tests
             Assert.Equal("某某公司", carry.Text);
             Assert.Equal("王五", fullName.Text);
             Assert.Equal("原文", other.Text);
-        }
-
-        // Runs act; Mono's print dialog, where it shows, is answered with its OK button.
-        static T PrintDialog<T>(Func<T> act)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm").ToList())
-                    dialog.AcceptButton?.PerformClick();
-            };
-            timer.Start();
-            try { return act(); }
-            finally { timer.Dispose(); }
         }
 
         [Fact]

@@ -86,6 +86,22 @@ namespace Tests
             throw new TimeoutException("no PDF was printed");
         }
 
+        /// <summary>
+        /// Runs act; Mono's print dialog, where it shows, is answered with its OK button.
+        /// </summary>
+        public static T PrintDialog<T>(Func<T> act)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm").ToList())
+                    dialog.AcceptButton?.PerformClick();
+            };
+            timer.Start();
+            try { return act(); }
+            finally { timer.Dispose(); }
+        }
+
         public static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
