@@ -244,7 +244,24 @@ CREATE TABLE CheckProductDoc (
     ModifiedByName nvarchar(4000) NULL,
     Version int NULL,
     FLBM nvarchar(4000) NULL,
-    YSRQ datetime NULL
+    YSRQ datetime NULL,
+    CheckObjectLink nvarchar(4000) NULL,
+    TaskTypeName nvarchar(4000) NULL,
+    Acceptor nvarchar(4000) NULL,
+    CheckObjectMainName nvarchar(4000) NULL,
+    ProduceFactoryName nvarchar(4000) NULL,
+    ProcureFactoryName nvarchar(4000) NULL,
+    BarCode nvarchar(4000) NULL,
+    Produceter nvarchar(4000) NULL,
+    TaskCode nvarchar(4000) NULL,
+    ProjectNo nvarchar(4000) NULL,
+    CheckTypeName nvarchar(4000) NULL,
+    EffectivedDate nvarchar(4000) NULL,
+    ProcureQuantity nvarchar(4000) NULL,
+    OperateTicketCode nvarchar(4000) NULL,
+    Auditor nvarchar(4000) NULL,
+    ApplyCategoryName nvarchar(4000) NULL,
+    ConfigDate nvarchar(4000) NULL
 )
 GO
 
@@ -313,7 +330,27 @@ CREATE TABLE ZLJDCCJGTZD (
     ModifiedBy nvarchar(4000) NULL,
     ModifiedByName nvarchar(4000) NULL,
     DWID nvarchar(4000) NULL,
-    Version int NULL
+    Version int NULL,
+    ZLJDCMC nvarchar(4000) NULL,
+    ZLJDCGGXH nvarchar(4000) NULL,
+    QDGL nvarchar(4000) NULL,
+    YQGY nvarchar(4000) NULL,
+    ZBZZ nvarchar(4000) NULL,
+    BXGY nvarchar(4000) NULL,
+    BXDS nvarchar(4000) NULL,
+    SYQJJBMC nvarchar(4000) NULL,
+    SYQJGGXH nvarchar(4000) NULL,
+    SYQJ nvarchar(4000) NULL,
+    ZXQJBMC nvarchar(4000) NULL,
+    ZXQJGGXH nvarchar(4000) NULL,
+    ZXQJ nvarchar(4000) NULL,
+    JCFF nvarchar(4000) NULL,
+    JCYJ nvarchar(4000) NULL,
+    JCXM nvarchar(4000) NULL,
+    JCYQYJ nvarchar(4000) NULL,
+    YQSYJZ_PK nvarchar(4000) NULL,
+    JCRQ nvarchar(4000) NULL,
+    ZXBZRQ nvarchar(4000) NULL
 )
 GO
 
@@ -355,8 +392,6 @@ CREATE TABLE JYCXJBXX (
 )
 GO
 
--- Also the column(s) the code's own SQL or HQL names on this table (no mapped property):
--- NCPCJFormNet: SELECT * FROM CheckNCPProductDoc WHERE ReceiveDate>=...
 CREATE TABLE CheckNCPProductDoc (
     ID nvarchar(50) PRIMARY KEY,
     CheckDate nvarchar(4000) NULL,
@@ -400,7 +435,29 @@ CREATE TABLE CheckNCPProductDoc (
     ModifiedBy nvarchar(4000) NULL,
     ModifiedByName nvarchar(4000) NULL,
     Version int NULL,
-    ReceiveDate datetime NULL
+    ReceiveDate datetime NULL,
+    Remark nvarchar(4000) NULL,
+    Vendor nvarchar(4000) NULL,
+    Severity nvarchar(4000) NULL,
+    Type nvarchar(4000) NULL,
+    Result nvarchar(4000) NULL,
+    Region nvarchar(4000) NULL,
+    Mode nvarchar(4000) NULL,
+    Source nvarchar(4000) NULL,
+    Unit nvarchar(4000) NULL,
+    Category nvarchar(4000) NULL,
+    Process nvarchar(4000) NULL,
+    Code nvarchar(4000) NULL,
+    Note nvarchar(4000) NULL,
+    Checklist nvarchar(4000) NULL,
+    Action nvarchar(4000) NULL,
+    Location nvarchar(4000) NULL,
+    Level nvarchar(4000) NULL,
+    Scope nvarchar(4000) NULL,
+    [Group] nvarchar(4000) NULL,
+    InspectStandards nvarchar(4000) NULL,
+    Channel nvarchar(4000) NULL,
+    Shift nvarchar(4000) NULL
 )
 GO
 
@@ -421,7 +478,13 @@ CREATE TABLE CPQRTZSForCheck (
     ModifiedBy nvarchar(4000) NULL,
     ModifiedByName nvarchar(4000) NULL,
     DWID nvarchar(4000) NULL,
-    Version int NULL
+    Version int NULL,
+    ZPMC nvarchar(4000) NULL,
+    BarCode nvarchar(4000) NULL,
+    GZSLStart nvarchar(4000) NULL,
+    GZSLEnd nvarchar(4000) NULL,
+    ZPLX nvarchar(4000) NULL,
+    BDJMC nvarchar(4000) NULL
 )
 GO
 
@@ -481,7 +544,8 @@ CREATE TABLE CHOUYANGQRD (
     ModifiedBy nvarchar(4000) NULL,
     ModifiedByName nvarchar(4000) NULL,
     DWID nvarchar(4000) NULL,
-    Version int NULL
+    Version int NULL,
+    HNHJCJCR nvarchar(4000) NULL
 )
 GO
 
@@ -721,7 +785,45 @@ CREATE TABLE NCPZLAQJDCCCYGZD (
     ModifiedBy nvarchar(4000) NULL,
     ModifiedByName nvarchar(4000) NULL,
     DWID nvarchar(4000) NULL,
-    Version int NULL
+    Version int NULL,
+    DepartmentName nvarchar(4000) NULL,
+    UnitName nvarchar(4000) NULL,
+    Name nvarchar(4000) NULL,
+    Sex nvarchar(4000) NULL,
+    ReckonAge nvarchar(4000) NULL,
+    ExamCode nvarchar(4000) NULL,
+    XLXYZ nvarchar(4000) NULL,
+    XLXWC nvarchar(4000) NULL,
+    GXYYZ nvarchar(4000) NULL,
+    GXYWC nvarchar(4000) NULL,
+    TNBYZ nvarchar(4000) NULL,
+    TNBWC nvarchar(4000) NULL,
+    FJDXGYZ nvarchar(4000) NULL,
+    FJDXGWC nvarchar(4000) NULL,
+    ZLYZ nvarchar(4000) NULL,
+    ZLWC nvarchar(4000) NULL,
+    JYCYZ nvarchar(4000) NULL,
+    JYCWC nvarchar(4000) NULL,
+    DTYZ nvarchar(4000) NULL,
+    DTWC nvarchar(4000) NULL,
+    JINGSHENBINGYZ nvarchar(4000) NULL,
+    JINGSHENBING nvarchar(4000) NULL,
+    QTYZ nvarchar(4000) NULL,
+    QT nvarchar(4000) NULL,
+    JWS nvarchar(4000) NULL,
+    JWCunY nvarchar(4000) NULL,
+    JWYun nvarchar(4000) NULL,
+    JWSJWQY nvarchar(4000) NULL,
+    JWYQY nvarchar(4000) NULL,
+    JWShuiseJB nvarchar(4000) NULL,
+    WaiYinDis nvarchar(4000) NULL,
+    YinDaoDis nvarchar(4000) NULL,
+    YinDaoDis2 nvarchar(4000) NULL,
+    JWYDQY nvarchar(4000) NULL,
+    ZiGongJingDis nvarchar(4000) NULL,
+    GongTiDis nvarchar(4000) NULL,
+    FuJianDis nvarchar(4000) NULL,
+    Remark nvarchar(4000) NULL
 )
 GO
 

@@ -12,6 +12,7 @@ using DevExpress.XtraGrid;
 using RENNETIA;
 using RENNETIA.Check;
 using RENNETIA.CheckObjectManage;
+using RENNETIA.Public.Product;
 using RENNETIA.Public;
 using TelriRa;
 using Xunit;
@@ -55,10 +56,36 @@ namespace Tests
             return ((IList)grid.DataSource).Cast<object>().Single();
         }
 
+        static string ErrorShownBy(Action act)
+        {
+            string error = null;
+            Ui.Modal<ShowErrorForm>(act, dialog => error = dialog.Controls.OfType<MemoEdit>().Single().Text);
+            return error;
+        }
+
+        /// <summary>Types text into a bound editor and moves on, as a user leaves a field.</summary>
+        static void TypeInto(Control editor, string text, Control next)
+        {
+            editor.Focus();
+            editor.Text = text;
+            next.Focus();
+        }
+
+        /// <summary>Picks the stored check object named name in the CheckObjectForm that act opens.</summary>
+        static void PickCheckObject(Action act, string name)
+        {
+            Ui.Modal<CheckObjectForm>(act, picker =>
+            {
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "gridViewCheckObject");
+                view.FocusedRowHandle = ((IList)Field<GridControl>(picker, "gridCheckObject").DataSource).Cast<CheckObject>().ToList().FindIndex(o => o.QYMDMC == name);
+                Field<SimpleButton>(picker, "btnOK").PerformClick();
+            });
+        }
+
         /// <summary>A sampling case with its product and party, stored as the editor's save stores them.</summary>
         static CheckProductDoc StoreSamplingCase()
         {
-            var doc = new CheckProductDoc { ID = Guid.NewGuid().ToString("N"), CheckDate = DateTime.Today.ToString("yyyy-MM-dd"), QZ1 = "京", QZ2 = "市监抽", CheckNum1 = "2026", CheckNum2 = "007", DWID = SysPublicObj.DWInfo.ID };
+            var doc = new CheckProductDoc { ID = Guid.NewGuid().ToString("N"), CheckDate = "2026-03-05", QZ1 = "京", QZ2 = "市监抽", CheckNum1 = "2026", CheckNum2 = "007", CYSL = "2", CYSLDW = "袋", SCRQPH = "20260301", ProductType = "肥料", DWID = SysPublicObj.DWInfo.ID };
             NHDBHelper.SaveOrUpdate((object)doc);
             NHDBHelper.SaveOrUpdate((object)new CheckProduct { DocID = doc.ID, ProductName = "复合肥料", ProductType = "肥料" });
             NHDBHelper.SaveOrUpdate((object)new CheckObjectForDoc { DocID = doc.ID, QYMDMC = "丰收农资店", LXR = "李四" });
@@ -68,21 +95,28 @@ namespace Tests
         // ---- sampling cases (CheckProductDoc): AddOrEditCheckDocForm and NYTRPCJFormNet ----
 
         [Fact]
-        public void AddingASamplingCaseThroughTheEditorStopsAtItsBindingsAndSavesNothing()
+        public void AddingASamplingCaseFromTheListStopsAtItsEmptySecondNumberAndSavesNothing()
         {
             SignIn();
-            using (var form = new AddOrEditCheckDocForm())
+            using (var list = new NYTRPCJFormNet())
             {
-                // The form binds its editors to document members; the second, RunDate, is no member of
-                // CheckProductDoc, so the load stops there and the rest of the editors stay unbound.
-                var reported = Reported(() => { form.Show(); Application.DoEvents(); });
-                Assert.Contains("RunDate", Assert.IsType<ArgumentException>(reported.Single()).Message);
+                list.Show();
+                var reported = Reported(() => { Field<SimpleButton>(list, "btn_nf").PerformClick(); Application.DoEvents(); });
+                var form = Application.OpenForms.OfType<AddOrEditCheckDocForm>().Single();
+                // The new case takes the unit's prefixes, shown in the editors bound to them.
+                Assert.Equal("京", Field<ComboBoxEdit>(form, "ApprovalCombo").Text);
+                Assert.Equal("市监抽", Field<ComboBoxEdit>(form, "NoteEdit").Text);
+                // The second number is empty: Mono's binding hands the editor DBNull for it and writes
+                // that back at once (the binding updates on each change), which no string member
+                // takes, so the load stops there and the editors after it stay unbound.
+                Assert.Contains("DBNull", Assert.IsType<ArgumentException>(reported.Single()).Message);
                 Assert.False(Field<SimpleButton>(form, "lockButton").Enabled);
-                // Saving needs the second case number, which no editor left bound can fill: the
-                // (hidden, blank) "fill in" message comes and nothing is stored.
+                // Saving needs that number: the (hidden, blank) "fill in" message comes.
                 var boxes = Ui.Boxes(() => Field<SimpleButton>(form, "okButton").PerformClick(), DialogResult.OK);
                 Assert.Equal(new[] { "系统提示|" }, boxes);
-                form.Close();
+                form.Dispose();
+                Field<Form>(list, "loadingForm").Close();
+                list.Close();
             }
             Assert.Empty(NHDBHelper.GetAll<CheckProductDoc>());
             Assert.Empty(NHDBHelper.GetAll<CheckProduct>());
@@ -108,20 +142,58 @@ namespace Tests
         }
 
         [Fact]
-        public void EditingASamplingCaseBringsBackItsProductAndParty()
+        public void EditingASamplingCaseShowsItsValuesAndKeepsWhatIsTypedButItsSaveStopsAtTheHiddenDuplicateCheck()
         {
             SignIn();
             var stored = StoreSamplingCase();
-            using (var form = new AddOrEditCheckDocForm(NHDBHelper.FindById<CheckProductDoc>(stored.ID)))
+            var doc = NHDBHelper.FindById<CheckProductDoc>(stored.ID);
+            using (var form = new AddOrEditCheckDocForm(doc))
             {
-                var reported = Reported(() => { form.Show(); Application.DoEvents(); });
-                Assert.Contains("RunDate", reported.Single().Message);
-                // The grids are filled before the bindings stop: the product and the party saved
-                // under the case's DocID come back.
+                Assert.Empty(Reported(() => { form.Show(); Application.DoEvents(); }));
+                // The product and the party saved under the case's DocID come back.
                 Assert.Equal("复合肥料", ((CheckProduct)OnlyRow(Field<GridControl>(form, "ProductGrid"))).ProductName);
                 Assert.Equal("丰收农资店", ((CheckObjectForDoc)OnlyRow(Field<GridControl>(form, "ObjectGrid"))).QYMDMC);
                 Assert.True(Field<SimpleButton>(form, "lockButton").Enabled);
-                form.Close();
+                // Each editor shows the member its code fills it with.
+                Assert.Equal(new DateTime(2026, 3, 5), Field<DateEdit>(form, "DocDateEdit").DateTime);
+                Assert.Equal("007", Field<ComboBoxEdit>(form, "InspectorCombo").Text);
+                Assert.Equal("20260301", Field<ButtonEdit>(form, "ObjectButton").Text);
+                Assert.Equal("2", Field<ButtonEdit>(form, "AttachmentButton").Text);
+                Assert.Equal("袋", Field<ComboBoxEdit>(form, "CheckMethodCombo").Text);
+                Assert.Equal("肥料", Field<ComboBoxEdit>(form, "SampleCombo").Text);
+                TypeInto(Field<ButtonEdit>(form, "StandardButton"), "包装完好", Field<ComboBoxEdit>(form, "TypeCombo"));
+                TypeInto(Field<ComboBoxEdit>(form, "TypeCombo"), "经销商", Field<ButtonEdit>(form, "StandardButton"));
+                Assert.Equal("包装完好", doc.YPWG);
+                Assert.Equal("经销商", doc.CheckObjectLink);
+                // The duplicate check's property names are hidden strings (all empty), so the second
+                // one added to its table is refused and nothing is saved.
+                Assert.Contains("Item has already been added", ErrorShownBy(() => Field<SimpleButton>(form, "okButton").PerformClick()));
+                form.Dispose();
+            }
+            Assert.Null(NHDBHelper.FindById<CheckProductDoc>(stored.ID).YPWG);
+        }
+
+        [Fact]
+        public void PickingASamplingCasesProductAndPartyShowsThemInItsGrids()
+        {
+            SignIn();
+            var stored = StoreSamplingCase();
+            NHDBHelper.SaveOrUpdate((object)new CheckObject { QYMDMC = "城北农资站", LXR = "赵六" });
+            using (var form = new AddOrEditCheckDocForm(NHDBHelper.FindById<CheckProductDoc>(stored.ID)))
+            {
+                Reported(() => { form.Show(); Application.DoEvents(); });
+                // The product dialog edits the case's product in place, with the case's product type.
+                Ui.Modal<CheckProductForm>(() => Field<SimpleButton>(form, "searchButton").PerformClick(),
+                    dialog => Field<CheckProduct>(dialog, "product").ProductName = "有机肥");
+                var product = (CheckProduct)OnlyRow(Field<GridControl>(form, "ProductGrid"));
+                Assert.Equal("有机肥", product.ProductName);
+                Assert.Equal("肥料", product.ProductType);
+                // The party picked is copied onto the case's own party.
+                PickCheckObject(() => Field<SimpleButton>(form, "addItemButton").PerformClick(), "城北农资站");
+                var party = (CheckObjectForDoc)OnlyRow(Field<GridControl>(form, "ObjectGrid"));
+                Assert.Equal("城北农资站", party.QYMDMC);
+                Assert.Equal("赵六", party.LXR);
+                form.Dispose();
             }
         }
 
@@ -190,34 +262,40 @@ namespace Tests
         }
 
         [Fact]
-        public void APhotoIsSavedAndShownAgainAndLarge()
+        public void ACheckObjectsPhotoIsKeptWithItAndShownAgainAndLargeInItsEditor()
         {
             SignIn();
-            string id;
-            using (var photo = new RENNETIA.CheckObjectManage.CheckObjectPhoto())
+            using (var list = new CheckObjectListForm())
             {
-                photo.Image = Picture();
-                photo.SavePhoto("CO-1");
-                id = Field<TelriRa.CheckObjectPhoto>(photo, "photo").ID;
-            }
-            var saved = NHDBHelper.FindById<TelriRa.CheckObjectPhoto>(id);
-            Assert.Equal("CO-1", saved.CheckObjectID);
-            Assert.Equal("u01", saved.CreatedBy);
-            Assert.Equal("张三", saved.ModifiedByName);
+                list.Show();
+                Ui.Modal<EditCheckObjectForm>(() => Ui.Named<SimpleButton>(list, "btnAdd").PerformClick(), editor =>
+                {
+                    Ui.Named<TextEdit>(editor, "txtQYMDMC").Text = "丰收农资店";
+                    Ui.Named<RENNETIA.CheckObjectManage.CheckObjectPhoto>(editor, "photo").Image = Picture();
+                    Ui.Named<SimpleButton>(editor, "btnSave").PerformClick();
+                });
+                var stored = NHDBHelper.GetAll<CheckObject>().Single();
+                var saved = NHDBHelper.GetAll<TelriRa.CheckObjectPhoto>().Single();
+                Assert.Equal(stored.ID, saved.CheckObjectID);
+                Assert.Equal("u01", saved.CreatedBy);
+                Assert.Equal("张三", saved.ModifiedByName);
 
-            using (var host = new Form())
-            using (var photo = new RENNETIA.CheckObjectManage.CheckObjectPhoto(id))
-            {
-                host.Controls.Add(photo);
-                host.Show();
-                Assert.Equal(new Size(40, 30), photo.Image.Size);
-                // Kept as a JPEG, so the red comes back nearly, not exactly.
-                Color middle = ((Bitmap)photo.Image).GetPixel(20, 15);
-                Assert.True(middle.R > 240 && middle.G < 16 && middle.B < 16, middle.ToString());
-                var picture = Field<PictureEdit>(photo, "pictureEdit");
-                Ui.Modal<ShowPicForm>(() => typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picture, new object[] { EventArgs.Empty }),
-                    large => Assert.Equal(new Size(40, 30), Field<PictureEdit>(large, "pictureEdit").Image.Size));
-                host.Close();
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridViewCheckObject").FocusedRowHandle = 0;
+                Ui.Modal<EditCheckObjectForm>(() => Ui.Named<SimpleButton>(list, "btnEdit").PerformClick(), editor =>
+                {
+                    var photo = Ui.Named<RENNETIA.CheckObjectManage.CheckObjectPhoto>(editor, "photo");
+                    Assert.Equal(new Size(40, 30), photo.Image.Size);
+                    // Kept as a JPEG, so the red comes back nearly, not exactly.
+                    Color middle = ((Bitmap)photo.Image).GetPixel(20, 15);
+                    Assert.True(middle.R > 240 && middle.G < 16 && middle.B < 16, middle.ToString());
+                    var picture = Field<PictureEdit>(photo, "pictureEdit");
+                    Ui.Modal<ShowPicForm>(() => typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picture, new object[] { EventArgs.Empty }),
+                        large => Assert.Equal(new Size(40, 30), Field<PictureEdit>(large, "pictureEdit").Image.Size));
+                    Ui.Named<SimpleButton>(editor, "btnSave").PerformClick();
+                });
+                // Saved again with the object, the photo stays one.
+                Assert.Equal(saved.ID, NHDBHelper.GetAll<TelriRa.CheckObjectPhoto>().Single().ID);
+                list.Close();
             }
         }
 
@@ -246,39 +324,17 @@ namespace Tests
     
         // ---- farm-product cases (CheckNCPProductDoc): AddOrEditCheckNCPDocForm and NCPCJFormNet ----
 
-        static string dataFile;
-
-        static void SignInNcp()
-        {
-            dataFile = Path.Combine(SignIn(), "data.sdf");
-        }
-
-        /// <summary>A farm-product case with its product, party and linked documents, stored as the editors store them.</summary>
+        /// <summary>
+        /// A farm-product case with its product and party, stored as the editors store them. The list
+        /// filters on ReceiveDate, which nothing in the client fills; it is filled here.
+        /// </summary>
         static CheckNCPProductDoc StoreFarmProductCase(DateTime? receiveDate)
         {
-            var doc = new CheckNCPProductDoc { ID = Guid.NewGuid().ToString("N"), CheckDate = "2026-03-15", QZ1 = "京", QZ2 = "农抽", CheckNum1 = "2026", CheckNum2 = "011", DWID = SysPublicObj.DWInfo.ID };
+            var doc = new CheckNCPProductDoc { ID = Guid.NewGuid().ToString("N"), CheckDate = "2026-03-15", QZ1 = "京", QZ2 = "农抽", CheckNum1 = "2026", CheckNum2 = "011", CYSL = "3", CYSLDW = "千克", SCRQPH = "20260310", ProductType = "蔬菜", DWID = SysPublicObj.DWInfo.ID, ReceiveDate = receiveDate ?? default(DateTime) };
             NHDBHelper.SaveOrUpdate((object)doc);
             NHDBHelper.SaveOrUpdate((object)new CheckProduct { DocID = doc.ID, ProductName = "大白菜", ProductType = "蔬菜", SCDW = "城南农场" });
             NHDBHelper.SaveOrUpdate((object)new CheckObjectForDoc { DocID = doc.ID, QYMDMC = "城南农场", FRFZR = "王五", CheckObjectType = "生产者" });
-            if (receiveDate != null)
-                FillReceiveDate(doc.ID, receiveDate.Value);
             return doc;
-        }
-
-        /// <summary>
-        /// The list filters on ReceiveDate, a column of the table that no member of CheckNCPProductDoc
-        /// maps, so nothing in the client fills it; it is filled here.
-        /// </summary>
-        static void FillReceiveDate(string id, DateTime date)
-        {
-            using (var connection = new System.Data.SqlServerCe.SqlCeConnection("Data Source=" + dataFile))
-            {
-                connection.Open();
-                var command = new System.Data.SqlServerCe.SqlCeCommand { Connection = connection, CommandText = "UPDATE CheckNCPProductDoc SET ReceiveDate=@d WHERE ID=@id" };
-                command.Parameters.Add(new System.Data.SqlServerCe.SqlCeParameter("@d", date.ToString("yyyy-MM-dd HH:mm:ss")));
-                command.Parameters.Add(new System.Data.SqlServerCe.SqlCeParameter("@id", id));
-                Assert.Equal(1, command.ExecuteNonQuery());
-            }
         }
 
         /// <summary>Opens the farm-product list on March 2026 and searches it.</summary>
@@ -321,9 +377,9 @@ namespace Tests
         }
 
         [Fact]
-        public void AddingAFarmProductCaseThroughTheEditorStopsAtItsBindings()
+        public void AddingAFarmProductCaseFromTheListStopsAtItsEmptySecondNumberAndSavesNothing()
         {
-            SignInNcp();
+            SignIn();
             var list = new NCPCJFormNet();
             list.Show();
             // The list's new button opens the editor, which fills the unit's details in.
@@ -333,10 +389,13 @@ namespace Tests
             Assert.Equal("市场监督管理局", doc.DWMC);
             Assert.Equal("张三", doc.LXR);
             Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), doc.CheckDate);
-            // Its first binding names Department, which CheckNCPProductDoc does not have: the load
-            // stops there, and no editor or button is left to save the case with.
-            Assert.Contains("Department", Assert.IsType<ArgumentException>(reported.Single()).Message);
+            Assert.Equal("京", Field<ComboBoxEdit>(editor, "ReviewComboBox").Text);
+            // The second number is empty, and its editor's binding writes back on each change:
+            // Mono's binding hands it DBNull and writes that back into the string member at once, so
+            // the load stops there. Saving needs that number: the (hidden, blank) message comes.
+            Assert.Contains("DBNull", Assert.IsType<ArgumentException>(reported.Single()).Message);
             Assert.False(Field<SimpleButton>(editor, "okButton").Enabled);
+            Assert.Equal(new[] { "|" }, Ui.Boxes(() => Field<SimpleButton>(editor, "closeButton").PerformClick(), DialogResult.OK));
             editor.Dispose();
             CloseList(list);
             Assert.Empty(NHDBHelper.GetAll<CheckNCPProductDoc>());
@@ -345,7 +404,7 @@ namespace Tests
         [Fact]
         public void AFarmProductCaseIsFoundInTheListByItsDate()
         {
-            SignInNcp();
+            SignIn();
             var inMarch = StoreFarmProductCase(new DateTime(2026, 3, 15, 9, 30, 0));
             StoreFarmProductCase(new DateTime(2026, 2, 15));
             StoreFarmProductCase(null);
@@ -353,13 +412,14 @@ namespace Tests
             var rows = Listed(list).Rows.Cast<System.Data.DataRow>().ToList();
             Assert.Equal(inMarch.ID, rows.Single()["ID"]);
             Assert.Equal(1, rows.Single()["Number"]);
+            Assert.Equal("2026", rows.Single()[Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colNum1").FieldName]);
             CloseList(list);
         }
 
         [Fact]
-        public void EditingAFarmProductCaseFromTheListBringsBackItsProductAndParty()
+        public void EditingAFarmProductCaseFromTheListShowsItsValuesButItsSaveStopsAtTheHiddenDuplicateCheck()
         {
-            SignInNcp();
+            SignIn();
             StoreFarmProductCase(new DateTime(2026, 3, 15));
             var list = IsoDates(OpenNcpList);
             Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView").FocusedRowHandle = 0;
@@ -369,20 +429,73 @@ namespace Tests
                 Application.DoEvents();
             });
             var editor = Application.OpenForms.OfType<AddOrEditCheckNCPDocForm>().Single();
-            Assert.Contains("Department", reported.Single().Message);
-            // The grids are filled before the bindings stop: the product and the party saved under
-            // the case's DocID come back.
+            Assert.Empty(reported);
+            // The product and the party saved under the case's DocID come back.
             Assert.Equal("大白菜", ((CheckProduct)OnlyRow(Field<GridControl>(editor, "ProductGrid"))).ProductName);
             Assert.Equal("城南农场", ((CheckObjectForDoc)OnlyRow(Field<GridControl>(editor, "ObjectGrid"))).QYMDMC);
             Assert.True(Field<SimpleButton>(editor, "okButton").Enabled);
+            // Each editor shows the member its code fills it with.
+            Assert.Equal("011", Field<ComboBoxEdit>(editor, "StageComboBox").Text);
+            Assert.Equal("3", Field<ButtonEdit>(editor, "AttachmentButtonEdit").Text);
+            Assert.Equal("千克", Field<ComboBoxEdit>(editor, "OwnerComboBox").Text);
+            Assert.Equal("20260310", Field<ButtonEdit>(editor, "ProductButtonEdit").Text);
+            var doc = Field<CheckNCPProductDoc>(editor, "Document");
+            TypeInto(Field<TextEdit>(editor, "RemarkTextEdit"), "复检", Field<TextEdit>(editor, "NoteTextEdit"));
+            Assert.Equal("复检", doc.Remark);
+            // The duplicate check's property names are hidden strings (all empty), so the second one
+            // added to its table is refused and nothing is saved.
+            Assert.Contains("Item has already been added", ErrorShownBy(() => Field<SimpleButton>(editor, "closeButton").PerformClick()));
             editor.Dispose();
+            Assert.Null(NHDBHelper.FindById<CheckNCPProductDoc>(doc.ID).Remark);
+            CloseList(list);
+        }
+
+        [Fact]
+        public void PickingAFarmProductCasesProductAndPartyShowsThemInItsGrids()
+        {
+            SignIn();
+            var stored = StoreFarmProductCase(null);
+            NHDBHelper.SaveOrUpdate((object)new CheckObject { QYMDMC = "东郊合作社", LXR = "钱七" });
+            using (var editor = new AddOrEditCheckNCPDocForm(NHDBHelper.FindById<CheckNCPProductDoc>(stored.ID)))
+            {
+                Reported(() => { editor.Show(); Application.DoEvents(); });
+                Ui.Modal<CheckProductForm>(() => Field<SimpleButton>(editor, "importButton").PerformClick(),
+                    dialog => Field<CheckProduct>(dialog, "product").ProductName = "小油菜");
+                var product = (CheckProduct)OnlyRow(Field<GridControl>(editor, "ProductGrid"));
+                Assert.Equal("小油菜", product.ProductName);
+                Assert.Equal("蔬菜", product.ProductType);
+                PickCheckObject(() => Field<SimpleButton>(editor, "addItemButton").PerformClick(), "东郊合作社");
+                var party = (CheckObjectForDoc)OnlyRow(Field<GridControl>(editor, "ObjectGrid"));
+                Assert.Equal("东郊合作社", party.QYMDMC);
+                Assert.Equal("钱七", party.LXR);
+                editor.Dispose();
+            }
+        }
+
+        [Fact]
+        public void SyncingChosenFarmProductCasesFromTheListHandsTheirNumbersToTheSyncWindow()
+        {
+            SignIn();
+            var doc = StoreFarmProductCase(new DateTime(2026, 3, 15));
+            var list = IsoDates(OpenNcpList);
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView").SelectRow(0);
+            Field<SimpleButton>(list, "bnSync").PerformClick();
+            using (var sync = Application.OpenForms.OfType<WorkSync.SyncNet.NCPCJSyncForm>().Single())
+            {
+                Assert.Equal("2026", Field<Dictionary<string, string>>(sync, "dictionary")[doc.ID]);
+                // Its thread tries the platform (none runs here); the window stays until it has said so.
+                var log = sync.Controls.OfType<TextBox>().Single();
+                for (var until = DateTime.Now.AddSeconds(60); !log.Text.EndsWith("\r\n") && DateTime.Now < until; Thread.Sleep(10))
+                    Application.DoEvents();
+                sync.Close();
+            }
             CloseList(list);
         }
 
         [Fact]
         public void OpeningAFarmProductCasesDocumentsFromTheEditorFindsNoKindToOpen()
         {
-            SignInNcp();
+            SignIn();
             var stored = StoreFarmProductCase(null);
             using (var editor = new AddOrEditCheckNCPDocForm(NHDBHelper.FindById<CheckNCPProductDoc>(stored.ID)))
             {
@@ -400,7 +513,7 @@ namespace Tests
         [Fact]
         public void MakingAFarmProductCaseAGeneralProcedureRecordNumbersItAfterTheLastAndCopiesItsProductAndParty()
         {
-            SignInNcp();
+            SignIn();
             var doc = StoreFarmProductCase(new DateTime(2026, 3, 15));
             NHDBHelper.SaveOrUpdate((object)new YBCXJBXX { XH = 4, NF = "2025" });
             var list = IsoDates(OpenNcpList);
@@ -419,7 +532,7 @@ namespace Tests
         [Fact]
         public void MakingAGeneralProcedureRecordWithoutARowAsksForOneAndACancelMakesNothing()
         {
-            SignInNcp();
+            SignIn();
             StoreFarmProductCase(new DateTime(2026, 3, 15));
             var list = new NCPCJFormNet();
             list.Show();
@@ -438,7 +551,7 @@ namespace Tests
         [Fact]
         public void AFarmProductCaseIsDeletedWithItsLinkedRecords()
         {
-            SignInNcp();
+            SignIn();
             var stored = StoreFarmProductCase(new DateTime(2026, 3, 15));
             var kept = StoreFarmProductCase(new DateTime(2026, 2, 15));
             NHDBHelper.SaveOrUpdate((object)new NCPSJYPWTD { DocID = stored.ID });
@@ -464,7 +577,7 @@ namespace Tests
         [Fact]
         public void DeletingWithoutARowAsksForOneAndACancelDeletesNothing()
         {
-            SignInNcp();
+            SignIn();
             StoreFarmProductCase(new DateTime(2026, 3, 15));
             var list = new NCPCJFormNet();
             list.Show();

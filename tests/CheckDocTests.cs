@@ -131,16 +131,19 @@ namespace Tests
         }
 
         [Fact]
-        public void ProductCertificate_StopsAtItsFirstBindingButSavesTheCaseRecordAndReopensWithIt()
+        public void ProductCertificate_KeepsWhatIsTypedUnderTheCaseAndReopensWithIt()
         {
             SignIn();
             var doc = Case();
             using (var form = new CheckProductDocForm(doc))
             {
-                var stop = Show(form);
-                Assert.Contains("ZPMC", stop.Message);
+                Assert.Null(Show(form));
                 Assert.Equal("某超市", Ui.Named<TextEdit>(form, "enterpriseEdit").Text);
                 Assert.Equal(new[] { "系统提示|请先保存！" }, Ui.Boxes(() => Click(form, "printButton")));
+                var name = Ui.Named<TextEdit>(form, "nameEdit");
+                name.Focus();
+                name.Text = "小白菜样品";
+                Ui.Named<TextEdit>(form, "barCodeEdit").Focus();
                 Assert.Equal(new[] { "系统提示|保存成功！" }, Ui.Boxes(() => Click(form, "saveButton")));
                 form.Close();
             }
@@ -150,11 +153,13 @@ namespace Tests
             Assert.Equal("2026-03-05", saved.CYSJ);
             Assert.Equal("u01", saved.CreatedBy);
             Assert.Equal(0, saved.Version);
+            Assert.Equal("小白菜样品", saved.ZPMC);
 
             using (var form = new CheckProductDocForm(doc))
             {
                 Show(form);
                 Assert.Equal(saved.ID, Field<CPQRTZSForCheck>(form, "cpqrtzs").ID);
+                Assert.Equal("小白菜样品", Ui.Named<TextEdit>(form, "nameEdit").Text);
                 Ui.Boxes(() => Click(form, "saveButton"));
                 form.Close();
             }
@@ -181,27 +186,29 @@ namespace Tests
         }
 
         [Fact]
-        public void ConfirmationNotice_StopsAtTheDeadlineBindingSavesUnderTheCaseAndReopensWithIt()
+        public void ConfirmationNotice_KeepsItsDeadlineUnderTheCaseAndReopensWithIt()
         {
             SignIn();
             var doc = Case();
             using (var form = new CheckDocumentForm(doc))
             {
-                var stop = Show(form);
-                // XQXZ and BDJMC name no member of CPQRTZSForCheck.
-                Assert.Contains("XQXZ", stop.Message);
+                Assert.Null(Show(form));
                 Assert.Equal("某超市", Ui.Named<TextEdit>(form, "textLXR").Text);
                 Assert.Equal("张三", Ui.Named<TextEdit>(form, "textContactName").Text);
                 Assert.Equal(new[] { "系统提示|没有找到对应的记录" }, Ui.Boxes(() => Click(form, "btPreview")));
                 var phone = Ui.Named<TextEdit>(form, "textContactPhone");
                 phone.Focus();
                 phone.Text = "0731-5555";
+                var deadline = Ui.Named<DateEdit>(form, "txtxqxz");
+                deadline.Focus();
+                deadline.DateTime = new DateTime(2026, 3, 20);
                 Ui.Named<TextEdit>(form, "textContactName").Focus();
                 Assert.Equal(new[] { "系统提示|保存成功" }, Ui.Boxes(() => Click(form, "btOK")));
                 form.Close();
             }
             var saved = NHDBHelper.GetObjectByPropertyName<CPQRTZSForCheck>("DocID", doc.ID);
             Assert.Equal("0731-5555", saved.LXDH);
+            Assert.Equal(new DateTime(2026, 3, 20), DateTime.Parse(saved.QRJZRQ));
             Assert.Equal("2026-03-05", saved.CYSJ);
             Assert.Equal("DW001", saved.DWID);
             Assert.Equal(0, saved.Version);
@@ -210,6 +217,7 @@ namespace Tests
             {
                 Show(form);
                 Assert.Equal("0731-5555", Ui.Named<TextEdit>(form, "textContactPhone").Text);
+                Assert.Equal(new DateTime(2026, 3, 20), Ui.Named<DateEdit>(form, "txtxqxz").DateTime);
                 Ui.Boxes(() => Click(form, "btOK"));
                 form.Close();
             }
@@ -253,15 +261,14 @@ namespace Tests
         }
 
         [Fact]
-        public void CheckResultEditor_StopsAtItsBindingsAndANewRecordsSaveAtTheHiddenIdSeparator()
+        public void CheckResultEditor_ANewRecordsSaveStopsAtTheHiddenIdSeparator()
         {
             SignIn();
             var doc = Case();
             var record = new CheckDocRecord { DocID = doc.ID, ProductType = doc.ProductType };
             using (var form = new CheckDocumentForm6(record))
             {
-                // ZLJDCMC and the other members the editors are bound to are no members of CheckDocRecord.
-                Assert.Contains("ZLJDCMC", Show(form).Message);
+                Assert.Null(Show(form));
                 string error = null;
                 Ui.Modal<ShowErrorForm>(() => ClickField(form, "saveButton"), dialog => error = dialog.Controls.OfType<MemoEdit>().Single().Text);
                 // The new ID is a GUID with a hidden (empty) separator removed: Replace refuses an empty one.
@@ -285,6 +292,10 @@ namespace Tests
             using (var form = new CheckDocumentForm6(record))
             {
                 Show(form);
+                var device = Field<ComboBoxEdit>(form, "zljdcmcComboBox");
+                device.Focus();
+                device.Text = "电能表检定装置";
+                Field<TextEdit>(form, "zljdcggxhTextEdit").Focus();
                 Assert.Single(Ui.Boxes(() => ClickField(form, "saveButton")));
                 form.Close();
             }
@@ -297,10 +308,12 @@ namespace Tests
             Assert.Equal("张三", saved[0].ModifiedByName);
             Assert.Equal("DW001", saved[0].DWID);
             Assert.Equal("小白菜", saved[0].ProductName);
+            Assert.Equal("电能表检定装置", saved[0].ZLJDCMC);
 
             using (var form = new CheckDocumentForm6(saved[0]))
             {
                 Show(form);
+                Assert.Equal("电能表检定装置", Field<ComboBoxEdit>(form, "zljdcmcComboBox").Text);
                 Ui.Boxes(() => ClickField(form, "saveButton"));
                 form.Close();
             }
@@ -571,19 +584,21 @@ namespace Tests
         }
 
         [Fact]
-        public void SamplingConfirmationCopy_StopsAtItsInspectorBindingSavesWhatWasTypedAndReopensWithIt()
+        public void SamplingConfirmationCopy_SavesWhatWasTypedAndReopensWithIt()
         {
             SignIn();
             var doc = Case();
             using (var form = new CHOUYANGQRDFormHN(doc))
             {
-                // HNHJCJCR, the last member bound, is no member of CHOUYANGQRD.
-                Assert.Contains("HNHJCJCR", Show(form).Message);
+                Assert.Null(Show(form));
                 Assert.Equal("小白菜", Ui.Named<TextEdit>(form, "txtProductName").Text);
                 Assert.Equal(new[] { "系统提示|未保存！无法打印！" }, Ui.Boxes(() => Click(form, "btnPrint")));
                 var proof = Ui.Named<TextEdit>(form, "txtGMPZ");
                 proof.Focus();
                 proof.Text = "发票 No.88";
+                var inspector = Ui.Named<TextEdit>(form, "txtInspector");
+                inspector.Focus();
+                inspector.Text = "王检测";
                 // The user moves on to the save button (the boxes around are read-only).
                 Ui.Named<SimpleButton>(form, "btnSave").Focus();
                 // The saved message is a hidden string (21428).
@@ -592,6 +607,7 @@ namespace Tests
             }
             var saved = NHDBHelper.GetObjectByPropertyName<CHOUYANGQRD>("DocID", doc.ID);
             Assert.Equal("发票 No.88", saved.GMPZ);
+            Assert.Equal("王检测", saved.HNHJCJCR);
             Assert.Equal("某超市", saved.CheckObjectMC);
             Assert.Equal("u01", saved.CreatedBy);
             Assert.Equal(0, saved.Version);
@@ -602,6 +618,7 @@ namespace Tests
                 Assert.Equal(saved.ID, Field<CHOUYANGQRD>(form, "currentDoc").ID);
                 // Each open copies the case's values over the bound ones: the case has no proof.
                 Assert.Equal("", Ui.Named<TextEdit>(form, "txtGMPZ").Text);
+                Assert.Equal("王检测", Ui.Named<TextEdit>(form, "txtInspector").Text);
                 Ui.Boxes(() => Click(form, "btnSave"));
                 form.Close();
             }
@@ -714,6 +731,20 @@ namespace Tests
             Assert.Equal(1, saved.Version);
         }
     
+        [Fact]
+        public void FarmProductSampleRecord_PrintsAStoredRecordOnAPage()
+        {
+            SignIn();
+            var doc = FarmCase();
+            NHDBHelper.SaveOrUpdate((object)new NCPZLAQJDCCCYGZD { DocID = doc.ID, Name = "李四", Remark = "复检" });
+            using (var form = new CheckDocumentForm3(doc))
+            {
+                Show(form);
+                Assert.Single(PrintPages(form, "OnPrintPage"));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void SampleRequest_FilledFromTheCaseStopsAtItsHiddenBindingsSavesUnderTheCaseAndReopensWithIt()
         {

@@ -50,6 +50,7 @@ namespace TelriRa
         /// Version defaults to 0 until it is set.
         /// </summary>
         protected int _Version;
+        protected string _HNHJCJCR;
         /// <summary>
         /// Every property is virtual, so a subclass may override it. The serializer then reads and
         /// writes through the override.
@@ -316,6 +317,18 @@ namespace TelriRa
             set
             {
                 _Version = value;
+            }
+        }
+        [DataMember]
+        public virtual string HNHJCJCR
+        {
+            get
+            {
+                return _HNHJCJCR;
+            }
+            set
+            {
+                _HNHJCJCR = value;
             }
         }
         /// <summary>

@@ -37,6 +37,12 @@ namespace TelriRa {
         protected String _ModifiedByName;
         protected String _DWID;
         protected Int32 _Version;
+        protected String _ZPMC;
+        protected String _BarCode;
+        protected String _GZSLStart;
+        protected String _GZSLEnd;
+        protected String _ZPLX;
+        protected String _BDJMC;
 		#region Properties
 
         [DataMember]
@@ -160,6 +166,48 @@ namespace TelriRa {
 		{
 			get { return _Version; }
 			set { _Version = value; }
+		}
+
+        [DataMember]
+		public virtual String ZPMC
+		{
+			get { return _ZPMC; }
+			set { _ZPMC = value; }
+		}
+
+        [DataMember]
+		public virtual String BarCode
+		{
+			get { return _BarCode; }
+			set { _BarCode = value; }
+		}
+
+        [DataMember]
+		public virtual String GZSLStart
+		{
+			get { return _GZSLStart; }
+			set { _GZSLStart = value; }
+		}
+
+        [DataMember]
+		public virtual String GZSLEnd
+		{
+			get { return _GZSLEnd; }
+			set { _GZSLEnd = value; }
+		}
+
+        [DataMember]
+		public virtual String ZPLX
+		{
+			get { return _ZPLX; }
+			set { _ZPLX = value; }
+		}
+
+        [DataMember]
+		public virtual String BDJMC
+		{
+			get { return _BDJMC; }
+			set { _BDJMC = value; }
 		}
 		#endregion
 		#region Constructors

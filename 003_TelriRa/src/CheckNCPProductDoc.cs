@@ -130,6 +130,52 @@ namespace TelriRa
         /// </summary>
         protected int _Version;	
 
+        protected string _Remark;
+
+        protected string _Vendor;
+
+        protected string _Severity;
+
+        protected string _Type;
+
+        protected string _Result;
+
+        protected string _Region;
+
+        protected string _Mode;
+
+        protected string _Source;
+
+        protected string _Unit;
+
+        protected string _Category;
+
+        protected string _Process;
+
+        protected string _Code;
+
+        protected string _Note;
+
+        protected string _Checklist;
+
+        protected string _Action;
+
+        protected string _Location;
+
+        protected string _Level;
+
+        protected string _Scope;
+
+        protected string _Group;
+
+        protected string _InspectStandards;
+
+        protected string _Channel;
+
+        protected string _Shift;
+
+        protected DateTime _ReceiveDate;
+
 
 
         /// <summary>
@@ -638,6 +684,213 @@ namespace TelriRa
             get { return _Version; }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { _Version = value; }
+        }
+
+        [DataMember]
+        public virtual string Remark
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Remark; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Remark = value; }
+        }
+
+        [DataMember]
+        public virtual string Vendor
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Vendor; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Vendor = value; }
+        }
+
+        [DataMember]
+        public virtual string Severity
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Severity; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Severity = value; }
+        }
+
+        [DataMember]
+        public virtual string Type
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Type; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Type = value; }
+        }
+
+        [DataMember]
+        public virtual string Result
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Result; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Result = value; }
+        }
+
+        [DataMember]
+        public virtual string Region
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Region; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Region = value; }
+        }
+
+        [DataMember]
+        public virtual string Mode
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Mode; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Mode = value; }
+        }
+
+        [DataMember]
+        public virtual string Source
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Source; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Source = value; }
+        }
+
+        [DataMember]
+        public virtual string Unit
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Unit; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Unit = value; }
+        }
+
+        [DataMember]
+        public virtual string Category
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Category; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Category = value; }
+        }
+
+        [DataMember]
+        public virtual string Process
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Process; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Process = value; }
+        }
+
+        [DataMember]
+        public virtual string Code
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Code; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Code = value; }
+        }
+
+        [DataMember]
+        public virtual string Note
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Note; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Note = value; }
+        }
+
+        [DataMember]
+        public virtual string Checklist
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Checklist; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Checklist = value; }
+        }
+
+        [DataMember]
+        public virtual string Action
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Action; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Action = value; }
+        }
+
+        [DataMember]
+        public virtual string Location
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Location; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Location = value; }
+        }
+
+        [DataMember]
+        public virtual string Level
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Level; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Level = value; }
+        }
+
+        [DataMember]
+        public virtual string Scope
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Scope; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Scope = value; }
+        }
+
+        [DataMember]
+        public virtual string Group
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Group; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Group = value; }
+        }
+
+        [DataMember]
+        public virtual string InspectStandards
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _InspectStandards; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _InspectStandards = value; }
+        }
+
+        [DataMember]
+        public virtual string Channel
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Channel; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Channel = value; }
+        }
+
+        [DataMember]
+        public virtual string Shift
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _Shift; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _Shift = value; }
+        }
+
+        [DataMember]
+        public virtual DateTime ReceiveDate
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _ReceiveDate; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _ReceiveDate = value; }
         }
 
         #endregion

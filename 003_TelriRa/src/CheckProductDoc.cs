@@ -61,6 +61,23 @@ namespace TelriRa
         protected String _ModifiedBy;
         protected String _ModifiedByName;
         protected Int32 _Version;
+        protected String _CheckObjectLink;
+        protected String _TaskTypeName;
+        protected String _Acceptor;
+        protected String _CheckObjectMainName;
+        protected String _ProduceFactoryName;
+        protected String _ProcureFactoryName;
+        protected String _BarCode;
+        protected String _Produceter;
+        protected String _TaskCode;
+        protected String _ProjectNo;
+        protected String _CheckTypeName;
+        protected String _EffectivedDate;
+        protected String _ProcureQuantity;
+        protected String _OperateTicketCode;
+        protected String _Auditor;
+        protected String _ApplyCategoryName;
+        protected String _ConfigDate;
         /// <summary>
         /// No DataMember here sets Name or Order, so each property name is its serialized element
         /// name. Renaming a property changes the contract and breaks exchange with any peer still
@@ -739,6 +756,244 @@ namespace TelriRa
             set
             {
                 _Version = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String CheckObjectLink
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _CheckObjectLink;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _CheckObjectLink = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String TaskTypeName
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _TaskTypeName;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _TaskTypeName = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String Acceptor
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _Acceptor;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _Acceptor = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String CheckObjectMainName
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _CheckObjectMainName;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _CheckObjectMainName = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String ProduceFactoryName
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _ProduceFactoryName;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _ProduceFactoryName = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String ProcureFactoryName
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _ProcureFactoryName;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _ProcureFactoryName = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String BarCode
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _BarCode;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _BarCode = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String Produceter
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _Produceter;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _Produceter = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String TaskCode
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _TaskCode;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _TaskCode = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String ProjectNo
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _ProjectNo;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _ProjectNo = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String CheckTypeName
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _CheckTypeName;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _CheckTypeName = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String EffectivedDate
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _EffectivedDate;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _EffectivedDate = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String ProcureQuantity
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _ProcureQuantity;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _ProcureQuantity = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String OperateTicketCode
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _OperateTicketCode;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _OperateTicketCode = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String Auditor
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _Auditor;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _Auditor = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String ApplyCategoryName
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _ApplyCategoryName;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _ApplyCategoryName = value;
+            }
+        }
+        [DataMemberAttribute()]
+        public virtual String ConfigDate
+        {
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            get
+            {
+                return _ConfigDate;
+            }
+            [MethodImplAttribute( MethodImplOptions.NoInlining)]
+            set
+            {
+                _ConfigDate = value;
             }
         }
         [MethodImplAttribute( MethodImplOptions.NoInlining)]

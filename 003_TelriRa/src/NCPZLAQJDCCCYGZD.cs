@@ -462,6 +462,310 @@ namespace TelriRa
 			get{ return _Version; }
 			set { _Version = value; }
 		}
+
+		protected string _DepartmentName;
+		[DataMember]
+		public virtual string DepartmentName
+		{
+			get{ return _DepartmentName; }
+			set { _DepartmentName = value; }
+		}
+
+		protected string _UnitName;
+		[DataMember]
+		public virtual string UnitName
+		{
+			get{ return _UnitName; }
+			set { _UnitName = value; }
+		}
+
+		protected string _Name;
+		[DataMember]
+		public virtual string Name
+		{
+			get{ return _Name; }
+			set { _Name = value; }
+		}
+
+		protected string _Sex;
+		[DataMember]
+		public virtual string Sex
+		{
+			get{ return _Sex; }
+			set { _Sex = value; }
+		}
+
+		protected string _ReckonAge;
+		[DataMember]
+		public virtual string ReckonAge
+		{
+			get{ return _ReckonAge; }
+			set { _ReckonAge = value; }
+		}
+
+		protected string _ExamCode;
+		[DataMember]
+		public virtual string ExamCode
+		{
+			get{ return _ExamCode; }
+			set { _ExamCode = value; }
+		}
+
+		protected string _XLXYZ;
+		[DataMember]
+		public virtual string XLXYZ
+		{
+			get{ return _XLXYZ; }
+			set { _XLXYZ = value; }
+		}
+
+		protected string _XLXWC;
+		[DataMember]
+		public virtual string XLXWC
+		{
+			get{ return _XLXWC; }
+			set { _XLXWC = value; }
+		}
+
+		protected string _GXYYZ;
+		[DataMember]
+		public virtual string GXYYZ
+		{
+			get{ return _GXYYZ; }
+			set { _GXYYZ = value; }
+		}
+
+		protected string _GXYWC;
+		[DataMember]
+		public virtual string GXYWC
+		{
+			get{ return _GXYWC; }
+			set { _GXYWC = value; }
+		}
+
+		protected string _TNBYZ;
+		[DataMember]
+		public virtual string TNBYZ
+		{
+			get{ return _TNBYZ; }
+			set { _TNBYZ = value; }
+		}
+
+		protected string _TNBWC;
+		[DataMember]
+		public virtual string TNBWC
+		{
+			get{ return _TNBWC; }
+			set { _TNBWC = value; }
+		}
+
+		protected string _FJDXGYZ;
+		[DataMember]
+		public virtual string FJDXGYZ
+		{
+			get{ return _FJDXGYZ; }
+			set { _FJDXGYZ = value; }
+		}
+
+		protected string _FJDXGWC;
+		[DataMember]
+		public virtual string FJDXGWC
+		{
+			get{ return _FJDXGWC; }
+			set { _FJDXGWC = value; }
+		}
+
+		protected string _ZLYZ;
+		[DataMember]
+		public virtual string ZLYZ
+		{
+			get{ return _ZLYZ; }
+			set { _ZLYZ = value; }
+		}
+
+		protected string _ZLWC;
+		[DataMember]
+		public virtual string ZLWC
+		{
+			get{ return _ZLWC; }
+			set { _ZLWC = value; }
+		}
+
+		protected string _JYCYZ;
+		[DataMember]
+		public virtual string JYCYZ
+		{
+			get{ return _JYCYZ; }
+			set { _JYCYZ = value; }
+		}
+
+		protected string _JYCWC;
+		[DataMember]
+		public virtual string JYCWC
+		{
+			get{ return _JYCWC; }
+			set { _JYCWC = value; }
+		}
+
+		protected string _DTYZ;
+		[DataMember]
+		public virtual string DTYZ
+		{
+			get{ return _DTYZ; }
+			set { _DTYZ = value; }
+		}
+
+		protected string _DTWC;
+		[DataMember]
+		public virtual string DTWC
+		{
+			get{ return _DTWC; }
+			set { _DTWC = value; }
+		}
+
+		protected string _JINGSHENBINGYZ;
+		[DataMember]
+		public virtual string JINGSHENBINGYZ
+		{
+			get{ return _JINGSHENBINGYZ; }
+			set { _JINGSHENBINGYZ = value; }
+		}
+
+		protected string _JINGSHENBING;
+		[DataMember]
+		public virtual string JINGSHENBING
+		{
+			get{ return _JINGSHENBING; }
+			set { _JINGSHENBING = value; }
+		}
+
+		protected string _QTYZ;
+		[DataMember]
+		public virtual string QTYZ
+		{
+			get{ return _QTYZ; }
+			set { _QTYZ = value; }
+		}
+
+		protected string _QT;
+		[DataMember]
+		public virtual string QT
+		{
+			get{ return _QT; }
+			set { _QT = value; }
+		}
+
+		protected string _JWS;
+		[DataMember]
+		public virtual string JWS
+		{
+			get{ return _JWS; }
+			set { _JWS = value; }
+		}
+
+		protected string _JWCunY;
+		[DataMember]
+		public virtual string JWCunY
+		{
+			get{ return _JWCunY; }
+			set { _JWCunY = value; }
+		}
+
+		protected string _JWYun;
+		[DataMember]
+		public virtual string JWYun
+		{
+			get{ return _JWYun; }
+			set { _JWYun = value; }
+		}
+
+		protected string _JWSJWQY;
+		[DataMember]
+		public virtual string JWSJWQY
+		{
+			get{ return _JWSJWQY; }
+			set { _JWSJWQY = value; }
+		}
+
+		protected string _JWYQY;
+		[DataMember]
+		public virtual string JWYQY
+		{
+			get{ return _JWYQY; }
+			set { _JWYQY = value; }
+		}
+
+		protected string _JWShuiseJB;
+		[DataMember]
+		public virtual string JWShuiseJB
+		{
+			get{ return _JWShuiseJB; }
+			set { _JWShuiseJB = value; }
+		}
+
+		protected string _WaiYinDis;
+		[DataMember]
+		public virtual string WaiYinDis
+		{
+			get{ return _WaiYinDis; }
+			set { _WaiYinDis = value; }
+		}
+
+		protected string _YinDaoDis;
+		[DataMember]
+		public virtual string YinDaoDis
+		{
+			get{ return _YinDaoDis; }
+			set { _YinDaoDis = value; }
+		}
+
+		protected string _YinDaoDis2;
+		[DataMember]
+		public virtual string YinDaoDis2
+		{
+			get{ return _YinDaoDis2; }
+			set { _YinDaoDis2 = value; }
+		}
+
+		protected string _JWYDQY;
+		[DataMember]
+		public virtual string JWYDQY
+		{
+			get{ return _JWYDQY; }
+			set { _JWYDQY = value; }
+		}
+
+		protected string _ZiGongJingDis;
+		[DataMember]
+		public virtual string ZiGongJingDis
+		{
+			get{ return _ZiGongJingDis; }
+			set { _ZiGongJingDis = value; }
+		}
+
+		protected string _GongTiDis;
+		[DataMember]
+		public virtual string GongTiDis
+		{
+			get{ return _GongTiDis; }
+			set { _GongTiDis = value; }
+		}
+
+		protected string _FuJianDis;
+		[DataMember]
+		public virtual string FuJianDis
+		{
+			get{ return _FuJianDis; }
+			set { _FuJianDis = value; }
+		}
+
+		protected string _Remark;
+		[DataMember]
+		public virtual string Remark
+		{
+			get{ return _Remark; }
+			set { _Remark = value; }
+		}
 		#endregion
 		
 		#region ModelEx

@@ -187,6 +187,106 @@ namespace TelriRa {
         protected int _Version;
 
         /// <summary>
+        /// Protected variable for property 'ZLJDCMC'.
+        /// </summary>
+        protected string _ZLJDCMC;
+
+        /// <summary>
+        /// Protected variable for property 'ZLJDCGGXH'.
+        /// </summary>
+        protected string _ZLJDCGGXH;
+
+        /// <summary>
+        /// Protected variable for property 'QDGL'.
+        /// </summary>
+        protected string _QDGL;
+
+        /// <summary>
+        /// Protected variable for property 'YQGY'.
+        /// </summary>
+        protected string _YQGY;
+
+        /// <summary>
+        /// Protected variable for property 'ZBZZ'.
+        /// </summary>
+        protected string _ZBZZ;
+
+        /// <summary>
+        /// Protected variable for property 'BXGY'.
+        /// </summary>
+        protected string _BXGY;
+
+        /// <summary>
+        /// Protected variable for property 'BXDS'.
+        /// </summary>
+        protected string _BXDS;
+
+        /// <summary>
+        /// Protected variable for property 'SYQJJBMC'.
+        /// </summary>
+        protected string _SYQJJBMC;
+
+        /// <summary>
+        /// Protected variable for property 'SYQJGGXH'.
+        /// </summary>
+        protected string _SYQJGGXH;
+
+        /// <summary>
+        /// Protected variable for property 'SYQJ'.
+        /// </summary>
+        protected string _SYQJ;
+
+        /// <summary>
+        /// Protected variable for property 'ZXQJBMC'.
+        /// </summary>
+        protected string _ZXQJBMC;
+
+        /// <summary>
+        /// Protected variable for property 'ZXQJGGXH'.
+        /// </summary>
+        protected string _ZXQJGGXH;
+
+        /// <summary>
+        /// Protected variable for property 'ZXQJ'.
+        /// </summary>
+        protected string _ZXQJ;
+
+        /// <summary>
+        /// Protected variable for property 'JCFF'.
+        /// </summary>
+        protected string _JCFF;
+
+        /// <summary>
+        /// Protected variable for property 'JCYJ'.
+        /// </summary>
+        protected string _JCYJ;
+
+        /// <summary>
+        /// Protected variable for property 'JCXM'.
+        /// </summary>
+        protected string _JCXM;
+
+        /// <summary>
+        /// Protected variable for property 'JCYQYJ'.
+        /// </summary>
+        protected string _JCYQYJ;
+
+        /// <summary>
+        /// Protected variable for property 'YQSYJZ_PK'.
+        /// </summary>
+        protected string _YQSYJZ_PK;
+
+        /// <summary>
+        /// Protected variable for property 'JCRQ'.
+        /// </summary>
+        protected string _JCRQ;
+
+        /// <summary>
+        /// Protected variable for property 'ZXBZRQ'.
+        /// </summary>
+        protected string _ZXBZRQ;
+
+        /// <summary>
         /// ID.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -728,6 +828,286 @@ namespace TelriRa {
             // be enforced by callers.
             set {
                 this._Version = value;
+            }
+        }
+
+        /// <summary>
+        /// ZLJDCMC.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string ZLJDCMC {
+            get {
+                return this._ZLJDCMC;
+            }
+
+            set {
+                this._ZLJDCMC = value;
+            }
+        }
+
+        /// <summary>
+        /// ZLJDCGGXH.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string ZLJDCGGXH {
+            get {
+                return this._ZLJDCGGXH;
+            }
+
+            set {
+                this._ZLJDCGGXH = value;
+            }
+        }
+
+        /// <summary>
+        /// QDGL.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string QDGL {
+            get {
+                return this._QDGL;
+            }
+
+            set {
+                this._QDGL = value;
+            }
+        }
+
+        /// <summary>
+        /// YQGY.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string YQGY {
+            get {
+                return this._YQGY;
+            }
+
+            set {
+                this._YQGY = value;
+            }
+        }
+
+        /// <summary>
+        /// ZBZZ.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string ZBZZ {
+            get {
+                return this._ZBZZ;
+            }
+
+            set {
+                this._ZBZZ = value;
+            }
+        }
+
+        /// <summary>
+        /// BXGY.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string BXGY {
+            get {
+                return this._BXGY;
+            }
+
+            set {
+                this._BXGY = value;
+            }
+        }
+
+        /// <summary>
+        /// BXDS.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string BXDS {
+            get {
+                return this._BXDS;
+            }
+
+            set {
+                this._BXDS = value;
+            }
+        }
+
+        /// <summary>
+        /// SYQJJBMC.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string SYQJJBMC {
+            get {
+                return this._SYQJJBMC;
+            }
+
+            set {
+                this._SYQJJBMC = value;
+            }
+        }
+
+        /// <summary>
+        /// SYQJGGXH.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string SYQJGGXH {
+            get {
+                return this._SYQJGGXH;
+            }
+
+            set {
+                this._SYQJGGXH = value;
+            }
+        }
+
+        /// <summary>
+        /// SYQJ.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string SYQJ {
+            get {
+                return this._SYQJ;
+            }
+
+            set {
+                this._SYQJ = value;
+            }
+        }
+
+        /// <summary>
+        /// ZXQJBMC.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string ZXQJBMC {
+            get {
+                return this._ZXQJBMC;
+            }
+
+            set {
+                this._ZXQJBMC = value;
+            }
+        }
+
+        /// <summary>
+        /// ZXQJGGXH.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string ZXQJGGXH {
+            get {
+                return this._ZXQJGGXH;
+            }
+
+            set {
+                this._ZXQJGGXH = value;
+            }
+        }
+
+        /// <summary>
+        /// ZXQJ.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string ZXQJ {
+            get {
+                return this._ZXQJ;
+            }
+
+            set {
+                this._ZXQJ = value;
+            }
+        }
+
+        /// <summary>
+        /// JCFF.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string JCFF {
+            get {
+                return this._JCFF;
+            }
+
+            set {
+                this._JCFF = value;
+            }
+        }
+
+        /// <summary>
+        /// JCYJ.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string JCYJ {
+            get {
+                return this._JCYJ;
+            }
+
+            set {
+                this._JCYJ = value;
+            }
+        }
+
+        /// <summary>
+        /// JCXM.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string JCXM {
+            get {
+                return this._JCXM;
+            }
+
+            set {
+                this._JCXM = value;
+            }
+        }
+
+        /// <summary>
+        /// JCYQYJ.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string JCYQYJ {
+            get {
+                return this._JCYQYJ;
+            }
+
+            set {
+                this._JCYQYJ = value;
+            }
+        }
+
+        /// <summary>
+        /// YQSYJZ_PK.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string YQSYJZ_PK {
+            get {
+                return this._YQSYJZ_PK;
+            }
+
+            set {
+                this._YQSYJZ_PK = value;
+            }
+        }
+
+        /// <summary>
+        /// JCRQ.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string JCRQ {
+            get {
+                return this._JCRQ;
+            }
+
+            set {
+                this._JCRQ = value;
+            }
+        }
+
+        /// <summary>
+        /// ZXBZRQ.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public virtual string ZXBZRQ {
+            get {
+                return this._ZXBZRQ;
+            }
+
+            set {
+                this._ZXBZRQ = value;
             }
         }
 

@@ -22,15 +22,15 @@ namespace RENNETIA.Check
             this.ProductGrid.DataSource = new List<TelriRa.CheckProduct> { this.currentProduct };
             // Bindings without an update mode use the default OnValidation, so the document
             // changes only when the editor loses focus after passing validation.
-            this.mmsPmilNhDY.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CheckDate"));
-            this.DocDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "RunDate"));
+            this.mmsPmilNhDY.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CheckObjecType"));
+            this.DocDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CheckDate"));
             // OnPropertyChanged writes to the document on every edit, not only on validation.
             // Lines using it see changes immediately, and the others only on leaving the editor.
-            this.ApprovalCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "GoodsCount", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.NoteEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "TestUseted", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.IsActiveCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "MernberNO", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.InspectorCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "Applicant", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.SampleCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "PositionType"));
+            this.ApprovalCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "QZ1", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.NoteEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "QZ2", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.IsActiveCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CheckNum1", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.InspectorCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CheckNum2", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.SampleCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "ProductType"));
             // This property name is looked up at runtime rather than written literally. The cast
             // requires the lookup to return a string. If no property on the document matches that
             // name, the Binding cannot be created and load fails.
@@ -38,15 +38,15 @@ namespace RENNETIA.Check
             this.DocCategoryCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, (string)ResolveLookup(112564)));
             this.TypeCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CheckObjectLink"));
             this.DocSiteCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "TaskTypeName"));
-            this.AttachmentButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "Valuator", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.CheckMethodCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "AcceptDate", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.AttachmentButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CYSL", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.CheckMethodCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CYSLDW", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.DocOwnerCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "Acceptor"));
-            this.StandardButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "Department"));
+            this.StandardButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "YPWG"));
             // Same runtime lookup rule as the earlier looked-up property names.
             this.DocStatusCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, (string)ResolveLookup(112660)));
-            this.ObjectButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CheckFactoryName"));
-            this.LocationButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CheckObjectFactoryName"));
-            this.Sc2PmBEsttF.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CheckObjectName"));
+            this.ObjectButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "SCRQPH"));
+            this.LocationButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "ZLBZQ"));
+            this.Sc2PmBEsttF.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "ZLDJ"));
             this.ReferenceButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CheckObjectMainName"));
             this.DepartmentButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "ProduceFactoryName"));
             this.SiteCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, (string)ResolveLookup(112726)));
@@ -61,7 +61,7 @@ namespace RENNETIA.Check
             this.TemplateCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "OperateTicketCode"));
             this.ClassCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "Auditor"));
             this.MethodCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "ApplyCategoryName"));
-            this.TagsCheckedCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CheckDemands"));
+            this.TagsCheckedCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CYR"));
             // Same runtime lookup rule. Renaming a document property must be matched wherever
             // these names come from.
             this.QuantityText.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, (string)ResolveLookup(112898)));

@@ -17,9 +17,11 @@ namespace RENNETIA.Check
     /// (AddOrEditCheckDocFormHN.6.cs), where they stand for the same document; the second is
     /// written from the callers in the same manner. Last, the plainest InitializeComponent that
     /// creates the controls the code uses, through the setters of .2.Designer.cs (form A's
-    /// designer is not in the repository). Nothing in the first commit says which button runs
-    /// which handler, so only the handlers whose control the code itself names are wired, and the
-    /// save and close handlers to the OK and cancel buttons.
+    /// designer is not in the repository). The handlers whose control the code itself names are
+    /// wired to it, the save and close handlers to the OK and cancel buttons. The product and
+    /// party pickers take EventHandlers, so a designer wired them to buttons' Click: the party's
+    /// to addItemButton and the product's to searchButton, the buttons that stand where the
+    /// farm-product editor's pickers stand (AddOrEditCheckNCPDocForm.5.cs).
     /// </summary>
     public partial class AddOrEditCheckDocForm : DevExpress.XtraEditors.XtraForm
     {
@@ -772,6 +774,8 @@ namespace RENNETIA.Check
             this.checkRemarkColumn = new GridColumn();
             this.flagColumn = new GridColumn();
             this.lockButton = new SimpleButton();
+            this.addItemButton = new SimpleButton();
+            this.searchButton = new SimpleButton();
             this.okButton = new SimpleButton();
             this.cancelButton = new SimpleButton();
             this.candidateList = new ListBoxControl();
@@ -791,8 +795,10 @@ namespace RENNETIA.Check
             this.lockButton.Click += new EventHandler(this.HandleSaveClick);
             this.okButton.Click += new EventHandler(this.SaveCheckDocButtonClick);
             this.cancelButton.Click += new EventHandler(this.RestoreFormLayout);
+            this.addItemButton.Click += new EventHandler(this.SelectCheckObject);
+            this.searchButton.Click += new EventHandler(this.OpenProductDialog);
             Control[] controls = new Control[] {
-                this.okButton, this.cancelButton, this.lockButton, this.candidateList, this.ObjectGrid, this.ProductGrid, this.mmsPmilNhDY, this.DocDateEdit,
+                this.okButton, this.cancelButton, this.lockButton, this.addItemButton, this.searchButton, this.candidateList, this.ObjectGrid, this.ProductGrid, this.mmsPmilNhDY, this.DocDateEdit,
                 this.ApprovalCombo, this.NoteEdit, this.IsActiveCombo, this.InspectorCombo, this.SampleCombo, this.DocTypeCombo,
                 this.DocCategoryCombo, this.TypeCombo, this.DocSiteCombo, this.AttachmentButton, this.CheckMethodCombo,
                 this.DocOwnerCombo, this.StandardButton, this.DocStatusCombo, this.ObjectButton, this.LocationButton,

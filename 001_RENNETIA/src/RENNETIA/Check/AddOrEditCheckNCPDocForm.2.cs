@@ -21,15 +21,15 @@ namespace RENNETIA.Check
             ObjectGrid.DataSource = new List<CheckObjectForDoc>() { ObjectForDoc };
             ProductGrid.DataSource = new List<CheckProduct>() { product };
 
-            DepartmentComboBox.DataBindings.Add(new Binding("EditValue", Document, "Department"));
+            DepartmentComboBox.DataBindings.Add(new Binding("EditValue", Document, "CheckObjecType"));
             CheckDateEdit.DataBindings.Add(new Binding("EditValue", Document, "CheckDate"));
             // OnPropertyChanged writes the selection to Document as soon as it changes, not only
             // when the editor loses focus. The other bindings use the default update mode and
             // write back on validation.
-            ReviewComboBox.DataBindings.Add(new Binding("EditValue", Document, "Review", false, DataSourceUpdateMode.OnPropertyChanged));
-            FollowUpComboBox.DataBindings.Add(new Binding("EditValue", Document, "FollowUp", false, DataSourceUpdateMode.OnPropertyChanged));
-            PriorityComboBox.DataBindings.Add(new Binding("EditValue", Document, "Priority", false, DataSourceUpdateMode.OnPropertyChanged));
-            StageComboBox.DataBindings.Add(new Binding("EditValue", Document, "Stage", false, DataSourceUpdateMode.OnPropertyChanged));
+            ReviewComboBox.DataBindings.Add(new Binding("EditValue", Document, "QZ1", false, DataSourceUpdateMode.OnPropertyChanged));
+            FollowUpComboBox.DataBindings.Add(new Binding("EditValue", Document, "QZ2", false, DataSourceUpdateMode.OnPropertyChanged));
+            PriorityComboBox.DataBindings.Add(new Binding("EditValue", Document, "CheckNum1", false, DataSourceUpdateMode.OnPropertyChanged));
+            StageComboBox.DataBindings.Add(new Binding("EditValue", Document, "CheckNum2", false, DataSourceUpdateMode.OnPropertyChanged));
             RemarkTextEdit.DataBindings.Add(new Binding("EditValue", Document, "Remark"));
             VendorComboBox.DataBindings.Add(new Binding("EditValue", Document, "Vendor"));
             SeverityComboBox.DataBindings.Add(new Binding("EditValue", Document, "Severity"));
@@ -37,14 +37,14 @@ namespace RENNETIA.Check
             ResultComboBox.DataBindings.Add("EditValue", Document, "Result");
             RegionComboBox.DataBindings.Add(new Binding("EditValue", Document, "Region"));
             ModeComboBox.DataBindings.Add(new Binding("EditValue", Document, "Mode"));
-            AttachmentButtonEdit.DataBindings.Add(new Binding("EditValue", Document, "Attachment", false, DataSourceUpdateMode.OnPropertyChanged));
-            OwnerComboBox.DataBindings.Add(new Binding("EditValue", Document, "Owner", false, DataSourceUpdateMode.OnPropertyChanged));
+            AttachmentButtonEdit.DataBindings.Add(new Binding("EditValue", Document, "CYSL", false, DataSourceUpdateMode.OnPropertyChanged));
+            OwnerComboBox.DataBindings.Add(new Binding("EditValue", Document, "CYSLDW", false, DataSourceUpdateMode.OnPropertyChanged));
             SourceComboBox.DataBindings.Add(new Binding("EditValue", Document, "Source"));
             UnitComboBox.DataBindings.Add(new Binding("EditValue", Document, "Unit"));
             CategoryComboBox.DataBindings.Add(new Binding("EditValue", Document, "Category"));
             ProcessComboBox.DataBindings.Add(new Binding("EditValue", Document, "Process"));
             CodeTextEdit.DataBindings.Add(new Binding("EditValue", Document, "Code"));
-            ProductButtonEdit.DataBindings.Add(new Binding("EditValue", Document, "ProductName"));
+            ProductButtonEdit.DataBindings.Add(new Binding("EditValue", Document, "SCRQPH"));
             NoteTextEdit.DataBindings.Add(new Binding("EditValue", Document, "Note"));
             ChecklistComboBox.DataBindings.Add(new Binding("EditValue", Document, "Checklist"));
             ActionComboBox.DataBindings.Add(new Binding("EditValue", Document, "Action"));

@@ -15,9 +15,13 @@ namespace RENNETIA.Check
     /// The helpers the form's code calls that no file of the first commit holds, written from
     /// their callers in the manner of AddOrEditCheckNCPDocForm.4.cs, and the plainest
     /// InitializeComponent that creates the controls the code uses (the form's designer is not in
-    /// the repository). Nothing in the first commit says which button runs which handler, so only
-    /// the handlers whose control the code itself names are wired, and the close handler to the
-    /// close button.
+    /// the repository). The handlers whose control the code itself names are wired to it. The
+    /// save, party and product handlers take EventHandlers, so a designer wired them to buttons'
+    /// Click; the two editors declare their buttons in the same order, so each goes to the button
+    /// that stands where form A's button for the same handler stands: the save to closeButton and
+    /// the close to cancelButton (form A's okButton and cancelButton, after the title label), the
+    /// party picker to addItemButton (form A's addItemButton) and the product dialog to
+    /// importButton (before the product grid, as form A's searchButton).
     /// </summary>
     public partial class AddOrEditCheckNCPDocForm : XtraForm
     {
@@ -28,6 +32,9 @@ namespace RENNETIA.Check
             this.components = new System.ComponentModel.Container();
             this.okButton = new SimpleButton();
             this.closeButton = new SimpleButton();
+            this.cancelButton = new SimpleButton();
+            this.addItemButton = new SimpleButton();
+            this.importButton = new SimpleButton();
             this.listBox = new ListBoxControl();
             this.ObjectGrid = new GridControl();
             this.objectGridView = new GridView();
@@ -82,9 +89,12 @@ namespace RENNETIA.Check
             this.ProductButtonEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.SelectDate);
             this.DepartmentComboBox.SelectedIndexChanged += new EventHandler(this.RefreshObjectGrid);
             this.okButton.Click += new EventHandler(this.OpenDocumentForm);
-            this.closeButton.Click += new EventHandler(this.RefreshView);
+            this.closeButton.Click += new EventHandler(this.SaveDocument);
+            this.cancelButton.Click += new EventHandler(this.RefreshView);
+            this.addItemButton.Click += new EventHandler(this.ManageCheckObjects);
+            this.importButton.Click += new EventHandler(this.OpenProductForm);
             Control[] controls = new Control[] {
-                this.okButton, this.closeButton, this.listBox, this.ObjectGrid, this.ProductGrid, this.DepartmentComboBox, this.CheckDateEdit,
+                this.okButton, this.closeButton, this.cancelButton, this.addItemButton, this.importButton, this.listBox, this.ObjectGrid, this.ProductGrid, this.DepartmentComboBox, this.CheckDateEdit,
                 this.ReviewComboBox, this.FollowUpComboBox, this.PriorityComboBox, this.StageComboBox, this.RemarkTextEdit,
                 this.VendorComboBox, this.SeverityComboBox, this.TypeComboBox, this.ResultComboBox, this.RegionComboBox,
                 this.ModeComboBox, this.AttachmentButtonEdit, this.OwnerComboBox, this.SourceComboBox, this.UnitComboBox,

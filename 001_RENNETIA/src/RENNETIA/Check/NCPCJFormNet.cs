@@ -360,7 +360,7 @@ namespace RENNETIA.Check
                     if (rowview != null)
                     {
                         string rowid = rowview["ID"].ToString();
-                        string rowName = rowview["Num1"].ToString();
+                        string rowName = rowview["CheckNum1"].ToString();
                         // The dictionary is keyed by case ID and Add throws on a repeated key.
                         // That exception is caught and shown as an error, and the sync window is
                         // not opened.
@@ -545,7 +545,7 @@ namespace RENNETIA.Check
             // colNum1
             // 
             this.colNum1.Caption = "编号";
-            this.colNum1.FieldName = "Num1";
+            this.colNum1.FieldName = "CheckNum1";
             this.colNum1.Name = "colNum1";
             this.colNum1.OptionsColumn.AllowFocus = false;
             this.colNum1.OptionsColumn.ReadOnly = true;

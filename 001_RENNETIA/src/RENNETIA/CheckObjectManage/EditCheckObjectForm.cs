@@ -10,7 +10,8 @@ namespace RENNETIA.CheckObjectManage
     /// <summary>
     /// 编辑检查对象：loads the TelriRa.CheckObject of the given ID (an ID that finds no record, an
     /// empty one included, starts a new record of the user's unit), shows one TextEdit per field and
-    /// saves it with 保存, which refuses an empty 企业名称. Written from its callers (the case and
+    /// saves it with 保存, which refuses an empty 企业名称; the object's photo (CheckObjectPhoto) is
+    /// shown under the fields and saved with it. Written from its callers (the case and
     /// inspection forms, which read the saved record back as checkObject after an OK result,
     /// CheckObjectForm's 新增, and CheckObjectListForm's 新增 and 修改).
     /// </summary>
@@ -39,6 +40,7 @@ namespace RENNETIA.CheckObjectManage
         private readonly Dictionary<string, TextEdit> editors = new Dictionary<string, TextEdit>();
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
+        private CheckObjectPhoto photo;
 
         /// <summary>
         /// 所编辑的检查对象 (saved when the dialog returns OK)
@@ -54,6 +56,9 @@ namespace RENNETIA.CheckObjectManage
                 checkObject = new CheckObject();
                 checkObject.DWID = SysPublicObj.DWInfo == null ? null : SysPublicObj.DWInfo.ID;
             }
+            // 照片: the one kept under this object's ID, else an empty one
+            TelriRa.CheckObjectPhoto stored = string.IsNullOrEmpty(checkObject.ID) ? null : NHDBHelper.GetObjectByPropertyName<TelriRa.CheckObjectPhoto>("CheckObjectID", checkObject.ID);
+            photo = stored == null ? new CheckObjectPhoto() : new CheckObjectPhoto(stored.ID);
             InitializeComponent();
         }
 
@@ -97,6 +102,7 @@ namespace RENNETIA.CheckObjectManage
             checkObject.ModifiedBy = user == null ? null : user.Code;
             checkObject.ModifiedByName = user == null ? null : user.UserName;
             NHDBHelper.SaveOrUpdate((object)checkObject);
+            photo.SavePhoto(checkObject.ID);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -145,6 +151,13 @@ namespace RENNETIA.CheckObjectManage
             }
             int buttonTop = 15 + (Fields.Length + 1) / 2 * 30 + 10;
             // 
+            // photo
+            // 
+            this.photo.Location = new System.Drawing.Point(12, buttonTop);
+            this.photo.Name = "photo";
+            this.photo.TabIndex = Fields.Length + 2;
+            buttonTop += this.photo.Height + 10;
+            // 
             // btnSave
             // 
             this.btnSave.Location = new System.Drawing.Point(420, buttonTop);
@@ -170,6 +183,7 @@ namespace RENNETIA.CheckObjectManage
             this.ClientSize = new System.Drawing.Size(600, buttonTop + 40);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.photo);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -77,7 +77,7 @@ namespace App.Check.Doc
                 textContactPhone.DataBindings.Add("EditValue", o, "LXDH");
                 dateSampling.DataBindings.Add("EditValue", o, "CYSJ");
                 dateEdit1.DataBindings.Add("EditValue", o, "ZZRQ");
-                txtxqxz.DataBindings.Add("EditValue", o, "XQXZ");
+                txtxqxz.DataBindings.Add("EditValue", o, "QRJZRQ");
                 txtbdjmc.DataBindings.Add("EditValue", o, "BDJMC");
             };
         }

@@ -13,9 +13,7 @@ namespace App.Check.Doc
 {
     public partial class CheckDocumentForm3 : DevExpress.XtraEditors.XtraForm
     {
-        // Typed dynamic: the print page (.3.cs) reads members of a health-examination sheet that
-        // CheckDocument does not have, and fails at the first of them when it prints.
-        private dynamic document;
+        private CheckDocument document;
         private System.ComponentModel.IContainer components;
         private TextEdit IdBox;
         private GroupControl groupControl01;
