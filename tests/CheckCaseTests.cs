@@ -477,15 +477,17 @@ namespace Tests
         {
             SignIn();
             var doc = StoreFarmProductCase(new DateTime(2026, 3, 15));
+            // No platform answers here.
+            RENNETIA.SyncNet.SV.SVSettings.PlatformAddress = "http://127.0.0.1:" + Ui.FreePort() + "/";
             var list = IsoDates(OpenNcpList);
             Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView").SelectRow(0);
             Field<SimpleButton>(list, "bnSync").PerformClick();
             using (var sync = Application.OpenForms.OfType<WorkSync.SyncNet.NCPCJSyncForm>().Single())
             {
                 Assert.Equal("2026", Field<Dictionary<string, string>>(sync, "dictionary")[doc.ID]);
-                // Its thread tries the platform (none runs here); the window stays until it has said so.
+                // Its thread tries the platform; the window stays until the thread has logged its failure.
                 var log = sync.Controls.OfType<TextBox>().Single();
-                for (var until = DateTime.Now.AddSeconds(60); !log.Text.EndsWith("\r\n") && DateTime.Now < until; Thread.Sleep(10))
+                for (var until = DateTime.Now.AddSeconds(60); !log.Text.Contains("Exception") && DateTime.Now < until; Thread.Sleep(10))
                     Application.DoEvents();
                 sync.Close();
             }

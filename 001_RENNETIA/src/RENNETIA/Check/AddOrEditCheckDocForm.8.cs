@@ -18,10 +18,11 @@ namespace RENNETIA.Check
     /// written from the callers in the same manner. Last, the plainest InitializeComponent that
     /// creates the controls the code uses, through the setters of .2.Designer.cs (form A's
     /// designer is not in the repository). The handlers whose control the code itself names are
-    /// wired to it, the save and close handlers to the OK and cancel buttons. The product and
-    /// party pickers take EventHandlers, so a designer wired them to buttons' Click: the party's
-    /// to addItemButton and the product's to searchButton, the buttons that stand where the
-    /// farm-product editor's pickers stand (AddOrEditCheckNCPDocForm.5.cs).
+    /// wired to it, the save and close handlers to the OK and cancel buttons. The product dialog
+    /// and the party picker take EventHandlers, so a designer wired them to buttons' Click; this
+    /// form and the farm-product editor declare their buttons in the same order, so the party
+    /// picker goes to addItemButton, as there, and the product dialog to searchButton, declared
+    /// before the product grid as the farm-product editor's importButton is.
     /// </summary>
     public partial class AddOrEditCheckDocForm : DevExpress.XtraEditors.XtraForm
     {

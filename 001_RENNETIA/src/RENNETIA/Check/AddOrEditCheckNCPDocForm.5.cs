@@ -17,11 +17,11 @@ namespace RENNETIA.Check
     /// InitializeComponent that creates the controls the code uses (the form's designer is not in
     /// the repository). The handlers whose control the code itself names are wired to it. The
     /// save, party and product handlers take EventHandlers, so a designer wired them to buttons'
-    /// Click; the two editors declare their buttons in the same order, so each goes to the button
-    /// that stands where form A's button for the same handler stands: the save to closeButton and
-    /// the close to cancelButton (form A's okButton and cancelButton, after the title label), the
-    /// party picker to addItemButton (form A's addItemButton) and the product dialog to
-    /// importButton (before the product grid, as form A's searchButton).
+    /// Click; this form and form A (AddOrEditCheckDocForm) declare their buttons in the same order,
+    /// so each goes to the button declared where form A's for the same handler is: the save to
+    /// closeButton and the close to cancelButton (form A's okButton and cancelButton, after the
+    /// title label and around the bottom panel), the party picker to addItemButton (as form A's)
+    /// and the product dialog to importButton (before the product grid, as form A's searchButton).
     /// </summary>
     public partial class AddOrEditCheckNCPDocForm : XtraForm
     {
