@@ -95,7 +95,7 @@ namespace Tests
         // ---- sampling cases (CheckProductDoc): AddOrEditCheckDocForm and NYTRPCJFormNet ----
 
         [Fact]
-        public void AddingASamplingCaseFromTheListStopsAtItsEmptySecondNumberAndSavesNothing()
+        public void AddingASamplingCaseFromTheListNeedsItsSecondNumberAndItsSaveStopsAtTheHiddenDuplicateCheck()
         {
             SignIn();
             using (var list = new NYTRPCJFormNet())
@@ -106,14 +106,14 @@ namespace Tests
                 // The new case takes the unit's prefixes, shown in the editors bound to them.
                 Assert.Equal("京", Field<ComboBoxEdit>(form, "ApprovalCombo").Text);
                 Assert.Equal("市监抽", Field<ComboBoxEdit>(form, "NoteEdit").Text);
-                // The second number is empty: Mono's binding hands the editor DBNull for it and writes
-                // that back at once (the binding updates on each change), which no string member
-                // takes, so the load stops there and the editors after it stay unbound.
-                Assert.Contains("DBNull", Assert.IsType<ArgumentException>(reported.Single()).Message);
+                Assert.Empty(reported);
                 Assert.False(Field<SimpleButton>(form, "lockButton").Enabled);
-                // Saving needs that number: the (hidden, blank) "fill in" message comes.
+                // Saving needs the second number: the (hidden, blank) "fill in" message comes.
                 var boxes = Ui.Boxes(() => Field<SimpleButton>(form, "okButton").PerformClick(), DialogResult.OK);
                 Assert.Equal(new[] { "系统提示|" }, boxes);
+                // With it typed, the save reaches the duplicate check, whose property names are hidden.
+                TypeInto(Field<ComboBoxEdit>(form, "InspectorCombo"), "001", Field<ComboBoxEdit>(form, "NoteEdit"));
+                Assert.Contains("Item has already been added", ErrorShownBy(() => Field<SimpleButton>(form, "okButton").PerformClick()));
                 form.Dispose();
                 Field<Form>(list, "loadingForm").Close();
                 list.Close();
@@ -377,7 +377,7 @@ namespace Tests
         }
 
         [Fact]
-        public void AddingAFarmProductCaseFromTheListStopsAtItsEmptySecondNumberAndSavesNothing()
+        public void AddingAFarmProductCaseFromTheListNeedsItsSecondNumberAndItsSaveStopsAtTheHiddenDuplicateCheck()
         {
             SignIn();
             var list = new NCPCJFormNet();
@@ -390,12 +390,13 @@ namespace Tests
             Assert.Equal("张三", doc.LXR);
             Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), doc.CheckDate);
             Assert.Equal("京", Field<ComboBoxEdit>(editor, "ReviewComboBox").Text);
-            // The second number is empty, and its editor's binding writes back on each change:
-            // Mono's binding hands it DBNull and writes that back into the string member at once, so
-            // the load stops there. Saving needs that number: the (hidden, blank) message comes.
-            Assert.Contains("DBNull", Assert.IsType<ArgumentException>(reported.Single()).Message);
+            Assert.Empty(reported);
             Assert.False(Field<SimpleButton>(editor, "okButton").Enabled);
+            // Saving needs the second number: the (hidden, blank) message comes. With it typed, the
+            // save reaches the duplicate check, whose property names are hidden.
             Assert.Equal(new[] { "|" }, Ui.Boxes(() => Field<SimpleButton>(editor, "closeButton").PerformClick(), DialogResult.OK));
+            TypeInto(Field<ComboBoxEdit>(editor, "StageComboBox"), "001", Field<ComboBoxEdit>(editor, "ReviewComboBox"));
+            Assert.Contains("Item has already been added", ErrorShownBy(() => Field<SimpleButton>(editor, "closeButton").PerformClick()));
             editor.Dispose();
             CloseList(list);
             Assert.Empty(NHDBHelper.GetAll<CheckNCPProductDoc>());

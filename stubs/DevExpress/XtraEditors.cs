@@ -129,6 +129,8 @@ namespace DevExpress.XtraEditors
             properties = CreateProperties();
             properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
             properties.Appearance.Bind(this);
+            // An empty editor gives its bound member null, as DevExpress does: Mono's binding would give it DBNull.
+            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b) b.DataSourceNullValue = null; };
         }
 
         protected virtual RepositoryItem CreateProperties() => new RepositoryItemTextEdit();
@@ -144,7 +146,7 @@ namespace DevExpress.XtraEditors
             {
                 value = ConvertEditValue(value);
                 // No value (null, DBNull) put over an empty one is no change: Mono's binding would write it back into the
-                // bound member as DBNull.
+                // bound member as DBNull before its DataSourceNullValue is set (below).
                 bool none = (value ?? DBNull.Value) is DBNull, wasEmpty = (editValue ?? DBNull.Value) is DBNull || editValue as string == "";
                 if ((Equals(value, editValue) || none && wasEmpty) && Text == FormatEditValue(value)) return;
                 var ch = new ChangingEventArgs(editValue, value);
