@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
-using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -76,19 +74,17 @@ namespace Tests
             return Application.OpenForms.Cast<Form>().Single(f => f.GetType().FullName == typeName);
         }
 
-        // Prints the open DocumentForm (titled title, where given) through a PNG print controller into
-        // folder, closes it, and hands back the one page written.
-        static string PrintedDocumentPage(string folder, string title = null)
+        // Prints the open DocumentForm (titled title, where given) to the default printer (CUPS' PDF
+        // printer, .ci/run), closes it, and hands back the PDF written.
+        static string PrintedDocumentPage(string title = null)
         {
             using (var document = OpenForm("App.Documents.DocumentForm"))
             {
                 if (title != null)
                     Assert.Equal(title, document.Text);
-                var pages = new PngPrintController(folder);
-                Assert.Equal(true, Ui.Named<WriterControl>(document, "document").ExecuteCommand("FilePrint", false, pages));
-                Assert.Single(pages.Files);
+                string pdf = Ui.Printed(() => Assert.Equal(true, Ui.Named<WriterControl>(document, "document").ExecuteCommand("FilePrint", false, null)));
                 document.Close();
-                return pages.Files[0];
+                return pdf;
             }
         }
 
@@ -96,38 +92,6 @@ namespace Tests
         static void DocumentTemplate(string id, string type)
         {
             NHDBHelper.SaveOrUpdate((object)new OtherTemplate { TemplateId = id, Type = type, Enabled = true, WSFL = "抽样", WSMC = type, MBMC = "通用", MBText = "" });
-        }
-
-        // A print controller that draws each page into a PNG file.
-        class PngPrintController : PrintController
-        {
-            readonly string folder;
-            Bitmap page;
-            Graphics graphics;
-            public readonly List<string> Files = new List<string>();
-            public PngPrintController(string folder) { this.folder = folder; }
-            public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
-            {
-                page = new Bitmap(e.PageBounds.Width, e.PageBounds.Height);
-                graphics = Graphics.FromImage(page);
-                graphics.Clear(Color.White);
-                return graphics;
-            }
-            public override void OnEndPage(PrintDocument document, PrintPageEventArgs e)
-            {
-                graphics.Dispose();
-                string file = Path.Combine(folder, "page" + (Files.Count + 1) + ".png");
-                page.Save(file, System.Drawing.Imaging.ImageFormat.Png);
-                page.Dispose();
-                Files.Add(file);
-            }
-        }
-
-        static string Folder()
-        {
-            var folder = Path.Combine(Path.GetTempPath(), "checkdoc-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            return folder;
         }
 
         [Fact]
@@ -174,13 +138,12 @@ namespace Tests
             SignIn();
             var doc = Case();
             DocumentTemplate("打印 合格证", "合格证");
-            var folder = Folder();
             using (var form = new CheckProductDocForm(doc))
             {
                 Show(form);
                 Ui.Boxes(() => Click(form, "saveButton"));
                 Click(form, "printButton");
-                Assert.True(new FileInfo(PrintedDocumentPage(folder, "合格证")).Length > 0);
+                PrintedDocumentPage("合格证");
                 form.Close();
             }
         }
@@ -233,13 +196,12 @@ namespace Tests
             SignIn();
             var doc = Case();
             DocumentTemplate("fullpreview", "产品确认通知书");
-            var folder = Folder();
             using (var form = new CheckDocumentForm(doc))
             {
                 Show(form);
                 Ui.Boxes(() => Click(form, "btOK"));
                 Click(form, "btPreview");
-                PrintedDocumentPage(folder, "产品确认通知书");
+                PrintedDocumentPage("产品确认通知书");
                 form.Close();
             }
         }
@@ -329,51 +291,28 @@ namespace Tests
             DocumentTemplate("", "");
             var record = new CheckDocRecord { DocID = doc.ID };
             NHDBHelper.SaveOrUpdate((object)record);
-            var folder = Folder();
             using (var form = new CheckDocumentForm6(record))
             {
                 Show(form);
                 ClickField(form, "documentButton");
                 using (var document = OpenForm("App.Documents.DocumentForm"))
                 {
-                    var pages = new PngPrintController(folder);
                     // For the empty names DocumentForm hands the record to the on-the-spot penalty
                     // decision's printer, which takes a case record only.
                     var stop = Assert.ThrowsAny<Microsoft.CSharp.RuntimeBinder.RuntimeBinderException>(
-                        () => Ui.Named<WriterControl>(document, "document").ExecuteCommand("FilePrint", false, pages));
+                        () => Ui.Named<WriterControl>(document, "document").ExecuteCommand("FilePrint", false, null));
                     Assert.Contains("JYCXJBXX", stop.Message);
-                    Assert.Empty(pages.Files);
                     document.Close();
                 }
                 form.Close();
             }
         }
 
-        // The paper forms make their PrintDocument inside the print button's handler and print it
-        // after a PrintDialog; Mono refuses PrintDocument.Print where no printer is installed. Their
-        // page drawing is run here as PrintDocument.Print runs it, page by page through a
-        // PrintController that writes PNG files (A4 at 100 dpi).
-        static List<string> PrintPages(Form form, string printPage)
+        // The paper forms print through a PrintDialog, answered with OK, to the default printer (CUPS'
+        // PDF printer, .ci/run); the PDF written is handed back.
+        static string PrintedOnPaper(Form form, string button)
         {
-            var pages = new PngPrintController(Folder());
-            var handler = (PrintPageEventHandler)Delegate.CreateDelegate(typeof(PrintPageEventHandler), form, printPage);
-            var page = new Rectangle(0, 0, 827, 1169);
-            var margins = new Rectangle(100, 100, 627, 969);
-            using (var document = new PrintDocument())
-            {
-                pages.OnStartPrint(document, new PrintEventArgs());
-                bool more = true;
-                while (more)
-                {
-                    var graphics = pages.OnStartPage(document, new PrintPageEventArgs(null, margins, page, null));
-                    var args = new PrintPageEventArgs(graphics, margins, page, null);
-                    handler(document, args);
-                    more = args.HasMorePages;
-                    pages.OnEndPage(document, args);
-                }
-                pages.OnEndPrint(document, new PrintEventArgs());
-            }
-            return pages.Files;
+            return Ui.Printed(() => Ui.PrintDialog(() => { ClickField(form, button); return 0; }));
         }
 
         static string ErrorShownBy(Action act)
@@ -443,9 +382,7 @@ namespace Tests
             using (var form = new CHOUYANGDANForm(doc))
             {
                 Show(form);
-                var pages = PrintPages(form, "PrintPage");
-                Assert.Single(pages);
-                Assert.True(new FileInfo(pages[0]).Length > 0);
+                PrintedOnPaper(form, "buttonPrint");
                 form.Close();
             }
         }
@@ -508,7 +445,7 @@ namespace Tests
             using (var form = new CHOUYANGQRDForm(doc))
             {
                 Show(form);
-                Assert.Single(PrintPages(form, "document_PrintPage"));
+                PrintedOnPaper(form, "btnPrint");
                 form.Close();
             }
         }
@@ -578,7 +515,7 @@ namespace Tests
                 Show(form);
                 Ui.Boxes(() => Click(form, "cmdADD"));
                 Click(form, "btnUsreSign");
-                PrintedDocumentPage(Folder());
+                PrintedDocumentPage();
                 form.Close();
             }
         }
@@ -636,7 +573,7 @@ namespace Tests
             {
                 Show(form);
                 Ui.Boxes(() => Click(form, "btnSave"));
-                Assert.Single(PrintPages(form, "printDocument_PrintPage"));
+                PrintedOnPaper(form, "btnDirectPrint");
                 form.Close();
             }
         }
@@ -689,7 +626,7 @@ namespace Tests
                 Show(form);
                 Ui.Boxes(() => ClickField(form, "btnSave"));
                 ClickField(form, "btnPrint");
-                PrintedDocumentPage(Folder());
+                PrintedDocumentPage();
                 form.Close();
             }
         }
@@ -740,7 +677,7 @@ namespace Tests
             using (var form = new CheckDocumentForm3(doc))
             {
                 Show(form);
-                Assert.Single(PrintPages(form, "OnPrintPage"));
+                PrintedOnPaper(form, "simpleButton03");
                 form.Close();
             }
         }
