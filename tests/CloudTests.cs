@@ -165,63 +165,54 @@ namespace Tests
         }
 
         [Fact]
-        public void JgdxSyncFetchesTheCloudsNewRecordsOnItsOwnAddressForm()
+        public void JgdxSyncSendsAndFetchesTheRecordsOfItsCheckObjects()
         {
             TestDb.Create();
             using (var cloud = StartCloud())
             using (var hub = OpenHub())
             {
-                // The hub hands it the setting (host:port); this client puts no scheme before it.
-                Assert.Throws<UriFormatException>(() => Ui.Named<Button>(hub, "btnJGDXSync").PerformClick());
-
+                // A check object in the range: its records (DSRID, as App.Reporting.MainForm stores them) are checked
+                // by their ModifiedDate.
+                var party = new CheckObject { QYMDMC = "企业", ModifiedDate = InRange };
+                NHDBHelper.SaveOrUpdate((object)party);
+                NHDBHelper.SaveOrUpdate((object)new XZJGWS { ID = "ZJ-2", DSRID = party.ID, DWID = "DW-1", ModifiedDate = InRange });
+                NHDBHelper.SaveOrUpdate((object)new XZJGWS { ID = "ZJ-3", DSRID = party.ID, DWID = "DW-1", WSMC = "本地", ModifiedDate = InRange });
+                cloud.Jgdx.Held.Add(new XZJGWS { ID = "ZJ-3", WSMC = "云端", ModifiedDate = InRange.AddHours(1) });
                 cloud.Jgdx.Held.Add(new XZJGWS { ID = "ZJ-1", ModifiedDate = InRange });
-                string url = "http://" + SyncSettings.CloudServerUrl;
-                string log = RunModal<RENNETIA.Sync.CloudClient.JGDXSyncForm>(
-                    () => new RENNETIA.Sync.CloudClient.JGDXSyncForm(InRange.AddDays(-1), InRange.AddDays(2), url).ShowDialog(),
-                    "数据完整性检查结束。", "数据同步失败");
+
+                string log = RunModal<RENNETIA.Sync.CloudClient.JGDXSyncForm>(hub, "btnJGDXSync", "数据完整性检查结束。", "数据同步失败");
                 Assert.Contains("下载并更新数据完成", log);
                 Assert.EndsWith("数据完整性检查结束。\r\n", log);
-                Assert.Equal("ZJ-1", NHDBHelper.GetAll<XZJGWS>().Single().ID);
-
-                // A check object of its own in the range: it asks NHDBHelper.GetAll for a property named by an SQL
-                // text, which fails, and the form reports a network failure.
-                NHDBHelper.SaveOrUpdate((object)new CheckObject { QYMDMC = "企业", ModifiedDate = InRange });
-                log = RunModal<RENNETIA.Sync.CloudClient.JGDXSyncForm>(
-                    () => new RENNETIA.Sync.CloudClient.JGDXSyncForm(InRange.AddDays(-1), InRange.AddDays(2), url).ShowDialog(),
-                    "数据完整性检查结束。", "数据同步失败");
-                Assert.EndsWith("网络不通或服务器没有打开，数据同步失败\r\n", log);
-                Assert.Empty(cloud.Jgdx.Received);
+                Assert.Equal("ZJ-2", Assert.IsType<XZJGWS>(Assert.Single(cloud.Jgdx.Received)).ID);
+                Assert.Equal("云端", NHDBHelper.FindById<XZJGWS>("ZJ-3").WSMC);
+                Assert.NotNull(NHDBHelper.FindById<XZJGWS>("ZJ-1"));
+                Assert.Equal("DW-1SN-7", cloud.Jgdx.Keys.Last());
             }
         }
 
         [Fact]
-        public void XcjcSyncFetchesTheCloudsNewRecordsOnPort8000()
+        public void XcjcSyncIsAnsweredByTheClientsOwnServiceOnPort8000()
         {
             TestDb.Create();
             // As Services.exe is started (README): the registration service and the XCJC cloud share port 8000.
-            using (var hub = OpenHub())
             using (var registration = Task.Run(() => Services.Program.Start(8000, new PCService(new string[0]))).Result)
             using (var cloud = StartCloud(8000))
+            using (var hub = OpenHub())
             {
-                // The hub hands it host:port; this client adds its own scheme and port 8000.
-                Assert.Throws<UriFormatException>(() => Ui.Named<Button>(hub, "btnCJSync").PerformClick());
+                // ZenviRia's YBCX service answers it, and refuses a key its table SYS_SN does not hold: the form
+                // reports a lost network.
+                string[] ends = { "同步完成", "网络已断开", "服务器IP错误！" };
+                Assert.EndsWith("网络已断开\r\n", RunModal<RENNETIA.Sync.Remote.SyncForm>(hub, "btnCJSync", ends));
 
-                cloud.Xcjc.Held.Add(new XCJCJBXX { ID = "XC-1", ModifiedDate = InRange });
-                string log = RunModal<RENNETIA.Sync.Remote.SyncForm>(
-                    () => new RENNETIA.Sync.Remote.SyncForm(InRange.AddDays(-1), InRange.AddDays(2), "127.0.0.1").ShowDialog(),
-                    "同步完成", "网络已断开", "服务器IP错误！");
+                NHDBHelper.ExecuteNonQuery("insert into SYS_SN (SN) values ('DW-1:SN-7')");
+                string log = RunModal<RENNETIA.Sync.Remote.SyncForm>(hub, "btnCJSync", ends);
                 Assert.Contains("要求更新的数据完成", log);
                 Assert.EndsWith("同步完成\r\n", log);
-                Assert.Equal("XC-1", NHDBHelper.GetAll<XCJCJBXX>().Single().ID);
-                Assert.Equal("DW-1:SN-7", cloud.Xcjc.Keys.Last());
 
                 // Its own record in the range is looked up under each name of ModelEnum.XCJCModels, which names no
                 // entity: the form reports a lost network.
-                log = RunModal<RENNETIA.Sync.Remote.SyncForm>(
-                    () => new RENNETIA.Sync.Remote.SyncForm(InRange.AddDays(-1), InRange.AddDays(2), "127.0.0.1").ShowDialog(),
-                    "同步完成", "网络已断开", "服务器IP错误！");
-                Assert.EndsWith("网络已断开\r\n", log);
-                Assert.Empty(cloud.Xcjc.Received);
+                NHDBHelper.SaveOrUpdate((object)new XCJCJBXX { ModifiedDate = InRange });
+                Assert.EndsWith("网络已断开\r\n", RunModal<RENNETIA.Sync.Remote.SyncForm>(hub, "btnCJSync", ends));
             }
         }
 
@@ -350,7 +341,6 @@ namespace Tests
                 Assert.Throws<NullReferenceException>(() => Call(client, "UploadModifiedObjects"));
                 Assert.Equal(doc.ID, Assert.IsType<CheckProductDoc>(Assert.Single(upload.Uploaded)).ID);
                 Assert.Equal("抽查", ((CheckProductDoc)upload.Uploaded[0]).TaskSrc);
-                Assert.Empty(upload.Files);
                 Assert.Single(NHDBHelper.GetAll<ModifiedObject>());
                 Assert.Equal("DW-1 SN-7", upload.Keys.Last());
             }
@@ -390,47 +380,68 @@ namespace Tests
 
         // ---------------------------------------------------------------- ZenviRia, the client's own services
 
-        [Fact]
-        public void ZenviRiaAnswersAKnownSerialNumberFromTheDatabaseAndRefusesAnUnknownOne()
+        /// <summary>A channel of IModelService to one of the client's own services on the cloud's stand-in.</summary>
+        static DWWSIService.IModelService ZenviRia(string service)
         {
-            TestDb.Create();
-            NHDBHelper.ExecuteNonQuery("insert into SYS_SN (SN) values ('SN-7')");
-            var known = new CheckProductDoc { ModifiedDate = new DateTime(2024, 5, 2) };
-            NHDBHelper.SaveOrUpdate((object)known);
-            var service = new ZenviRia.ZALRATRAModelService();
-            string d1 = new DateTime(2024, 5, 1).ToString(), d2 = new DateTime(2024, 5, 31).ToString();
-
-            var refused = Assert.Throws<FaultException>(() => service.CheckUpdate("SN-8", new List<string>()));
-            Assert.Equal("授权认证码无效！", refused.Message);
-            Assert.Throws<FaultException>(() => service.GetNewData("SN-8", d1, d2, new List<string> { known.ID }));
-
-            Assert.Empty(service.CheckUpdate("SN-7", new List<string>()));
-            Assert.Empty(service.GetNewData("SN-7", d1, d2, new List<string> { known.ID }));
-
-            // Each record lookup hands NHDBHelper.GetObjectByPropertyName a bracketed name ("[CheckProductDoc]",
-            // "[TRJB]") where it takes a type name, so a checked entry and a record the caller lacks stop there.
-            Assert.ThrowsAny<Exception>(() => service.CheckUpdate("SN-7", new List<string> { "CheckProductDoc|" + known.ID + "|0" }));
-            Assert.ThrowsAny<Exception>(() => service.GetNewData("SN-7", d1, d2, new List<string>()));
+            var factory = new ChannelFactory<DWWSIService.IModelService>(new BasicHttpBinding(), "http://" + SyncSettings.CloudServerUrl + "/ZenviRia/" + service);
+            ServiceKnownTypes.Apply(factory.Endpoint);
+            return factory.CreateChannel();
         }
 
         [Fact]
-        public void ZenviRiaFileServiceKeepsAFileForAKnownSerialNumberOnly()
+        public void ZenviRiaServicesKeepAndAnswerRecordsForAKnownSerialNumberOnly()
         {
             TestDb.Create();
             NHDBHelper.ExecuteNonQuery("insert into SYS_SN (SN) values ('SN-7')");
-            var files = new ZenviRia.FileService();
+            using (var cloud = new CloudServer())
+            {
+                int port = Ui.FreePort();
+                Task.Run(() => cloud.StartZenviRia(port)).Wait();
+                SyncSettings.CloudServerUrl = "127.0.0.1:" + port;
+                var ybcx = ZenviRia("YBCXModelService");
+                var zalratra = ZenviRia("ZALRATRAModelService");
+                Assert.Throws<FaultException>(() => ybcx.CheckUpdate("SN-8", new List<string>()));
+                Assert.Throws<FaultException>(() => zalratra.SaveOrUpdateObject("SN-8", new List<object> { new CheckProductDoc() }));
+                Assert.Empty(NHDBHelper.GetAll<CheckProductDoc>());
+
+                // A case goes up and is kept; an entry the database lacks is answered "1" (send it).
+                ybcx.SaveOrUpdateObject("SN-7", new List<object> { new YBCXJBXX { ID = "YB-1", AJMC = "案件" } });
+                Assert.Equal("案件", NHDBHelper.FindById<YBCXJBXX>("YB-1").AJMC);
+                Assert.Equal(new[] { "YBCXJBXX|YB-2|1|1" }, ybcx.CheckUpdate("SN-7", new List<string> { "YBCXJBXX|YB-2|1" }));
+
+                // A sampling document goes up with its product and comes back with it for its entry.
+                zalratra.SaveOrUpdateObject("SN-7", new List<object> { new CheckProductDoc { ID = "CPD-1", TaskSrc = "抽查" }, new CheckProduct { DocID = "CPD-1", ProductName = "种子" } });
+                var back = zalratra.GetUpdatedData("SN-7", new List<string> { "CheckProductDoc|CPD-1|0" });
+                Assert.Equal("抽查", Assert.IsType<CheckProductDoc>(back[0]).TaskSrc);
+                Assert.Equal("种子", Assert.IsType<CheckProduct>(back[1]).ProductName);
+
+                // A stored record's entry is compared with AutoCode and EditCount, which no entity has.
+                Assert.Throws<FaultException>(() => ybcx.CheckUpdate("SN-7", new List<string> { "YBCXJBXX|YB-1|1" }));
+                Assert.Throws<FaultException>(() => zalratra.CheckUpdate("SN-7", new List<string> { "CheckProductDoc|CPD-1|0" }));
+            }
+        }
+
+        [Fact]
+        public void UploadServersFileServiceKeepsAFileForAKnownKeyOnly()
+        {
+            TestDb.Create();
+            NHDBHelper.ExecuteNonQuery("insert into SYS_SN (SN) values ('DW-1 SN-7')");
+            var host = StartUpload(UploadStandIn());
             string folder = Application.StartupPath + "\\" + "YW_ZFPZ" + "\\" + "CheckObject" + "\\";
             try
             {
-                Assert.Throws<FaultException>(() => files.UploadFile("SN-8", "YW_ZFPZ", "CheckObject", "a.jpg", new byte[] { 1, 2, 3 }));
-                Assert.Throws<FaultException>(() => files.DownloadFile("SN-8", "YW_ZFPZ", "CheckObject", "a.jpg"));
-                Assert.Empty(files.DownloadFile("SN-7", "YW_ZFPZ", "CheckObject", "a.jpg"));
+                // A channel of the contract the upload client calls (ISFileServcie) at the address it opens: ZenviRia's
+                // FileService answers it.
+                var files = new ChannelFactory<DWWSIService.ISFileServcie>(new NetTcpBinding(SecurityMode.None), "net.tcp://" + SyncSettings.XFServerUrl + "/DWWS/FileService").CreateChannel();
+                Assert.Throws<FaultException>(() => files.UploadFile("DW-1 SN-8", "YW_ZFPZ", "CheckObject", "a.jpg", new byte[] { 1, 2, 3 }));
+                Assert.Empty(files.DownloadFile("DW-1 SN-7", "YW_ZFPZ", "CheckObject", "a.jpg"));
 
-                files.UploadFile("SN-7", "YW_ZFPZ", "CheckObject", "a.jpg", new byte[] { 1, 2, 3 });
-                Assert.Equal(new byte[] { 1, 2, 3 }, files.DownloadFile("SN-7", "YW_ZFPZ", "CheckObject", "a.jpg"));
+                files.UploadFile("DW-1 SN-7", "YW_ZFPZ", "CheckObject", "a.jpg", new byte[] { 1, 2, 3 });
+                Assert.Equal(new byte[] { 1, 2, 3 }, files.DownloadFile("DW-1 SN-7", "YW_ZFPZ", "CheckObject", "a.jpg"));
             }
             finally
             {
+                host.Close();
                 // On Linux the backslashes are part of the names: a file and two folders beside the program's own.
                 File.Delete(folder + "a.jpg");
                 foreach (string dir in new[] { folder, Application.StartupPath + "\\" })

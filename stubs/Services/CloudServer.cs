@@ -1,6 +1,7 @@
 // Stand-in for the cloud sync servers (the DWWSCloudSync contracts of RENNETIA/Sync and App/Sync), written for this
 // project: hosts ICloudSync2, ICloudSync, ICloudSyncChannel, IPrimarySyncService, ISecondarySyncService,
-// ICloudSyncContract and ICheckUsed over BasicHttpBinding on 127.0.0.1, at the paths their clients name.
+// ICloudSyncContract and ICheckUsed over BasicHttpBinding on 127.0.0.1, at the paths their clients name; and the
+// client's own services (ZenviRia), one of them under ICloudSyncChannel.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -144,15 +145,18 @@ namespace Services
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public class JgdxCloud : CloudSyncService, ICloudSync
     {
-        // RENNETIA.Sync.CloudClient.JGDXSyncForm: "model|UpdateTime|ID", "'0'" goes up, "'1'" comes down.
-        public JgdxCloud() : base(2, 1, "UpdateTime", "'0'", "'1'") { }
+        // RENNETIA.Sync.CloudClient.JGDXSyncForm: "model|ModifiedDate|ID", "'0'" goes up, "'1'" comes down.
+        public JgdxCloud() : base(2, 1, "ModifiedDate", "'0'", "'1'") { }
     }
 
+    /// <summary>
+    /// The XCJC client (RENNETIA.Sync.Remote) is served by the client's own ZenviRia.YBCXModelService, under the
+    /// client's contract: the path it asks is YBCXSync, and it reads the flags that service answers ("model|ID|..."
+    /// with "1" up, "2" down). It works on NHDBHelper's database and accepts the keys of its table SYS_SN.
+    /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public class XcjcCloud : CloudSyncService, ICloudSyncChannel
+    public class XcjcCloud : ZenviRia.YBCXModelService, ICloudSyncChannel
     {
-        // RENNETIA.Sync.Remote.SyncForm: "model|DOCID|UPDATEID", "1" goes up, "2" comes down.
-        public XcjcCloud() : base(1, 2, "UPDATEID", "1", "2") { }
     }
 
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
@@ -226,6 +230,17 @@ namespace Services
             Host(CheckUsed, typeof(ICheckUsed), b + "DWWSIServiceCloud/CheckUsed.svc");
         }
 
+        /// <summary>
+        /// The client's own services (ZenviRia), each answering IModelService at http://127.0.0.1:port/ZenviRia/
+        /// followed by its class name.
+        /// </summary>
+        public void StartZenviRia(int port)
+        {
+            foreach (Type service in new[] { typeof(ZenviRia.YBCXModelService), typeof(ZenviRia.XCJCModelService),
+                typeof(ZenviRia.NCPCJModelService), typeof(ZenviRia.JYCXModelService), typeof(ZenviRia.ZALRATRAModelService) })
+                Host(service, typeof(DWWSIService.IModelService), "http://127.0.0.1:" + port + "/ZenviRia/" + service.Name);
+        }
+
         private void Host(object service, Type contract, string address)
         {
             var binding = new BasicHttpBinding();
@@ -234,7 +249,7 @@ namespace Services
             binding.MaxBufferSize = int.MaxValue;
             binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
-            var host = new ServiceHost(service);
+            var host = service is Type type ? new ServiceHost(type) : new ServiceHost(service);
             host.AddServiceEndpoint(contract, binding, address);
             foreach (var endpoint in host.Description.Endpoints) RENNETIA.Sync.ServiceKnownTypes.Apply(endpoint);
             host.Open();

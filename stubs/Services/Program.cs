@@ -1,5 +1,6 @@
 // Stand-in for the registration server (PCService), written for this project: hosts MivaTor.IPCService on 127.0.0.1.
 using System;
+using System.Data.SqlServerCe;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -10,6 +11,8 @@ using System.ServiceModel.Dispatcher;
 using System.Threading;
 using System.Xml.Linq;
 using MivaTor;
+using RENNETIA;
+using RENNETIA.Common.SqlScript;
 using TelriRa;
 
 namespace Services
@@ -102,10 +105,28 @@ namespace Services
         }
 
         /// <summary>
+        /// The database of the client's own services (ZenviRia), NHDBHelper's: a fresh file in the folder, made from the
+        /// client's schema.sql beside the program.
+        /// </summary>
+        public static void CreateDatabase(string folder)
+        {
+            string file = Path.Combine(folder, "zenviria.sdf");
+            File.Delete(file);
+            new SqlCeEngine("Data Source=" + file).CreateDatabase();
+            NHDBHelper.SetConnectionString("Data Source=" + file);
+            var script = new CeScript(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql"));
+            script.Parse();
+            foreach (string statement in script.Results)
+                NHDBHelper.ExecuteNonQuery(statement);
+        }
+
+        /// <summary>
         /// Reads the unit of the data file (unit.xml: each element a record of the TelriRa class it is named after, each
         /// attribute one of its properties) and hands it, with its serial number, users and check objects, to the three
         /// servers. The platform's access token is a hidden format in the client and comes out empty: that token, and
-        /// the serial number its GetDWXX is asked with, speak for the unit.
+        /// the serial number its GetDWXX is asked with, speak for the unit. The client's own services (ZenviRia) accept
+        /// the keys of their table SYS_SN: the serial number, and the keys their callers send, the XCJC client's
+        /// (unit id:serial number) and the upload client's (unit id, a space, serial number).
         /// </summary>
         public static void Know(string file, PlatformService platform, CloudServer cloud, UploadService upload)
         {
@@ -130,14 +151,26 @@ namespace Services
             cloud.CheckUsed.Records.AddRange(records.OfType<CheckObject>());
             upload.Users.AddRange(records.OfType<DWUser>());
             upload.CheckObjects.AddRange(records.OfType<CheckObject>());
+            using (var cn = new SqlCeConnection(NHDBHelper.connectionString))
+            {
+                cn.Open();
+                foreach (string key in new[] { sn, unit.ID + ":" + sn, unit.ID + " " + sn })
+                {
+                    SqlCeCommand command = cn.CreateCommand();
+                    command.CommandText = "insert into SYS_SN (SN) values (@SN)";
+                    command.Parameters.Add(new SqlCeParameter("@SN", key));
+                    command.ExecuteNonQuery();
+                }
+            }
         }
 
         /// <summary>
         /// Services.exe PORT [VALUE ...]: the values are what GetUpdateInfo answers; the files of the
         /// folder "files" beside the program are served at http://127.0.0.1:PORT+1/files/; the
         /// supervision platform's contracts answer at http://127.0.0.1:PORT+2/ContractName; the cloud sync
-        /// services at http://127.0.0.1:PORT+3/ (CloudServer's paths), but for the XCJC one, on PORT itself; the upload
-        /// and file services at net.tcp://127.0.0.1:PORT+4/DWWS/. All of them know the unit of unit.xml (Know).
+        /// services at http://127.0.0.1:PORT+3/ (CloudServer's paths, the client's own ZenviRia services among them), but
+        /// for the XCJC one, on PORT itself; the upload and file services at net.tcp://127.0.0.1:PORT+4/DWWS/. All of
+        /// them know the unit of unit.xml (Know); ZenviRia's work on the database file zenviria.sdf beside the program.
         /// </summary>
         public static void Main(string[] args)
         {
@@ -149,9 +182,11 @@ namespace Services
             var platform = new PlatformService();
             var cloud = new CloudServer();
             var upload = new UploadService();
+            CreateDatabase(AppDomain.CurrentDomain.BaseDirectory);
             Know(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "unit.xml"), platform, cloud, upload);
             PlatformService.Start(port + 2, platform);
             cloud.Start(port + 3, port);
+            cloud.StartZenviRia(port + 3);
             UploadServer.Start(port + 4, upload);
             Console.WriteLine("listening on http://127.0.0.1:" + args[0] + "/");
             Thread.Sleep(Timeout.Infinite);

@@ -1,5 +1,7 @@
-// Stand-in for the upload server (DWWSIService.IUploadService and ISFileServcie over net.tcp), written for this
-// project: answers the unit, its users and its check objects from what it holds and keeps what is uploaded.
+// Stand-in for the upload server (DWWSIService.IUploadService and the file service over net.tcp), written for this
+// project: answers the unit, its users and its check objects from what it holds and keeps what is uploaded; its files
+// are kept by the client's own file service (ZenviRia.FileService, IFileServcie: the contract ISFileServcie the client
+// calls, under the same actions).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,10 +14,11 @@ namespace Services
 {
     /// <summary>
     /// The upload service: a client key it knows (unit id, a space, serial number) is answered with the token the
-    /// client compares against; what is uploaded is kept in order, the files under their key "dic1/dic2/fn".
+    /// client compares against; what is uploaded is kept in order. The files go to ZenviRia.FileService's folders
+    /// beside the program, for the keys of NHDBHelper's table SYS_SN.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public class UploadService : IUploadService, ISFileServcie
+    public class UploadService : ZenviRia.FileService, IUploadService
     {
         /// <summary>The answer of CheckNet and UploadObject that the client takes for "done".</summary>
         public const string Ok = "13CA71F0-3863-44F7-9DDA-06E18FE8BE0A";
@@ -72,18 +75,6 @@ namespace Services
         {
             return CheckNet(code) == Ok ? Publishes.FirstOrDefault(p => p.ID == id) : null;
         }
-
-        public Dictionary<string, byte[]> Files { get; } = new Dictionary<string, byte[]>();
-
-        public void UploadFile(string code, string dic1, string dic2, string fn, byte[] fbyte)
-        {
-            lock (Files) Files[dic1 + "/" + dic2 + "/" + fn] = fbyte;
-        }
-
-        public byte[] DownloadFile(string code, string dic1, string dic2, string fn)
-        {
-            lock (Files) return Files.TryGetValue(dic1 + "/" + dic2 + "/" + fn, out var b) ? b : new byte[0];
-        }
     }
 
 
@@ -103,7 +94,7 @@ namespace Services
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             var host = new ServiceHost(upload);
             host.AddServiceEndpoint(typeof(IUploadService), binding, "net.tcp://127.0.0.1:" + port + "/DWWS/DWUpServer");
-            host.AddServiceEndpoint(typeof(ISFileServcie), binding, "net.tcp://127.0.0.1:" + port + "/DWWS/FileService");
+            host.AddServiceEndpoint(typeof(IFileServcie), binding, "net.tcp://127.0.0.1:" + port + "/DWWS/FileService");
             foreach (var endpoint in host.Description.Endpoints) RENNETIA.Sync.ServiceKnownTypes.Apply(endpoint);
             host.Open();
             return host;

@@ -28,6 +28,8 @@ namespace DWWSIService
     [ServiceKnownType(typeof(CheckObjectForDoc))]
     [ServiceKnownType(typeof(CYQZPZ))]
     [ServiceKnownType(typeof(DwInfo))]
+    [ServiceKnownType(typeof(CheckRecord))]
+    [ServiceKnownType(typeof(DocumentRecord2))]
     public interface IModelService
     {
         /// <summary>

@@ -14,8 +14,8 @@ namespace ZenviRia {
     /// </summary>
     public class JYCXModelService : IModelService {
         /// <summary>
-        /// True only for names listed in ModelEnum.JYCXModels. The name later becomes the HQL
-        /// entity in "from {0}", so this list is what limits which entities a client can query.
+        /// True only for names listed in ModelEnum.JYCXModels. The name later becomes the type
+        /// looked up as "TelriRa.{0}, Model", so this list is what limits which entities a client can query.
         /// </summary>
         private static bool IsModuleModel(string name) {
             foreach (string m in ModelEnum.JYCXModels) {
@@ -40,17 +40,15 @@ namespace ZenviRia {
             foreach (string d in ids) {
                 string[] ts = d.Split('|');
                 // The \w+ check runs before IsModuleModel, so a model name with spaces or symbols
-                // never reaches the query text.
+                // never reaches the type lookup.
                 if (ts.Length == 3 && Regex.IsMatch(ts[0], @"^\w+$") && IsModuleModel(ts[0])) {
-                    object obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format(@"
-from {0}
-where isDeleted=0",ts[0]));
+                    object obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format("TelriRa.{0}, Model", ts[0]));
                     if (obj == null) {
                         needUpdateData.Add(d + "|删除");
                     } else {
-                        // Every module model must expose an int "version" property, or this cast
+                        // Every module model must expose an int "Version" property, or this cast
                         // or GetProperty lookup throws.
-                        int version = (int)obj.GetType().GetProperty("version").GetValue(obj, null);
+                        int version = (int)obj.GetType().GetProperty("Version").GetValue(obj, null);
                         // A client version above the server's is treated as a delete, not an
                         // update. For example, client 5 against server 3 gives "|删除". An equal
                         // version adds nothing. A non-numeric ts[2] throws FormatException here.
@@ -101,21 +99,19 @@ where isDeleted=0",ts[0]));
                 if (ts.Length == 3 && Regex.IsMatch(ts[0], @"^\w+$") && IsModuleModel(ts[0])) {
                     if (ts[0] == "JYCXJBXX") {
                         //根据ID查询对象
-                        obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format(@"from {0}
-where isDeleted=0",ts[0]));
+                        obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format("TelriRa.{0}, Model", ts[0]));
                         if (obj != null) {
                             objs.Add(obj);
                         }
 
                         //根据PID查询对象
-                        obj = NHDBHelper.GetObjectByPropertyName("PID", ts[1], "from JYCXNodes");
+                        obj = NHDBHelper.GetObjectByPropertyName("PID", ts[1], "TelriRa.JYCXNodes, Model");
                         if (obj != null) {
                             objs.Add(obj);
                         }
                     } else {
                         //根据ID查询对象
-                        obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format(@"from {0}
-where isDeleted=0",ts[0]));
+                        obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format("TelriRa.{0}, Model", ts[0]));
                         if (obj != null) {
                             objs.Add(obj);
                         }
@@ -156,14 +152,13 @@ where isDeleted=0",ts[0]));
                                 }
 
                                 //根据PID查询对象
-                                obj = NHDBHelper.GetObjectByPropertyName("PID", o.ID, "from JYCXNodes");
+                                obj = NHDBHelper.GetObjectByPropertyName("PID", o.ID, "TelriRa.JYCXNodes, Model");
                                 if (obj != null) {
                                     objs.Add(obj);
                                 }
                             } else {
-                                // Non-header models are matched on PID, not CPCSerialNo, and only
-                                // rows where isDeleted=0 are returned.
-                                obj = NHDBHelper.GetObjectByPropertyName("PID", o.ID, "from " + m +" where isDeleted=0");
+                                // Non-header models are matched on PID, not CPCSerialNo.
+                                obj = NHDBHelper.GetObjectByPropertyName("PID", o.ID, "TelriRa." + m + ", Model");
                                 if (obj != null) {
                                     objs.Add(obj);
                                 }

@@ -14,7 +14,7 @@ namespace ZenviRia {
     public class NCPCJModelService : IModelService {
         /// <summary>
         /// True only for names in ModelEnum.NCPCJModels. This list is what controls which entity
-        /// names may be inserted into HQL.
+        /// names may be looked up as types.
         /// </summary>
         private static bool IsModuleModel(string name) {
             foreach (string m in ModelEnum.NCPCJModels) {
@@ -34,13 +34,11 @@ namespace ZenviRia {
             foreach (string d in ids) {
                 string[] ts = d.Split('|');
                 if (ts.Length == 3 && Regex.IsMatch(ts[0], @"^\w+$") && IsModuleModel(ts[0])) {
-                    object obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format(@"
-from {0}
-where isDeleted=0",ts[0]));
+                    object obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format("TelriRa.{0}, Model", ts[0]));
                     if (obj == null) {
                         needUpdateData.Add(d + "|删除");
                     } else {
-                        int version = (int)obj.GetType().GetProperty("version").GetValue(obj, null);
+                        int version = (int)obj.GetType().GetProperty("Version").GetValue(obj, null);
                         // A higher client version is reported as a delete, and a lower one as an
                         // update. For example, client 2 against server 4 gives "|更新". A
                         // non-numeric version throws.
@@ -90,25 +88,23 @@ where isDeleted=0",ts[0]));
                     // CheckCPCProductDocDetail row, each matched by PID.
                     if (ts[0] == "CPCJDoc") {
                         //根据ID查询对象
-                        obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format(@"from {0}
-where isDeleted=0",ts[0]));
+                        obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format("TelriRa.{0}, Model", ts[0]));
                         if (obj!=null) {
                             objs.Add(obj);
                         }
 
                         //根据PID查询对象
-                        obj = NHDBHelper.GetObjectByPropertyName("PID", ts[1], "from CPCDocNodes");
+                        obj = NHDBHelper.GetObjectByPropertyName("PID", ts[1], "TelriRa.CPCDocNodes, Model");
                         if (obj != null) {
                             objs.Add(obj);
                         }
-                        obj = NHDBHelper.GetObjectByPropertyName("PID", ts[1], "from CheckCPCProductDocDetail");
+                        obj = NHDBHelper.GetObjectByPropertyName("PID", ts[1], "TelriRa.CheckCPCProductDocDetail, Model");
                         if (obj != null) {
                             objs.Add(obj);
                         }
                     } else {
                         //根据ID查询对象
-                        obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format(@"from {0}
-where isDeleted=0",ts[0]));
+                        obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format("TelriRa.{0}, Model", ts[0]));
                         if (obj != null) {
                             objs.Add(obj);
                         }
@@ -148,17 +144,17 @@ where isDeleted=0",ts[0]));
                                     objs.Add(obj);
                                 }
                                 //根据PID查询对象
-                                obj = NHDBHelper.GetObjectByPropertyName("PID", o.ID, "from CPCDocNodes");
+                                obj = NHDBHelper.GetObjectByPropertyName("PID", o.ID, "TelriRa.CPCDocNodes, Model");
                                 if (obj != null) {
                                     objs.Add(obj);
                                 }
-                                obj = NHDBHelper.GetObjectByPropertyName("PID", o.ID, "from CheckCPCProductDocDetail");
+                                obj = NHDBHelper.GetObjectByPropertyName("PID", o.ID, "TelriRa.CheckCPCProductDocDetail, Model");
                                 if (obj != null) {
                                     objs.Add(obj);
                                 }
                             } else {
-                                // Other models are joined on PID and limited to undeleted rows.
-                                obj = NHDBHelper.GetObjectByPropertyName("PID", o.ID, "from " + m +" where isDeleted=0");
+                                // Other models are joined on PID.
+                                obj = NHDBHelper.GetObjectByPropertyName("PID", o.ID, "TelriRa." + m + ", Model");
                                 if (obj != null) {
                                     objs.Add(obj);
                                 }

@@ -21,15 +21,13 @@ namespace ZenviRia {
             foreach (string d in ids) {
                 string[] ts = d.Split('|');
                 // There is no module-model list check here. Any \w+ name that maps to an entity
-                // can be queried, and the entity must still have an int "version" property.
+                // can be queried, and the entity must still have an int "Version" property.
                 if (ts.Length == 3 && Regex.IsMatch(ts[0], @"^\w+$")) {
-                    object obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format(@"
-from {0}
-where isDeleted=0",ts[0]));
+                    object obj = NHDBHelper.GetObjectByPropertyName("CPCSerialNo", ts[1], string.Format("TelriRa.{0}, Model", ts[0]));
                     if (obj == null) {
                         needUpdateData.Add(d + "|删除");
                     } else {
-                        int version = (int)obj.GetType().GetProperty("version").GetValue(obj, null);
+                        int version = (int)obj.GetType().GetProperty("Version").GetValue(obj, null);
                         // A client version newer than the server's reports a delete, the same rule
                         // as the other modules.
                         if (Convert.ToInt32(ts[2]) > version) {

@@ -26,7 +26,7 @@ namespace ZenviRia
                 if (values.Length == 3)
                 {
                     object cModel = RenneTia.NHDBHelper.GetObjectByPropertyName("ID", values[1],
-                        QuoteName(values[0]));
+                        "TelriRa." + values[0] + ", Model");
                     if (cModel == null)
                     {
                         backIds.Add(id + "1");//数据库被删除了
@@ -91,7 +91,7 @@ namespace ZenviRia
                     if (values[0] == "CheckProductDoc")
                     {
                         obj = RenneTia.NHDBHelper.GetObjectByPropertyName("ID", values[1],
-                            QuoteName(values[0]));
+                            "TelriRa." + values[0] + ", Model");
                         if (obj != null)
                         {
                             cModels.Add(obj);
@@ -99,14 +99,14 @@ namespace ZenviRia
 
                         //子表数据
                         IList<TelriRa.CheckProduct> pros = RenneTia.NHDBHelper.GetAll<TelriRa.CheckProduct>(
-                            "CheckProductDocID", values[1]);
+                            "DocID", values[1]);
                         if (pros != null && pros.Count > 0)
                         {
                             cModels.AddRange(pros);
                         }
                         //附件
                         object fileObj = RenneTia.NHDBHelper.GetObjectByPropertyName("CheckProductDocID", values[1],
-                            "[CheckProductAppendFile]");
+                            "TelriRa.CheckProductAppendFile, Model");
                         if (fileObj != null)
                         {
                             cModels.Add(fileObj);
@@ -115,7 +115,7 @@ namespace ZenviRia
                     else
                     {
                         obj = RenneTia.NHDBHelper.GetObjectByPropertyName("ID", values[1],
-                            QuoteName(values[0]));
+                            "TelriRa." + values[0] + ", Model");
                         if (obj != null)
                         {
                             cModels.Add(obj);
@@ -167,14 +167,14 @@ namespace ZenviRia
                                 }
                                 
                                 IList<TelriRa.CheckProduct> pros = RenneTia.NHDBHelper.GetAll<TelriRa.CheckProduct>(
-                                    "CheckProductDocID", doc.ID);
+                                    "DocID", doc.ID);
                                 if (pros != null && pros.Count > 0)
                                 {
                                     cModels.AddRange(pros);
                                 }
 
                                 object fileObj = RenneTia.NHDBHelper.GetObjectByPropertyName("CheckProductDocID", doc.ID,
-                                    string.Format("[CheckProductAppendFile]"));
+                                    "TelriRa.CheckProductAppendFile, Model");
                                 if (fileObj != null)
                                 {
                                     cModels.Add(fileObj);//附件
@@ -183,7 +183,7 @@ namespace ZenviRia
                             else
                             {
                                 m = RenneTia.NHDBHelper.GetObjectByPropertyName("CheckProductDocID", doc.ID,
-                                    "[" + typeName + "]");
+                                    "TelriRa." + typeName + ", Model");
                                 if (m != null)
                                 {
                                     cModels.Add(m);
@@ -199,11 +199,6 @@ namespace ZenviRia
         private static string EscapeSql(string value)
         {
             return value == null ? null : value.Replace("'", "''");
-        }
-
-        private static string QuoteName(string name)
-        {
-            return "[" + (name ?? string.Empty).Replace("]", "]]") + "]";
         }
     }
 }

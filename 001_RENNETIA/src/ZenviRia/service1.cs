@@ -133,7 +133,7 @@ namespace ZenviRia
                 string[] vvs = item.Split('|');
                 if (vvs.Length == 3)
                 {
-                    object valueObj = NHDBHelper.GetObjectByPropertyName("ID", vvs[1], string.Format(" from {0}",vvs[0]));
+                    object valueObj = NHDBHelper.GetObjectByPropertyName("ID", vvs[1], string.Format("TelriRa.{0}, Model", vvs[0]));
                     if (valueObj == null)
                     {
                         objs.Add(item + "|1");

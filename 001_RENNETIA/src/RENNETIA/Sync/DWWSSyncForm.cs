@@ -30,7 +30,7 @@ namespace RENNETIA.Sync
             // inclusive.
             this.dteTimeS.DateTime = DateTime.Now.Date.AddDays(-30);
 
-            // Set on load, so every sync screen receives the same server address (the setting CloudServerUrl).
+            // Set on load: the cloud's host:port (the setting CloudServerUrl), handed to each sync screen in the form it reads.
             strGysUID = SyncSettings.CloudServerUrl;
         }
 
@@ -62,7 +62,8 @@ namespace RENNETIA.Sync
              DateTime s = dteTimeS.DateTime.Date;
                 DateTime e1 = dteTimeE.DateTime.Date.AddDays(1);
 
-                Remote.SyncForm formCJ = new Remote.SyncForm(s, e1, strGysUID);
+                // This client adds http:// and its own port to the host it is given.
+                Remote.SyncForm formCJ = new Remote.SyncForm(s, e1, strGysUID.Split(':')[0]);
                 formCJ.ShowDialog();
         }
 
@@ -98,7 +99,8 @@ namespace RENNETIA.Sync
             DateTime s = dteTimeS.DateTime.Date;
             DateTime e1 = dteTimeE.DateTime.Date.AddDays(1);
 
-            JGDXSyncForm fromJGDX = new JGDXSyncForm(s, e1, strGysUID);
+            // This client puts nothing before the address it is given.
+            JGDXSyncForm fromJGDX = new JGDXSyncForm(s, e1, "http://" + strGysUID);
             fromJGDX.ShowDialog();
 
         }

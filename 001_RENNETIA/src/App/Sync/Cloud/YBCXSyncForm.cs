@@ -121,7 +121,7 @@ namespace App.Sync.Cloud
                     if (obj == null)
                         continue;
                     objId = obj.GetType().GetProperty("ID").GetValue(obj, null) as string;
-                    modifyTime = obj.GetType().GetProperty("ModifyTime").GetValue(obj, null).ToString();
+                    modifyTime = obj.GetType().GetProperty("ModifiedDate").GetValue(obj, null).ToString();
                     // Each entry is "model|id|modifyTime", for example "YBCXJBXX|42|…". Objects
                     // missing for a model are skipped, so a record yields at most one entry per
                     // model.

@@ -104,9 +104,9 @@ namespace RENNETIA.Sync.CloudClient
                 foreach (string s in ModelEnum.XZJGModels)
                 {
                     // The query does not depend on s, so every model name in XZJGModels gets the
-                    // same max(UpdateTime)/max(ID) row for unit a.ID, and one entry is added per
-                    // model.
-                    IList<MaintenanceRecord> xZJG = NHDBHelper.GetAll<MaintenanceRecord>("select max(UpdateTime) as UpdateTime, max(ID) as ID from MaintenanceRecord where dwid=?", a.ID);
+                    // same records of check object a (their DSRID), and one entry is added per record
+                    // and model.
+                    IList<MaintenanceRecord> xZJG = NHDBHelper.GetAll<MaintenanceRecord>("DSRID", a.ID);
                     if (xZJG != null && xZJG.Count > 0)
                     {
                         foreach (var xzjg in xZJG)
@@ -114,10 +114,7 @@ namespace RENNETIA.Sync.CloudClient
                             if (xzjg != null)
                             {
                                 string datetime = "", id = "";
-                                // UpdateTime is read with "as string", so if the property is not a
-                                // string, datetime becomes null and the entry gets an empty middle
-                                // field.
-                                datetime = xzjg.GetType().GetProperty("UpdateTime").GetValue(xzjg, null) as string;
+                                datetime = xzjg.GetType().GetProperty("ModifiedDate").GetValue(xzjg, null).ToString();
                                 id = xzjg.GetType().GetProperty("ID").GetValue(xzjg, null).ToString();
 
                                 check.Add(s + "|" + datetime + "|" + id);
