@@ -38,7 +38,12 @@ namespace System.Data.SqlServerCe
         public override string ServerVersion { get { return Inner.ServerVersion; } }
         public override ConnectionState State { get { return Inner.State; } }
 
-        public override void Open() { Inner.Open(); }
+        // SQLite reads the ambient transaction on opening, which throws on a thread where a completed TransactionScope
+        // was left (Mono's WCF leaves them on its threads): it opens with the ambient transaction suppressed.
+        public override void Open()
+        {
+            using (new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Suppress)) Inner.Open();
+        }
         public override void Close() { Inner.Close(); }
         public override void ChangeDatabase(string databaseName) { throw new NotSupportedException(); }
         // Takes no part in an ambient System.Transactions transaction (Mono's WCF client leaves one on the calling thread).
