@@ -73,26 +73,6 @@ namespace Tests
             return seen;
         }
 
-        // Runs act; when Mono's file dialog shows, use is run on its form (CommonDialog+DialogForm,
-        // not a public type, so Ui.Modal cannot name it).
-        static void FileDialog(Action act, Action<Form> use)
-        {
-            bool done = false;
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
-                if (done || f == null) return;
-                done = true;
-                timer.Stop();
-                use(f);
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Dispose(); }
-            Assert.True(done, "the file dialog was not shown");
-        }
-
         static void CloseLoadingForms()
         {
             foreach (var f in Application.OpenForms.OfType<LoadingForm>().ToList()) f.Close();
@@ -372,7 +352,7 @@ namespace Tests
                 // The button named printButton asks for a folder, then looks the case's documents
                 // up by a property whose name is a hidden string (21250): NHibernate refuses "".
                 Exception ex = null;
-                FileDialog(() => ex = Record.Exception(() => BarItem(editor, "printButton").PerformClick()), dialog =>
+                Ui.FileDialog(() => ex = Record.Exception(() => BarItem(editor, "printButton").PerformClick()), dialog =>
                 {
                     // Mono's folder dialog: the first folder of its tree (the desktop) is chosen.
                     var tree = All(dialog).OfType<TreeView>().Single();
@@ -418,7 +398,7 @@ namespace Tests
             {
                 using (var list = OpenList())
                 {
-                    FileDialog(() => Click(list, "Btn_导出Excel"), dialog =>
+                    Ui.FileDialog(() => Click(list, "Btn_导出Excel"), dialog =>
                     {
                         // Mono's save dialog: the file name box is the second combo box.
                         All(dialog).OfType<ComboBox>().ElementAt(1).Text = path;

@@ -184,21 +184,12 @@ namespace Tests
         // Runs act; when Mono's file dialog shows, path is typed as its file name and the dialog confirmed.
         static void ChooseFile(Action act, string path)
         {
-            bool done = false;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            Ui.FileDialog(act, f =>
             {
-                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
-                if (done || f == null) return;
-                done = true;
                 var all = f.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToList();
                 all.OfType<ComboBox>().ElementAt(1).Text = path;
                 all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Dispose(); }
-            Assert.True(done, "the file dialog was not shown");
+            });
         }
 
         [Fact]

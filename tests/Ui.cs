@@ -86,6 +86,30 @@ namespace Tests
             throw new TimeoutException("no PDF was printed");
         }
 
+        // The form Mono's file and print dialogs show (not a public type, so Modal cannot name it).
+        const string CommonDialogForm = "System.Windows.Forms.CommonDialog+DialogForm";
+
+        /// <summary>
+        /// Runs act; when Mono's file dialog shows, use is run on its form.
+        /// </summary>
+        public static void FileDialog(Action act, Action<Form> use)
+        {
+            bool done = false;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().FullName == CommonDialogForm);
+                if (done || f == null) return;
+                done = true;
+                timer.Stop();
+                use(f);
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Dispose(); }
+            if (!done) throw new InvalidOperationException("the file dialog was not shown");
+        }
+
         /// <summary>
         /// Runs act; Mono's print dialog, where it shows, is answered with its OK button.
         /// </summary>
@@ -94,7 +118,7 @@ namespace Tests
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm").ToList())
+                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().FullName == CommonDialogForm).ToList())
                     dialog.AcceptButton?.PerformClick();
             };
             timer.Start();

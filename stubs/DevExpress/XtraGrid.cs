@@ -700,10 +700,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 var cols = VisibleColumnsOrdered;
                 var font = Appearance.Row.Font ?? GridControl?.Font ?? SystemFonts.DefaultFont;
-                // Laid out in points: Mono's printing places text laid out in a rectangle correctly in that unit only.
-                e.Graphics.PageUnit = GraphicsUnit.Point;
-                var m = e.MarginBounds;
-                var bounds = new RectangleF(m.X * 0.72f, m.Y * 0.72f, m.Width * 0.72f, m.Height * 0.72f);
+                var bounds = DevExpress.XtraPrinting.PagePoints.Margins(e);
                 float total = Math.Max(1, cols.Sum(c => c.Width)), scale = bounds.Width / total, lineH = font.GetHeight(e.Graphics) + 6, y = bounds.Top;
                 void DrawRow(Func<int, string> text, bool bold)
                 {

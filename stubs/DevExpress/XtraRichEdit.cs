@@ -59,10 +59,7 @@ namespace DevExpress.XtraRichEdit
             doc.PrintPage += (s, e) =>
             {
                 var rest = Text.Substring(offset);
-                // Laid out in points: Mono's printing places text laid out in a rectangle correctly in that unit only.
-                e.Graphics.PageUnit = GraphicsUnit.Point;
-                var m = e.MarginBounds;
-                var area = new RectangleF(m.X * 0.72f, m.Y * 0.72f, m.Width * 0.72f, m.Height * 0.72f);
+                var area = DevExpress.XtraPrinting.PagePoints.Margins(e);
                 e.Graphics.MeasureString(rest, Font, area.Size, StringFormat.GenericTypographic, out int chars, out _);
                 e.Graphics.DrawString(rest.Substring(0, chars), Font, Brushes.Black, area, StringFormat.GenericTypographic);
                 offset += Math.Max(chars, 1);
