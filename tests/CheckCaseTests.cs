@@ -325,25 +325,27 @@ namespace Tests
         // ---- farm-product cases (CheckNCPProductDoc): AddOrEditCheckNCPDocForm and NCPCJFormNet ----
 
         /// <summary>
-        /// A farm-product case with its product and party, stored as the editors store them. The list
-        /// filters on ReceiveDate, which nothing in the client fills; it is filled here.
+        /// A farm-product case with its product and party, begun by the editor's new-case path (which
+        /// gives it today's ReceiveDate) and stored as the editors store them; its save itself stops at
+        /// the hidden duplicate check.
         /// </summary>
-        static CheckNCPProductDoc StoreFarmProductCase(DateTime? receiveDate)
+        static CheckNCPProductDoc StoreFarmProductCase()
         {
-            var doc = new CheckNCPProductDoc { ID = Guid.NewGuid().ToString("N"), CheckDate = "2026-03-15", QZ1 = "京", QZ2 = "农抽", CheckNum1 = "2026", CheckNum2 = "011", CYSL = "3", CYSLDW = "千克", SCRQPH = "20260310", ProductType = "蔬菜", DWID = SysPublicObj.DWInfo.ID, ReceiveDate = receiveDate ?? default(DateTime) };
+            CheckNCPProductDoc doc;
+            using (var editor = new AddOrEditCheckNCPDocForm())
+                doc = Field<CheckNCPProductDoc>(editor, "Document");
+            doc.ID = Guid.NewGuid().ToString("N"); doc.CheckNum1 = "2026"; doc.CheckNum2 = "011"; doc.CYSL = "3"; doc.CYSLDW = "千克"; doc.SCRQPH = "20260310"; doc.ProductType = "蔬菜"; doc.DWID = SysPublicObj.DWInfo.ID;
             NHDBHelper.SaveOrUpdate((object)doc);
             NHDBHelper.SaveOrUpdate((object)new CheckProduct { DocID = doc.ID, ProductName = "大白菜", ProductType = "蔬菜", SCDW = "城南农场" });
             NHDBHelper.SaveOrUpdate((object)new CheckObjectForDoc { DocID = doc.ID, QYMDMC = "城南农场", FRFZR = "王五", CheckObjectType = "生产者" });
             return doc;
         }
 
-        /// <summary>Opens the farm-product list on March 2026 and searches it.</summary>
+        /// <summary>Opens the farm-product list on its own range (the last 30 days up to today) and searches it.</summary>
         static NCPCJFormNet OpenNcpList()
         {
             var list = new NCPCJFormNet();
             list.Show();
-            Field<DateEdit>(list, "dtStart").DateTime = new DateTime(2026, 3, 1);
-            Field<DateEdit>(list, "dtEnd").DateTime = new DateTime(2026, 3, 31);
             Field<SimpleButton>(list, "bnSearch").PerformClick();
             return list;
         }
@@ -406,14 +408,16 @@ namespace Tests
         public void AFarmProductCaseIsFoundInTheListByItsDate()
         {
             SignIn();
-            var inMarch = StoreFarmProductCase(new DateTime(2026, 3, 15, 9, 30, 0));
-            StoreFarmProductCase(new DateTime(2026, 2, 15));
-            StoreFarmProductCase(null);
+            var made = StoreFarmProductCase();
             var list = IsoDates(OpenNcpList);
             var rows = Listed(list).Rows.Cast<System.Data.DataRow>().ToList();
-            Assert.Equal(inMarch.ID, rows.Single()["ID"]);
+            Assert.Equal(made.ID, rows.Single()["ID"]);
             Assert.Equal(1, rows.Single()["Number"]);
             Assert.Equal("2026", rows.Single()[Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colNum1").FieldName]);
+            // A range that ends the day before it was made does not hold it.
+            Field<DateEdit>(list, "dtEnd").DateTime = DateTime.Today.AddDays(-1);
+            IsoDates(() => { Field<SimpleButton>(list, "bnSearch").PerformClick(); return 0; });
+            Assert.Equal(0, Listed(list).Rows.Count);
             CloseList(list);
         }
 
@@ -421,7 +425,7 @@ namespace Tests
         public void EditingAFarmProductCaseFromTheListShowsItsValuesButItsSaveStopsAtTheHiddenDuplicateCheck()
         {
             SignIn();
-            StoreFarmProductCase(new DateTime(2026, 3, 15));
+            StoreFarmProductCase();
             var list = IsoDates(OpenNcpList);
             Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView").FocusedRowHandle = 0;
             var reported = Reported(() =>
@@ -455,7 +459,7 @@ namespace Tests
         public void PickingAFarmProductCasesProductAndPartyShowsThemInItsGrids()
         {
             SignIn();
-            var stored = StoreFarmProductCase(null);
+            var stored = StoreFarmProductCase();
             NHDBHelper.SaveOrUpdate((object)new CheckObject { QYMDMC = "东郊合作社", LXR = "钱七" });
             using (var editor = new AddOrEditCheckNCPDocForm(NHDBHelper.FindById<CheckNCPProductDoc>(stored.ID)))
             {
@@ -477,7 +481,7 @@ namespace Tests
         public void SyncingChosenFarmProductCasesFromTheListHandsTheirNumbersToTheSyncWindow()
         {
             SignIn();
-            var doc = StoreFarmProductCase(new DateTime(2026, 3, 15));
+            var doc = StoreFarmProductCase();
             // No platform answers here.
             RENNETIA.SyncNet.SV.SVSettings.PlatformAddress = "http://127.0.0.1:" + Ui.FreePort() + "/";
             var list = IsoDates(OpenNcpList);
@@ -499,7 +503,7 @@ namespace Tests
         public void OpeningAFarmProductCasesDocumentsFromTheEditorFindsNoKindToOpen()
         {
             SignIn();
-            var stored = StoreFarmProductCase(null);
+            var stored = StoreFarmProductCase();
             using (var editor = new AddOrEditCheckNCPDocForm(NHDBHelper.FindById<CheckNCPProductDoc>(stored.ID)))
             {
                 Reported(() => { editor.Show(); Application.DoEvents(); });
@@ -517,7 +521,7 @@ namespace Tests
         public void MakingAFarmProductCaseAGeneralProcedureRecordNumbersItAfterTheLastAndCopiesItsProductAndParty()
         {
             SignIn();
-            var doc = StoreFarmProductCase(new DateTime(2026, 3, 15));
+            var doc = StoreFarmProductCase();
             NHDBHelper.SaveOrUpdate((object)new YBCXJBXX { XH = 4, NF = "2025" });
             var list = IsoDates(OpenNcpList);
             Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView").FocusedRowHandle = 0;
@@ -536,7 +540,7 @@ namespace Tests
         public void MakingAGeneralProcedureRecordWithoutARowAsksForOneAndACancelMakesNothing()
         {
             SignIn();
-            StoreFarmProductCase(new DateTime(2026, 3, 15));
+            StoreFarmProductCase();
             var list = new NCPCJFormNet();
             list.Show();
             var boxes = Ui.Boxes(() => Field<SimpleButton>(list, "btnRuRCJC").PerformClick(), DialogResult.OK);
@@ -555,17 +559,17 @@ namespace Tests
         public void AFarmProductCaseIsDeletedWithItsLinkedRecords()
         {
             SignIn();
-            var stored = StoreFarmProductCase(new DateTime(2026, 3, 15));
-            var kept = StoreFarmProductCase(new DateTime(2026, 2, 15));
+            var stored = StoreFarmProductCase();
+            var kept = StoreFarmProductCase();
             NHDBHelper.SaveOrUpdate((object)new NCPSJYPWTD { DocID = stored.ID });
             NHDBHelper.SaveOrUpdate((object)new NCPZLAQJDCCCYGZD { DocID = stored.ID });
             NHDBHelper.SaveOrUpdate((object)new XCPSYSLWTJYXYS { DocID = stored.ID });
             NHDBHelper.SaveOrUpdate((object)new ZLJDCCJGTZD { DocID = stored.ID });
             var list = IsoDates(OpenNcpList);
-            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView").FocusedRowHandle = 0;
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView").FocusedRowHandle = Listed(list).Rows.IndexOf(Listed(list).Select("ID = '" + stored.ID + "'")[0]);
             var boxes = IsoDates(() => Ui.Boxes(() => Field<SimpleButton>(list, "bnDelete").PerformClick(), DialogResult.OK));
             Assert.Equal(new[] { "确认|您确认要删除所有选中的记录吗？" }, boxes);
-            Assert.Equal(0, Listed(list).Rows.Count);
+            Assert.Equal(kept.ID, Listed(list).Rows.Cast<System.Data.DataRow>().Single()["ID"]);
             CloseList(list);
 
             Assert.Equal(kept.ID, NHDBHelper.GetAll<CheckNCPProductDoc>().Single().ID);
@@ -581,7 +585,7 @@ namespace Tests
         public void DeletingWithoutARowAsksForOneAndACancelDeletesNothing()
         {
             SignIn();
-            StoreFarmProductCase(new DateTime(2026, 3, 15));
+            StoreFarmProductCase();
             var list = new NCPCJFormNet();
             list.Show();
             var boxes = Ui.Boxes(() => Field<SimpleButton>(list, "bnDelete").PerformClick(), DialogResult.OK);

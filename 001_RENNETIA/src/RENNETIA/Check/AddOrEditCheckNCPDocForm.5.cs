@@ -414,6 +414,11 @@ namespace RENNETIA.Check
             ((CheckNCPProductDoc)doc).CheckNum1 = (string)value;
         }
 
+        internal static void SetReceiveDate(object doc, DateTime value)
+        {
+            ((CheckNCPProductDoc)doc).ReceiveDate = value;
+        }
+
         internal static void SetCreatedDate(object doc, DateTime value)
         {
             ((CheckNCPProductDoc)doc).CreatedDate = value;

@@ -172,6 +172,8 @@ namespace RENNETIA.Check
             // The date is stored as text in yyyy-MM-dd form, with the time of day removed. For
             // example, 14:30 on 5 March 2024 becomes "2024-03-05".
             SetCheckDate(Document, GetCurrentTime().Date.ToString("yyyy-MM-dd"));
+            // The case is received on the day it is made here; the list searches by this date.
+            SetReceiveDate(Document, GetCurrentTime().Date);
             SetQz1(Document, GetQz1(GetDwInfo()));
             SetQz2(Document, GetQz2(GetDwInfo()));
             SetCheckNum1(Document, SysPublicObj.LocalizedText);
