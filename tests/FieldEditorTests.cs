@@ -118,28 +118,6 @@ namespace Tests
                 .Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 2, 0, 0) });
         }
 
-        /// <summary>
-        /// As Ui.Modal, for a dialog whose class the client keeps internal: found by its type name.
-        /// </summary>
-        static void ModalNamed(string typeName, Action act, Action<Form> use)
-        {
-            bool done = false;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == typeName);
-                if (done || f == null) return;
-                done = true;
-                timer.Stop();
-                try { use(f); }
-                finally { if (!f.IsDisposed) f.Close(); }
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Dispose(); }
-            if (!done) throw new InvalidOperationException(typeName + " was not shown");
-        }
-
         static string Call(string method, params object[] args)
         {
             try { return (string)Formatter.GetMethod(method).Invoke(null, args); }
@@ -213,7 +191,7 @@ namespace Tests
                 // name is hidden (57486), so the document stays as it was.
                 var items = Ui.Named<TreeView>(form, "itemTree");
                 Assert.Equal(new[] { "检查结论", "" }, items.Nodes.Cast<TreeNode>().Select(n => n.Text));
-                ModalNamed("TextLinesDialog", () => DoubleClickNode(items, items.Nodes[0]), dialog =>
+                Ui.ModalNamed("TextLinesDialog", () => DoubleClickNode(items, items.Nodes[0]), dialog =>
                 {
                     Ui.Named<ListBoxControl>(dialog, "listBoxControl1").SelectedIndex = 1;
                     Ui.Named<SimpleButton>(dialog, "buttonOk").PerformClick();

@@ -534,26 +534,6 @@ namespace Tests
             }
         }
 
-        // Ui.Modal for a dialog whose class the tests cannot name (internal to the client).
-        static void ModalNamed(string typeName, Action act, Action<Form> use)
-        {
-            bool done = false;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == typeName);
-                if (done || f == null) return;
-                done = true;
-                timer.Stop();
-                try { use(f); }
-                finally { if (!f.IsDisposed) f.Close(); }
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Dispose(); }
-            Assert.True(done, typeName + " was not shown");
-        }
-
         static void NodeDoubleClick(TreeView tree, TreeNode node)
         {
             typeof(TreeView).GetMethod("OnNodeMouseDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
@@ -570,7 +550,7 @@ namespace Tests
             {
                 var editor = Ui.Named<WriterControl>(form, "DataBinder");
                 var items = Ui.Named<TreeView>(form, "itemTree");
-                ModalNamed("TextLinesDialog", () => NodeDoubleClick(items, items.Nodes[0]), dialog =>
+                Ui.ModalNamed("TextLinesDialog", () => NodeDoubleClick(items, items.Nodes[0]), dialog =>
                 {
                     Ui.Named<ListBoxControl>(dialog, "listBoxControl1").SelectedIndex = 0;
                     Ui.Named<SimpleButton>(dialog, "buttonOk").PerformClick();

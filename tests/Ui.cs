@@ -39,21 +39,38 @@ namespace Tests
         /// </summary>
         public static void Modal<T>(Action act, Action<T> use) where T : Form
         {
+            WhenShown(f => f is T, typeof(T).Name, act, f => use((T)f), true);
+        }
+
+        /// <summary>
+        /// As Modal, for a dialog whose class the client keeps internal: found by its type name.
+        /// </summary>
+        public static void ModalNamed(string typeName, Action act, Action<Form> use)
+        {
+            WhenShown(f => f.GetType().Name == typeName, typeName, act, use, true);
+        }
+
+        /// <summary>
+        /// Runs act on this thread; the first visible form that match takes is handed to use once, and closed
+        /// afterwards where close is set. Throws when no such form showed.
+        /// </summary>
+        static void WhenShown(Func<Form, bool> match, string what, Action act, Action<Form> use, bool close)
+        {
             bool done = false;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && match(x));
                 if (done || f == null) return;
                 done = true;
                 timer.Stop();
                 try { use(f); }
-                finally { if (!f.IsDisposed) f.Close(); }
+                finally { if (close && !f.IsDisposed) f.Close(); }
             };
             timer.Start();
             try { act(); }
             finally { timer.Dispose(); }
-            if (!done) throw new InvalidOperationException(typeof(T).Name + " was not shown");
+            if (!done) throw new InvalidOperationException(what + " was not shown");
         }
 
         public static T Named<T>(Control parent, string name) where T : Control
@@ -94,20 +111,7 @@ namespace Tests
         /// </summary>
         public static void FileDialog(Action act, Action<Form> use)
         {
-            bool done = false;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().FullName == CommonDialogForm);
-                if (done || f == null) return;
-                done = true;
-                timer.Stop();
-                use(f);
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Dispose(); }
-            if (!done) throw new InvalidOperationException("the file dialog was not shown");
+            WhenShown(x => x.GetType().FullName == CommonDialogForm, "the file dialog", act, use, false);
         }
 
         /// <summary>
