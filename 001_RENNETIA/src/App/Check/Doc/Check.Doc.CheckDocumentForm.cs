@@ -76,7 +76,14 @@ namespace App.Check.Doc
                 textContactName.DataBindings.Add("EditValue", o, "LXR");
                 textContactPhone.DataBindings.Add("EditValue", o, "LXDH");
                 dateSampling.DataBindings.Add("EditValue", o, "CYSJ");
-                dateEdit1.DataBindings.Add("EditValue", o, "ZZRQ");
+                Binding zzrqBinding = dateEdit1.DataBindings.Add("EditValue", o, "ZZRQ");
+                zzrqBinding.Parse += (s, ev) =>
+                {
+                    if (ev.Value is DateTime)
+                    {
+                        ev.Value = ((DateTime)ev.Value).ToString("yyyy-MM-dd");
+                    }
+                };
                 txtxqxz.DataBindings.Add("EditValue", o, "QRJZRQ");
                 txtbdjmc.DataBindings.Add("EditValue", o, "BDJMC");
             };
