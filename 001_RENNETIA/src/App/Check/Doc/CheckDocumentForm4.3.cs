@@ -416,7 +416,7 @@ namespace App.Check.Doc {
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void DisposeForm(object form, bool disposing) {
-            ((DevExpress.XtraEditors.XtraForm)form).Dispose(disposing);
+            ((CheckDocumentForm4)form).Dispose(disposing);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetTextEditProperties(object editor) {
