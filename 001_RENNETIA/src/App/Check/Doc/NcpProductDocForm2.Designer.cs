@@ -151,7 +151,7 @@ namespace App.Check.Doc
             this.groupControl.Controls.Add(this.cmbDocId);
             this.groupControl.Controls.Add(this.dateScrqph);
             this.groupControl.Controls.Add(this.btnEditScqy);
-            this.groupControl.Location = new System.Drawing.Point(31, -80);
+            this.groupControl.Location = new System.Drawing.Point(31, 0);
             this.groupControl.Name = GetResourceString(114598);
             this.groupControl.Size = new System.Drawing.Size(811, 371);
             this.groupControl.TabIndex = 12;
@@ -529,7 +529,7 @@ namespace App.Check.Doc
             // 
             this.btnSave.Appearance.Font = new System.Drawing.Font(GetResourceString(4538), 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnSave.Appearance.Options.UseFont = true;
-            this.btnSave.Location = new System.Drawing.Point(620, 310);
+            this.btnSave.Location = new System.Drawing.Point(620, 390);
             this.btnSave.Name = GetResourceString(22954);
             this.btnSave.Size = new System.Drawing.Size(70, 40);
             this.btnSave.TabIndex = 31;
@@ -550,7 +550,7 @@ namespace App.Check.Doc
             // 
             this.btnClose.Appearance.Font = new System.Drawing.Font(GetResourceString(4538), 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnClose.Appearance.Options.UseFont = true;
-            this.btnClose.Location = new System.Drawing.Point(772, 310);
+            this.btnClose.Location = new System.Drawing.Point(772, 390);
             this.btnClose.Name = GetResourceString(7882);
             this.btnClose.Size = new System.Drawing.Size(70, 40);
             this.btnClose.TabIndex = 32;
@@ -561,7 +561,7 @@ namespace App.Check.Doc
             // 
             this.btnPrint.Appearance.Font = new System.Drawing.Font(GetResourceString(4538), 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnPrint.Appearance.Options.UseFont = true;
-            this.btnPrint.Location = new System.Drawing.Point(696, 310);
+            this.btnPrint.Location = new System.Drawing.Point(696, 390);
             this.btnPrint.Name = GetResourceString(126464);
             this.btnPrint.Size = new System.Drawing.Size(70, 40);
             this.btnPrint.TabIndex = 33;
