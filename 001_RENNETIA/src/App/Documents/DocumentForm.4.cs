@@ -14,10 +14,15 @@ namespace App.Documents
                 return;
 
             string tag = a.Attributes.GetValue("tag");
+            if (string.IsNullOrEmpty(tag))
+                return;
 
-            // The value is read by reflection from the property whose name equals the tag, so the
-            // tag must match a public property on dynamicTarget; only string values are written.
-            string text = dynamicTarget.GetType().GetProperty(tag).GetValue(dynamicTarget, null) as string;
+            // The value is read by reflection from the property whose name equals the tag; a tag that
+            // names no public property on dynamicTarget is skipped; only string values are written.
+            var property = dynamicTarget.GetType().GetProperty(tag);
+            if (property == null)
+                return;
+            string text = property.GetValue(dynamicTarget, null) as string;
             // Null, empty or non-string values leave the field's existing text unchanged.
             if (string.IsNullOrEmpty(text))
                 return;
