@@ -143,7 +143,7 @@ namespace App.Enforcement.Inspection
             // The two branches fill different boxes of the form: one branch writes placeholders
             // where the other writes party details, and the same places are reused for other
             // fields.
-            if ((string)GetCheckCategory(currentCheck) == "自然人")
+            if ((string)GetCheckCategory(currentCheck) == "企业")
             {
                 e.Graphics.DrawString((string)LookupValue(30074), f14, Brushes.Black, 80, 50, new StringFormat());
                 e.Graphics.DrawString((string)LookupValue(30074), f14, Brushes.Black, 145, 50, new StringFormat());
