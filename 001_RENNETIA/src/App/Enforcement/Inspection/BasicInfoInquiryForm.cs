@@ -237,8 +237,9 @@ namespace App.Enforcement.Inspection
             }
             catch (Exception ex)
             {
-                // Any exception during saving is written to the log and not shown to the user.
+                // Any exception during saving is written to the log and shown to the user.
                 LogHelper.WriteLog(ex);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
