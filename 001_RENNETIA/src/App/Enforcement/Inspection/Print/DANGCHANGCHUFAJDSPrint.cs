@@ -215,7 +215,7 @@ namespace App.Enforcement.Inspection.Print
 				}
 				if (StringEquals(name, ResolveText(35282)))
 				{
-					SetElementText(fieldElement, CheckString((string)ResolveZfzjhText(officers[1])));
+					SetElementText(fieldElement, CheckString((string)ResolveZfzjhText(TrimText(officers[1]))));
 				}
 			}
 		}
