@@ -73,13 +73,20 @@ namespace App.Sync.Client
             }
             catch (Exception t)
             {
-                if (t.Message != "")
+                try
                 {
-                    this.Invoke(this.UpdateInfo, t.Message);
+                    if (t.Message != "")
+                    {
+                        this.Invoke(this.UpdateInfo, t.Message);
+                    }
+                    else
+                    {
+                        this.Invoke(this.UpdateInfo, "执行失败");
+                    }
                 }
-                else
+                catch (InvalidOperationException)
                 {
-                    this.Invoke(this.UpdateInfo, "执行失败");
+                    // 窗体已关闭，无法显示信息
                 }
             }
         }
