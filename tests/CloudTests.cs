@@ -139,6 +139,12 @@ namespace Tests
                 try { Assert.EndsWith("同步出错\n", WaitForLog(form, "同步完成！", "同步出错")); }
                 finally { form.Close(); }
                 Assert.Empty(cloud.Ybcx.Received);
+
+                // A window closed while its run goes on leaves the program running.
+                Ui.Named<Button>(hub, "btnYBCXSync").PerformClick();
+                Application.OpenForms.OfType<App.Sync.Cloud.YBCXSyncForm>().Single().Close();
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                while (watch.Elapsed < TimeSpan.FromSeconds(3)) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
             }
         }
 

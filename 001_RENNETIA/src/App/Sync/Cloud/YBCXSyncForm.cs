@@ -52,8 +52,19 @@ namespace App.Sync.Cloud
         {
             // Invoke marshals onto the UI thread and blocks the worker until SetMessage returns;
             // the memo can only be touched from that thread. Called before the window handle
-            // exists, this throws.
-            this.Invoke(this.setShowInfo, new object[] { str });
+            // exists, this throws. Once the form is closed, the message is dropped.
+            if (this.IsDisposed || this.Disposing) return;
+            try
+            {
+                this.Invoke(this.setShowInfo, new object[] { str });
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+            catch (InvalidOperationException)
+            {
+                if (!this.IsDisposed && !this.Disposing) throw;
+            }
         }
         /// <summary>
         /// 窗体加载时开始同步
@@ -61,7 +72,7 @@ namespace App.Sync.Cloud
         private void YBCXSyncForm_Load(object sender, EventArgs e)
         {
             // The sync runs on a foreground thread, so the process stays alive until it ends even
-            // if the form is closed; SetWindows would then call Invoke on a disposed form.
+            // if the form is closed; SetWindows then drops its messages.
             Thread thread = new Thread(new ThreadStart(this.SyncInformation));
             thread.Start();
         }
