@@ -251,6 +251,41 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void ADeclinedUpdateOfTheInstalledFilesKeepsThem()
+        {
+            TestDb.Create();
+            int filePort = Ui.FreePort();
+            string served = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(served);
+            File.WriteAllText(Path.Combine(served, "FLFGYW.Version"), "9.0.0.0,1.0.0.0");
+            ClientManager.FLFGYWVersion = "1.0.0.0";
+            ClientManager.ServiceUrl = ClientManager.UpdateWSUrl = ClientManager.UpdateDataUrl = ClientManager.UpdateFLFGYJFileUrl = ClientManager.UpdateFLFGYWFileUrl = "http://127.0.0.1:" + filePort + "/files/";
+            // The folder the offered version replaces, named as the check names it.
+            string installed = Application.StartupPath + @"\../AppFile/FLFGYWFile";
+            Directory.CreateDirectory(installed);
+            try
+            {
+                using (var files = Services.Program.ServeFiles(filePort, served))
+                using (var main = (Form)Activator.CreateInstance(MainForm, true))
+                {
+                    var boxes = Ui.Boxes(() =>
+                    {
+                        main.Show();
+                        var watch = System.Diagnostics.Stopwatch.StartNew();
+                        while (watch.Elapsed < TimeSpan.FromSeconds(5)) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    }, DialogResult.Cancel);
+                    Assert.Contains("消息|您确定现在更新飞利浦液晶组态吗？", boxes);
+                }
+                Assert.True(Directory.Exists(installed));
+            }
+            finally
+            {
+                Directory.Delete(installed, true);
+                Directory.Delete(served, true);
+            }
+        }
+
         static System.Collections.Generic.IEnumerable<RENNETIA.Product.DownLoadUI> Rows(Control parent)
         {
             foreach (Control c in parent.Controls)

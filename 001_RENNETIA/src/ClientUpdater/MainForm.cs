@@ -263,7 +263,7 @@ namespace ClientUpdater
                     string ssc = "FLFGYJ.Version";
                     string url1 = ClientManager.UpdateFLFGYJFileUrl + ssc;
                     ur = new Uri(url1);
-                    xClient.DownloadFile(ur, ssc);
+                    xClient.DownloadFile(ur, Application.StartupPath + @"\" + ssc);
 
                     string versionFile = Application.StartupPath + @"\" + ssc;
                     string clv = File.ReadAllText(versionFile);
@@ -315,14 +315,6 @@ namespace ClientUpdater
 
                     if (new Version(sVersion[0]) > new Version(ClientManager.FLFGYWVersion))
                     {
-                        if (sVersion[1] == "1.0.0.0" && Directory.Exists(Application.StartupPath + @"\../AppFile/FLFGYWFile"))
-                        {
-                            Directory.Delete(Application.StartupPath + @"\../AppFile/FLFGYWFile", true);
-                        }
-                        if (sVersion[1] == "2.0.0.0" && Directory.Exists(Application.StartupPath + @"\../AppFile/FLFGYJFile"))
-                        {
-                            Directory.Delete(Application.StartupPath + @"\../AppFile/FLFGYJFile", true);
-                        }
                         Invoke(this.promptUpdateDialogCallback, new object[] { clv });
                     }
                 }
@@ -340,6 +332,15 @@ namespace ClientUpdater
             }
             else
             {
+                string[] sVersion = ((string)args).Split(',');
+                if (sVersion[1] == "1.0.0.0" && Directory.Exists(Application.StartupPath + @"\../AppFile/FLFGYWFile"))
+                {
+                    Directory.Delete(Application.StartupPath + @"\../AppFile/FLFGYWFile", true);
+                }
+                if (sVersion[1] == "2.0.0.0" && Directory.Exists(Application.StartupPath + @"\../AppFile/FLFGYJFile"))
+                {
+                    Directory.Delete(Application.StartupPath + @"\../AppFile/FLFGYJFile", true);
+                }
                 UpdateDataForm sd = new UpdateDataForm(args1, 2);
                 sd.Show();
             }
