@@ -8,7 +8,7 @@ using DCSoft.Writer.Controls;
 using DCSoft.Writer.Dom;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using NPOI.HSSF.UserModel;
+using NPOI.XSSF.UserModel;
 using RENNETIA;
 using RENNETIA.Public;
 using TelriRa;
@@ -410,7 +410,7 @@ namespace Tests
                 // the workbook has the header row of the eight visible columns, whose captions are
                 // hidden strings.
                 using (var fs = File.OpenRead(path))
-                using (var wb = new HSSFWorkbook(fs))
+                using (var wb = new XSSFWorkbook(fs))
                 {
                     var sheet = wb.GetSheetAt(0);
                     Assert.Equal(0, sheet.LastRowNum);

@@ -82,11 +82,13 @@ namespace DataGridForms
             if (saveFileDialog.ShowDialog() != DialogResult.OK)
                 return;
             // Writes through the grid control, so only the grid's columns are exported.
-            this.yCBXJBXX_GridControl.ExportToXls(saveFileDialog.FileName);
+            this.yCBXJBXX_GridControl.ExportToXlsx(saveFileDialog.FileName);
         }
         private void ddBtn_查询_Click(object sender, EventArgs e)
         {
             this.loadingForm.Show();
+            try
+            {
             // End date is pushed one day forward so records created on the end day itself fall
             // inside the range; with both editors at midnight, 1st to 10th queries from the 1st up
             // to the 11th.
@@ -99,7 +101,11 @@ namespace DataGridForms
             for (int index = 1; index <= dataTable.Rows.Count; ++index)
                 dataTable.Rows[index - 1][rowNumberColumn] = index;
             this.yCBXJBXX_GridControl.DataSource = dataTable;
-            this.loadingForm.Hide();
+            }
+            finally
+            {
+                this.loadingForm.Hide();
+            }
         }
         private void MainGridForm_Load(object sender, EventArgs e)
         {
