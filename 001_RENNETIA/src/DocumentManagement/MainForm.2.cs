@@ -56,11 +56,11 @@ namespace DocumentManagement
                     WebClient client = new WebClient();
                     string fileName = (string)GetString(1234);
                     string url = (string)Concat(ClientManager.UpdateWSUrl, fileName);
-                    // The download goes to the bare file name, while the read below uses the
-                    // startup path plus a subfolder. Both must point at the same file for the
+                    // The download and the read below both use the startup path plus a
+                    // subfolder. Both must point at the same file for the
                     // check to work.
-                    DownloadFile(client, new Uri(url), fileName);
                     object localPath = JoinPath(GetStartupPath(), GetString(986), fileName);
+                    DownloadFile(client, new Uri(url), (string)localPath);
                     content = (string)ReadAllText(localPath);
                     // The downloaded copy is removed once read, so every check downloads a fresh
                     // one.
