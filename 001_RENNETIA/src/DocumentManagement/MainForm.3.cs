@@ -12,7 +12,7 @@ namespace DocumentManagement
         private void OnOpenFileClick(object sender, ItemClickEventArgs e)
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.Filter = "请选择导入文件的目录";
+            openFileDialog1.Filter = "请选择导入文件的目录|*.*";
             // The backup is restored only when the user confirms a file. Cancelling leaves the
             // data untouched.
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
