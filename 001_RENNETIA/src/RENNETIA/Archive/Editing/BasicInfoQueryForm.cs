@@ -89,9 +89,8 @@ namespace RENNETIA.Archive.Editing
         {
             //核查记录
             this.memoNote.DataBindings.Add(new Binding("EditValue", currentRecord, "WFQK", false, DataSourceUpdateMode.OnPropertyChanged));
-            // This binds to the CheckObject instance present at bind time. Replacing
-            // currentCheckObject later, as AddCheckObject does, does not move this binding to the
-            // new object.
+            // This binds to the CheckObject instance present at bind time. AddCheckObject moves
+            // this binding to the new object when it replaces currentCheckObject.
             this.cmbFilterItem.DataBindings.Add(new Binding("EditValue", currentCheckObject, "DXLB", false, DataSourceUpdateMode.OnPropertyChanged));
             //单据编号
             this.txtSpec.DataBindings.Add(new Binding("EditValue", currentRecord, "XZQHJC", false, DataSourceUpdateMode.OnPropertyChanged));
@@ -137,8 +136,15 @@ namespace RENNETIA.Archive.Editing
             CheckObjectManage.CheckObjectForm cform = new CheckObjectManage.CheckObjectForm(this.cmbFilterItem.Text);
             if (cform.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                // This replaces currentCheckObject only. The record's DSRID is not set here.
+                // This replaces currentCheckObject. The record's DSRID is set from it when the record
+                // is saved.
                 this.currentCheckObject = (CheckObject)cform.GetData();
+                Binding filterBinding = this.cmbFilterItem.DataBindings["EditValue"];
+                if (filterBinding != null)
+                {
+                    this.cmbFilterItem.DataBindings.Remove(filterBinding);
+                    this.cmbFilterItem.DataBindings.Add(new Binding("EditValue", this.currentCheckObject, "DXLB", false, DataSourceUpdateMode.OnPropertyChanged));
+                }
                 // A new one-item list is assigned so the grid always shows exactly the chosen
                 // object.
                 this.checkObjectGrid.DataSource = new List<CheckObject>() { this.currentCheckObject };
