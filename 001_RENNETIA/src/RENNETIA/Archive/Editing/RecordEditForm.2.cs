@@ -37,8 +37,9 @@ namespace RENNETIA.Archive.Editing
                 hashtable.Add("StandardContent", GetCategory(currentRecord));
                 hashtable.Add("HasOtherCostStandard", GetNf(currentRecord));
                 hashtable.Add("ntyve JQY bk6wnz75kwA", (object)GetXh(currentRecord));
-                hashtable.Add("InspectionDepartment", GetBasicInfoId(currentRecord));
-                // Refuse a second record with the same region, category, nf, xh and basic-info id.
+                hashtable.Add("ID", GetBasicInfoId(currentRecord));
+                // Refuse a second record with the same region, category, nf and xh; the record's own
+                // id is left out of the lookup, so an edited record is not its own duplicate.
                 // This runs before any stamping, so a rejected save leaves currentRecord
                 // untouched.
                 if (NHDBHelper.CheckObjectIsExist<CheckRecord>(hashtable))
