@@ -73,8 +73,9 @@ namespace RENNETIA.Archive.Editing
         private void SelectGgxhCode(object a, ButtonPressedEventArgs b)
         {
             var ggxhForm = new RENNETIA.Public.SelectionDialog();
-            ShowFormDialog(ggxhForm);
-            SetControlText((ButtonEdit)a, GetSelectedGgxh(ggxhForm));
+            if (DialogResult.OK == ShowFormDialog(ggxhForm)) {
+                SetControlText((ButtonEdit)a, GetSelectedGgxh(ggxhForm));
+            }
         }
 
         private void SelectScrqphDate(object a, ButtonPressedEventArgs b)
