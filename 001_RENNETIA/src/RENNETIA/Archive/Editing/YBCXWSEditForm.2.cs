@@ -155,8 +155,8 @@ namespace RENNETIA.Archive.Editing
                         // wsList saves nothing.
                         NHDBHelper.SaveOrUpdateObjs(list);
                     }
-                    // Reloads every attachment of the case, not only the ones just imported, so
-                    // records already shown in the tree get a second child node.
+                    // Reloads every attachment of the case, not only the ones just imported;
+                    // records already shown in the tree are skipped below.
                     list = NHDBHelper.GetAll<AttachmentRecord>((string)BoxInt(21250), BasicInfoId);
                     foreach (AttachmentRecord zItem in list)
                     {
@@ -172,6 +172,10 @@ namespace RENNETIA.Archive.Editing
                                     continue;
                                 }
                                 if (!StringEquals(GetTreeNodeName(node), GetWorkSheetWsmc(zItem)))
+                                {
+                                    continue;
+                                }
+                                if (node.Nodes.ContainsKey((string)GetWorkSheetId(zItem)))
                                 {
                                     continue;
                                 }
