@@ -33,13 +33,13 @@ namespace RENNETIA.Archive.Editing
             }
 
             Form[] fs = this.MdiChildren;
-            // Activates any MDI child whose caption equals the node text; a match is found only if
+            // Closes any MDI child whose caption equals the node text; a match is found only if
             // the caption and the node text agree exactly.
             foreach (Form m in fs)
             {
                 if (m.Text == this.treeView.SelectedNode.Text)
                 {
-                    m.Activate();
+                    m.Close();
                 }
             }
 
@@ -60,8 +60,12 @@ namespace RENNETIA.Archive.Editing
                 return;
             }
 
-            // Assumes the selected node has a parent; on a root node Parent is null and this
-            // throws.
+            // A root node has no parent, so there is nothing to add under it.
+            if (this.treeView.SelectedNode.Parent == null)
+            {
+                return;
+            }
+
             TemplatePickerForm mcEditForm = new TemplatePickerForm(this.treeView.SelectedNode.Parent.Name, this.treeView.SelectedNode.Name);
 
             if (mcEditForm.ShowDialog() != DialogResult.OK)
