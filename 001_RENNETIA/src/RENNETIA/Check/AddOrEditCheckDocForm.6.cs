@@ -61,6 +61,8 @@ namespace RENNETIA.Check
                     }
                     catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
+                        this._CurrentWordPath = null;
                         this.richTextBoxControl1.LoadDocument(RENNETIA.Properties.Settings.Default.CheckObjectUrl);
                     }
                 }
@@ -112,6 +114,11 @@ namespace RENNETIA.Check
             #region Init CacheDBManager Object
             // The record uses the unit selected in comboBoxEdit6 several times below. That combo
             // holds an item only when SysPublicObj.DWInfo was set in TZDSource.
+            if (SysPublicObj.DWInfo == null || this.comboBoxEdit6.SelectedItem == null)
+            {
+                MessageBox.Show("请先设置单位信息");
+                return false;
+            }
             CheckProductDoc d = new CheckProductDoc();
             
             d.CYDW = ((DwInfo)SysPublicObj.DWInfo).DWMC;
