@@ -206,9 +206,8 @@ namespace RENNETIA.Check
             {
                 textEdit7.Text = checkobjectform.QYMDMC;
                 this.theTempCheckObject = checkobjectform.theCheckObject;
-                // textEdit6 is set here to the inspected party's ID, overwriting the product name
-                // shown there.
-                this.textEdit6.Text = theTempCheckObject.CheckObjectID;
+                // textEdit6 keeps showing the current product's name.
+                this.textEdit6.Text = theTempCheckProduct.ProductName;
             }
         }
     }
