@@ -65,7 +65,6 @@ namespace RENNETIA.Check
             // 
             // simpleButton1
             // 
-            this.simpleButton1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.CheckProductDocBindingSource, "LXR", true));
             this.simpleButton1.Location = new System.Drawing.Point(687, 665);
             this.simpleButton1.Name = "simpleButton1";
             this.simpleButton1.Size = new System.Drawing.Size(75, 23);
