@@ -77,9 +77,12 @@ namespace RENNETIA.Check
 
                 SetProductDocId(product, GetDocumentId(Document));
                 SetCheckProductType(product, GetProductType(Document));
-                SetProductCreatedDate(product, GetCurrentTime().Date);
-                SetProductCreatedBy(product, GetUserCode(GetCurrentUser()));
-                SetProductCreatedByName(product, GetUserName(GetCurrentUser()));
+                if (IsEmptyText(GetProductId(product)))
+                {
+                    SetProductCreatedDate(product, GetCurrentTime().Date);
+                    SetProductCreatedBy(product, GetUserCode(GetCurrentUser()));
+                    SetProductCreatedByName(product, GetUserName(GetCurrentUser()));
+                }
                 SetProductModifiedDate(product, GetCurrentTime().Date);
                 SetProductModifiedByName(product, GetUserName(GetCurrentUser()));
                 SetProductModifiedBy(product, GetUserCode(GetCurrentUser()));
