@@ -183,7 +183,7 @@ namespace RenneTia.Check {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void DisposeForm(object a, bool b) {
-            ((XtraForm)(a)).Dispose(b);
+            ((AddOrEditCheckNCPDocFormHN)(a)).Dispose(b);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
