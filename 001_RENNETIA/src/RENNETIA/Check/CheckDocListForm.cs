@@ -41,35 +41,41 @@ namespace RENNETIA.Check
         private void RefreshData()
         {
             string sql="";
-            // Shown before the query and hidden after binding. An exception in between leaves it
-            // visible, because nothing here catches it.
+            // Shown before the query and hidden afterwards, also when an exception occurs in
+            // between; the exception itself is passed on to the caller.
             loadingForm.Show();
-            // Any category other than the looked-up "all" entry filters by that category. The
-            // "all" entry uses a query text from the string table and fills in only the two dates.
-            if (comboCategory.Text != LookupText(11534))
+            try
             {
-                // The upper bound is the day after the end date and uses "<", so records from the
-                // whole end day are included.
-                sql = string.Format("SELECT * FROM CheckProductDoc WHERE FLBM='MB' AND YSRQ>='{0}' AND YSRQ<'{1}' AND FLBM='{2}'", dateStart.DateTime.Date.ToString(), dateEnd.DateTime.AddDays(1).ToString(), comboCategory.Text);
-            }
-            else
-            {
-                sql = string.Format(LookupText(118434), dateStart.DateTime.Date.ToString(), dateEnd.DateTime.AddDays(1).ToString());
-            }
+                // Any category other than the looked-up "all" entry filters by that category. The
+                // "all" entry uses a query text from the string table and fills in only the two dates.
+                if (comboCategory.Text != LookupText(11534))
+                {
+                    // The upper bound is the day after the end date and uses "<", so records from the
+                    // whole end day are included.
+                    sql = string.Format("SELECT * FROM CheckProductDoc WHERE YSRQ>='{0}' AND YSRQ<'{1}' AND FLBM='{2}'", dateStart.DateTime.Date.ToString(), dateEnd.DateTime.AddDays(1).ToString(), comboCategory.Text);
+                }
+                else
+                {
+                    sql = string.Format(LookupText(118434), dateStart.DateTime.Date.ToString(), dateEnd.DateTime.AddDays(1).ToString());
+                }
 
-            DataTable dt = NHDBHelper.GetDataTable(sql);
-            string rowNumberColumn = LookupText(20178);
-            // The row-number column is added after the query because the table holds no such
-            // field. The grid column colRowNumber binds to the same looked-up name.
-            dt.Columns.Add(rowNumberColumn, typeof(int));
-            for (int i = 1; i <= dt.Rows.Count; i++)
-            {
-                // Numbers start at 1 in the order the query returned the rows. An empty result
-                // adds the column with no values.
-                dt.Rows[i - 1][rowNumberColumn] = i;
+                DataTable dt = NHDBHelper.GetDataTable(sql);
+                string rowNumberColumn = LookupText(20178);
+                // The row-number column is added after the query because the table holds no such
+                // field. The grid column colRowNumber binds to the same looked-up name.
+                dt.Columns.Add(rowNumberColumn, typeof(int));
+                for (int i = 1; i <= dt.Rows.Count; i++)
+                {
+                    // Numbers start at 1 in the order the query returned the rows. An empty result
+                    // adds the column with no values.
+                    dt.Rows[i - 1][rowNumberColumn] = i;
+                }
+                gridControl.DataSource = dt;
             }
-            gridControl.DataSource = dt;
-            loadingForm.Hide();
+            finally
+            {
+                loadingForm.Hide();
+            }
         }
 
         private static string LookupText(int id)
@@ -88,7 +94,14 @@ namespace RENNETIA.Check
         /// <param name="e">事件参数</param>
         private void btnRefresh_Click(object sender, EventArgs e)
         {
-            RefreshData();
+            try
+            {
+                RefreshData();
+            }
+            catch (Exception ex)
+            {
+                RENNETIA.Common.PublicObj.ShowError(ex);
+            }
         }
 
         /// <summary>
