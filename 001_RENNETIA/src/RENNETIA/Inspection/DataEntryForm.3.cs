@@ -186,8 +186,8 @@ namespace RENNETIA.Inspection
         }
 
         /// <summary>
-        /// The dialog result is ignored here, so the text is always replaced by the dialog's person
-        /// name, even after a cancel.
+        /// The text is replaced by the dialog's person name only when the dialog returns OK.
+        /// Cancelling leaves the text as it was.
         /// </summary>
         private void PickText(object sender, ButtonPressedEventArgs e)
         {
@@ -195,7 +195,7 @@ namespace RENNETIA.Inspection
 
             frmGGXH = new SelectionDialog();
 
-            frmGGXH.ShowDialog();
+            if (frmGGXH.ShowDialog() != DialogResult.OK) return;
 
             ((ButtonEdit)sender).Text = frmGGXH.PersonName;
 
