@@ -62,6 +62,7 @@ namespace RENNETIA.Inspection
                         TreeNode node;
                         foreach (TreeNode bigType in this.ItemTree.Nodes)
                         {
+                            bigType.Nodes.Clear();
                             TreeNodeFilter2 filter = new TreeNodeFilter2();
                             filter.Node = bigType;
                             // Each group node takes the records its filter matches. A record that
