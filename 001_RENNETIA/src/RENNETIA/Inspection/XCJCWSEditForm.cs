@@ -144,11 +144,15 @@ namespace RENNETIA.Inspection
                 var templateList = NHDBHelper.GetAllByProperty<AttachmentRecord>(properties);
                 // Numbering counts existing records of the same record, type and name: with none
                 // the title is the template name alone, and with two already stored it becomes the
-                // name followed by 2. Deleting a document can therefore make two documents share a
-                // title.
+                // name followed by 2, or the next number not already used as a title.
                 if (templateList.Count > 0)
                 {
-                    SetWsRecordSlmc(obj, string.Concat(GetTemplateMc(template), templateList.Count));
+                    int number = templateList.Count;
+                    while (templateList.Any(r => (string)GetWsRecordSlmc(r) == string.Concat(GetTemplateMc(template), number)))
+                    {
+                        number++;
+                    }
+                    SetWsRecordSlmc(obj, string.Concat(GetTemplateMc(template), number));
                 }
                 else
                 {
