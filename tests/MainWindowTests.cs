@@ -221,7 +221,8 @@ namespace Tests
             ClientManager.UpdateWSUrl = ClientManager.UpdateDataUrl = ClientManager.UpdateFLFGYJFileUrl = ClientManager.UpdateFLFGYWFileUrl = "http://127.0.0.1:" + filePort + "/files/";
             string downloaded = Path.Combine(Application.StartupPath, "DownLoad", "upd.zip");
             string cwd = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = Application.StartupPath;
+            // Started from another folder than its own: the update is still put in the program's.
+            Environment.CurrentDirectory = Path.GetTempPath();
             using (var host = System.Threading.Tasks.Task.Run(() => Services.Program.Start(port, new Services.PCService(new[] { "upd" }))).Result)
             using (var files = Services.Program.ServeFiles(filePort, served))
             using (var main = (Form)Activator.CreateInstance(MainForm, true))

@@ -155,7 +155,7 @@ namespace RENNETIA.Product
                 filename = downloadFileName;
                 downloadUrl = ClientManager.UpdateWSUrl +  downloadFileName;
             }
-            wc.DownloadFileAsync(new Uri(downloadUrl), filename, filename);
+            wc.DownloadFileAsync(new Uri(downloadUrl), Application.StartupPath + "/" + filename, filename);
 
             this.Invoke(upDateEventHandler, new object[] { "正在下载..." + downloadFileName });
         }
