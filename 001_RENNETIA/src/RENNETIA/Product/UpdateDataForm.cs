@@ -194,7 +194,7 @@ namespace RENNETIA.Product
 
         /// <summary>
         /// The value is either the success string, a failure string, or an Exception. A failure
-        /// string matches neither branch below, so nothing is shown for it.
+        /// string is shown in a message box.
         /// </summary>
         private void OnDownloadFinished(object value)
         {
@@ -207,6 +207,10 @@ namespace RENNETIA.Product
             else if (value is Exception)
             {
                 new ShowErrorForm(GetString(8118), (Exception)value).ShowDialog();
+            }
+            else
+            {
+                XtraMessageBox.Show(Convert.ToString(value), GetString(1340), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
