@@ -71,9 +71,9 @@ namespace RENNETIA.Public
         {
             // Clearing first stops entries from a previous category piling up in the list.
             this.listBoxControl1.Items.Clear();
-            // This compares the editor's SelectedText. If it matches none of the category strings,
+            // This compares the editor's selected item. If it matches none of the category strings,
             // the list is left empty.
-            string type = (string)this.comboBoxEdit1.SelectedText;
+            string type = (string)this.comboBoxEdit1.SelectedItem;
             if (type == LookupString(73158))
             {
                 // Every category's list starts with the same entry 73192, so that entry is always
