@@ -65,6 +65,8 @@ namespace RENNETIA.Public.Product.NCP
             }
 
             loadingForm.Show();
+            try
+            {
 
             string oldTitleWhere = PublicObj.GetWhereSql(txtOldTitle.Text);
             string queryDateWhere = PublicObj.GetWhereSql(txtQueryDate.Text);
@@ -106,7 +108,15 @@ namespace RENNETIA.Public.Product.NCP
 
             gridControl1.DataSource = dt;
             PublicObj.ShowDBCountInfo(lblCount, dt.Rows.Count);
-            loadingForm.Hide();
+            }
+            catch (Exception ex)
+            {
+                PublicObj.ShowError(ex);
+            }
+            finally
+            {
+                loadingForm.Hide();
+            }
         }
         #endregion
 
