@@ -87,7 +87,7 @@ namespace RENNETIA.Public.Product.Selection
             var ds = DBHelper.GetDataSet(string.Format(@"
 select prd.项目名称 as GGXH,sum(t.Num) as HGSL,sum(t.Child) 钢印总数 from v_YSN_YJN_LJ t 
 left join v_YSN_YJN_LJBH im on im.name=t.name left join tabProduct prd on prd.CPBM=t.CPXH
-where {0}  group by prd.项目名称 order by prd.项目名称", startSql, projectSql, endSql));
+where 1=1 {0} {1} {2}  group by prd.项目名称 order by prd.项目名称", startSql, projectSql, endSql));
             dt = ds.Tables[0];
             gridControl.DataSource = dt;
             PublicObj.ShowDBCountInfo(lblCount, dt.Rows.Count);
