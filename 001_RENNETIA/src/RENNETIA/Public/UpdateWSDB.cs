@@ -183,6 +183,16 @@ namespace RENNETIA.Public
                     try
                     {
                         DBHelper.ExecuteNonQuery( "update SoftwareVersion set DllData=null where UpdateMark=2" );
+                        try
+                        {
+                            NHDBHelper.ExecuteNonQuery( "alter table B_AccountFee add QuantityCheck int" );
+                        }
+                        catch { }
+                        try
+                        {
+                            NHDBHelper.ExecuteNonQuery( "alter table S_AccountFee add QuantityCheck int" );
+                        }
+                        catch { }
                         ClientManager.SaveWSDBVersion( "2.0.5.9" );
                     }
                     catch { }
