@@ -23,6 +23,7 @@ namespace RENNETIA.Sync.Primary
 
         public NCPCJSyncForm()//单独点击数据同步时调用
         {
+            this.ss = SetShowText;
             InitializeComponent();
         }
 
@@ -38,9 +39,8 @@ namespace RENNETIA.Sync.Primary
             this.DateEnd = data2;
             ncpcjSync
                 = new PrimarySyncClient(SysPublicObj.DWInfo.DWID, ClientManager.ServiceNumber, ip);
-            // SetShowText is bound here because only this constructor sets up a sync; with the
-            // parameterless constructor ss, ncpcjSync and the dates stay unset and the sync cannot
-            // run.
+            // SetShowText is bound in both constructors; with the parameterless constructor
+            // ncpcjSync and the dates stay unset and the sync cannot run.
             this.ss = SetShowText;
             InitializeComponent();
         }
@@ -57,7 +57,16 @@ namespace RENNETIA.Sync.Primary
            // Invoke blocks the worker until the UI thread appends the line, so messages appear in
            // the order they were sent. It needs the window handle to exist, so it is only safe
            // once the form has loaded.
-           this.Invoke(ss, new object[] { Key });
+           try
+           {
+               this.Invoke(ss, new object[] { Key });
+           }
+           catch (ObjectDisposedException)
+           {
+           }
+           catch (InvalidOperationException)
+           {
+           }
         }
 
         #region 数据同步的方法
