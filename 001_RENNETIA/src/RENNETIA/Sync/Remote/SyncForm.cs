@@ -50,7 +50,16 @@ namespace RENNETIA.Sync.Remote
         {
             // 显示文本
 
-            Invoke(setInfo, new object[] { a });
+            if (IsDisposed)
+                return;
+            try
+            {
+                Invoke(setInfo, new object[] { a });
+            }
+            catch (InvalidOperationException)
+            {
+                // 窗体已关闭，不再显示
+            }
         }
 
         private void SyncForm_Load(object sender, EventArgs e)
