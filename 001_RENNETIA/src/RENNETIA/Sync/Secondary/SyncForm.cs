@@ -55,7 +55,18 @@ namespace RENNETIA.Sync.Secondary
         {
             // Invoke blocks the worker until the UI thread appends the line, so log lines appear
             // in the order the steps run.
-            this.Invoke(setInfoFunc, new object[] { a });
+            // Once the window is closed there is nowhere to show the line, so it is dropped and the
+            // sync carries on.
+            try
+            {
+                this.Invoke(setInfoFunc, new object[] { a });
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
         private void SyncForm_Load(object sender, EventArgs e)
