@@ -58,7 +58,7 @@ namespace RENNETIA.Template.DXAJ
                                 // A record node's Name holds the record ID; open, delete and
                                 // rename all read it back as the database key.
                                 D3.Name = dxajws.ID;
-                                D3.Text = dxajws.WSMC;
+                                D3.Text = dxajws.WSSLMC;
                                 D3.ContextMenuStrip = documentMenu;
                                 D3.ImageIndex = 2;
                                 D3.SelectedImageIndex = 2;
