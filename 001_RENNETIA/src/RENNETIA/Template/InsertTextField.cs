@@ -90,8 +90,8 @@ namespace RENNETIA.Template
             // still null when passed to the items.
             this.fieldName = (string) field.Attributes.GetValue("fn");
             string input = (string) field.Attributes.GetValue("input");
-            // An "input" value other than pb1, pb2 or pb3 leaves fieldType at 0 and valueItem
-            // null, so pressing insert then fails when GetDataValue is called.
+            // An "input" value other than pb1 or pb3 is handled like pb2, as a data column item
+            // with fieldType 0.
             if (input == "pb3")
             {
                 this.fieldType = 2;
@@ -113,7 +113,7 @@ namespace RENNETIA.Template
                 this.contentPanel.Controls.Add(item2);
                 this.valueItem = item2;
             }
-            else if (input == "pb2")
+            else
             {
                 this.fieldType = 0;
                 this.contentPanel.Controls.Clear();
