@@ -238,6 +238,18 @@ namespace Tests
                 Assert.Equal("模板修改", Editor(form).Document.Body.Text);
                 form.Close();
             }
+
+            // A section with no default template hands its text to the record and saves no template.
+            var other = new JYCXJBXX();
+            using (var form = Open(new WFSSWSEvent { WSFL = Category, WSMC = "无模板文书", FieldName = "WFSS", docObj = other }))
+            {
+                TypeAtEnd(Editor(form), "新写");
+                Assert.Empty(Ui.Boxes(() => Click(form, SaveAsTemplateItem), DialogResult.OK));
+                Assert.Equal("新写", Text(other.WFSS));
+                Assert.Equal(new[] { "提示|是否确定加载病历文书模板？" }, Ui.Boxes(() => Click(form, SystemTemplateItem), DialogResult.OK));
+                Assert.Single(NHDBHelper.GetAll<SubTemplate>());
+                form.Close();
+            }
         }
 
         /// <summary>A record with the members the audit-document events read.</summary>

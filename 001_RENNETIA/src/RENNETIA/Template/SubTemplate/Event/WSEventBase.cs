@@ -125,6 +125,11 @@ namespace RENNETIA.Template.SubTemplate.Event
                 docObj.GetType().GetProperty(FieldName).SetValue(docObj, str, null);
             }
 
+            if (subTemplate == null)
+            {
+                return;
+            }
+
             // Created fields are overwritten on every save, so they record the latest save rather
             // than the first.
             subTemplate.CreatedBy = SysPublicObj.CurrentUser.Code;
@@ -148,6 +153,11 @@ namespace RENNETIA.Template.SubTemplate.Event
             ht.Add("FieldName", FieldName);
             ht.Add("IsMR", true);
             TelriRa.SubTemplate subTemplate = NHDBHelper.GetOneByProperty<TelriRa.SubTemplate>(ht);
+
+            if (subTemplate == null)
+            {
+                return;
+            }
 
             // MBTextC holds the editable default; copying MBText over it restores the system
             // version for later loads.
