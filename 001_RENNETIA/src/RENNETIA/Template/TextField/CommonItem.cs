@@ -114,7 +114,7 @@ namespace RENNETIA.Template.TextField
         {
             // Returns the selected entry's value, which is the row ID, not the text shown in the
             // caption box.
-            return chklstBoxCommon.SelectedValue.ToString();
+            return chklstBoxCommon.SelectedValue != null ? chklstBoxCommon.SelectedValue.ToString() : string.Empty;
         }
         private void chklstBoxCommon_ItemChecking(object sender, DevExpress.XtraEditors.Controls.ItemCheckingEventArgs e)
         {
