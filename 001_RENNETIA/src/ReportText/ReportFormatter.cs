@@ -364,15 +364,15 @@ namespace ReportText {
         }
         
         /// <summary>
-        /// Field filling for a MaintenanceRecord. The party value wins only when it differs from
-        /// the 30074 placeholder. This test differs from the IsBlank test used by the other
+        /// Field filling for a MaintenanceRecord. The party value wins only when it is not blank
+        /// and differs from the 30074 placeholder. This test differs from the IsBlank test used by the other
         /// fillers.
         /// </summary>
         public static string ResolveFormValue(object owner, object record, object fieldName) {
             string text = ((string)(ResolveCheckField(fieldName, GetXzjgwsId(record))));
             // GetCheckObjectValue gives the placeholder for a field that does not match the
             // party's type. That result continues to the unit, user and dialog branches.
-            if (IsNotEqualText(text, LookupString(30074))) {
+            if (!IsBlank(text) && IsNotEqualText(text, LookupString(30074))) {
                 return text;
             }
             if (IsEqualText(fieldName, LookupString(57082))) {
