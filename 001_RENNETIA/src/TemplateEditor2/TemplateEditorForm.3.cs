@@ -194,15 +194,15 @@ namespace TemplateEditor2
             this.wControler.a((DCSoft.Writer.WriterEventHandler)delegate(
                 object sender2, DCSoft.Writer.WriterEventArgs e2)
             {
-                // Index 0 throws when the body holds no dictionary element, so this handler
-                // expects at least one.
-                XTextElement currentElement = RENNETIA.Public.SysPublicObj.Selection.Document.Content.Body.
-    GetElementsByType(typeof(XDictionaryElement))[0] as XDictionaryElement;
+                // With no dictionary element in the body, currentElement is null.
+                var dictionaryElements = RENNETIA.Public.SysPublicObj.Selection.Document.Content.Body.
+    GetElementsByType(typeof(XDictionaryElement));
+                XTextElement currentElement = dictionaryElements.Count > 0 ? dictionaryElements[0] as XDictionaryElement : null;
                 XTextElement element = RENNETIA.Public.SysPublicObj.Selection.ContentElements.FirstOrDefault() as
     XTextElement;
                 // OwnerCell is read from the first selected content element; an empty selection
                 // leaves element null here.
-                XTextElement rootElement = element.OwnerCell;
+                XTextElement rootElement = element != null ? element.OwnerCell : null;
 
 
             });
@@ -213,9 +213,12 @@ namespace TemplateEditor2
             RecLog("记录流程基本信息");
             #endregion
 
-            // DWInfo starts as null and is not assigned in this form, so the download receives
-            // whatever value the field holds at load time.
-            DSDownLoadXZJGWS(DWInfo, true);
+            // DWInfo starts as null and is not assigned in this form, so the download runs only
+            // when the field holds a record at load time.
+            if (DWInfo != null)
+            {
+                DSDownLoadXZJGWS(DWInfo, true);
+            }
         }
 
         #region 节点点击-机构事项内容
