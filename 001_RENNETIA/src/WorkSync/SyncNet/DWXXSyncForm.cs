@@ -235,7 +235,13 @@ namespace WorkSync.SyncNet
                 
                 // Any failure at any step ends up here. Records already saved stay saved, the
                 // window stays open and no completion prompt is shown.
-                SetShowInfo4("同步操作失败！");
+                try
+                {
+                    SetShowInfo4("同步操作失败！");
+                }
+                catch (InvalidOperationException)
+                {
+                }
             }
          
         }
