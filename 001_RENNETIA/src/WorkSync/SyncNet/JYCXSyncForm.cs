@@ -74,16 +74,25 @@ namespace WorkSync.SyncNet
             }
             catch (Exception ex)
             {
-                // Only this exact server message is shown to the user verbatim; any other
-                // exception is reduced to a generic failure line, so changing the server wording
-                // silently hides this guidance.
-                if (ex.Message == "错误：所选案件中含有云端不存在的搜查证，请前往“搜查证管理”进行云端同步。")
+                try
                 {
-                    setTextBox(ex.Message);
+                    // Only this exact server message is shown to the user verbatim; any other
+                    // exception is reduced to a generic failure line, so changing the server wording
+                    // silently hides this guidance.
+                    if (ex.Message == "错误：所选案件中含有云端不存在的搜查证，请前往“搜查证管理”进行云端同步。")
+                    {
+                        setTextBox(ex.Message);
+                    }
+                    else
+                    {
+                        setTextBox("数据同步异常");
+                    }
                 }
-                else
+                catch (ObjectDisposedException)
                 {
-                    setTextBox("数据同步异常");
+                }
+                catch (InvalidOperationException)
+                {
                 }
             }
         }
