@@ -86,7 +86,14 @@ namespace WorkSync.SyncNet
             }
             catch (Exception e)
             {
-                SetInfo(e.ToString());
+                try
+                {
+                    SetInfo(e.ToString());
+                }
+                catch (InvalidOperationException)
+                {
+                    // 窗口已关闭，无法输出
+                }
             }
         }
         /// <summary>
