@@ -86,7 +86,13 @@ namespace WorkSync.SyncNet
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void setShowInfo(string info)
         {
-            this.tbInfo.Invoke(this.delgFunSetProg, new object[] { info });
+            try
+            {
+                this.tbInfo.Invoke(this.delgFunSetProg, new object[] { info });
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
         /// <summary>
