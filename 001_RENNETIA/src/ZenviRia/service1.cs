@@ -4,6 +4,7 @@ namespace ZenviRia
     using System.Collections.Generic;
     using System.IO;
     using System.ServiceModel;
+    using System.Text.RegularExpressions;
     using DWWSIService;
     using RENNETIA;
     using System.Windows.Forms;
@@ -131,7 +132,7 @@ namespace ZenviRia
             foreach (string item in ids)
             {
                 string[] vvs = item.Split('|');
-                if (vvs.Length == 3)
+                if (vvs.Length == 3 && Regex.IsMatch(vvs[0], @"^\w+(\.\w+)*$"))
                 {
                     object valueObj = NHDBHelper.GetObjectByPropertyName("ID", vvs[1], string.Format("TelriRa.{0}, Model", vvs[0]));
                     if (valueObj == null)
