@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Collections.Generic;
 using System.Net;
 using System.Windows.Forms;
 using System.IO;
@@ -89,6 +90,7 @@ namespace AutoUpdate
         //下载完成  
         void Client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            List<string> movedFiles = new List<string>();
             try
             {
                 if (e.Error == null)
@@ -115,6 +117,7 @@ namespace AutoUpdate
                         if (File.Exists(Application.StartupPath + "/" + fileName))
                         {
                             MoveFileOverwrite(Application.StartupPath + "/" + fileName, Application.StartupPath + "/temp/" + fileName);
+                            movedFiles.Add(fileName);
                         }
                     }
 
@@ -141,9 +144,23 @@ namespace AutoUpdate
                     MessageBox.Show("更新完成", "提示");
                     this.Close();         //更新完成 关闭窗口  
                 }
+                else
+                {
+                    throw e.Error;
+                }
             }
             catch (Exception)
             {
+                foreach (string name in movedFiles)
+                {
+                    try
+                    {
+                        MoveFileOverwrite(Application.StartupPath + "/temp/" + name, Application.StartupPath + "/" + name);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
                 _isUpdating = false;
                 MessageBox.Show("请重新启动程序更新", "提示");
                 this.Close();
