@@ -104,7 +104,7 @@ namespace RENNETIA.Inspection
                         if (jcrList.Length >= 2)
                         {
                             SetResponsibleDept(basicInfo, jcrList[1]);
-                            SetResponsibleDeptCode(basicInfo, IsTextEmpty(LoadZoneInfo(jcrList[1])) ? "" : (string)LoadZoneInfo(jcrList[1]));
+                            SetResponsibleDeptCode(basicInfo, IsTextEmpty(LoadZoneInfo(jcrList[1].Trim())) ? "" : (string)LoadZoneInfo(jcrList[1].Trim()));
                         }
                     }
                 }

@@ -198,7 +198,7 @@ namespace App.Enforcement.Inspection
                     e.Graphics.DrawString(TextOrPlaceholder((string)LookupEnforcerCertificate(enforcers[0])), f14, Brushes.Black, 65, 246, new StringFormat());
                     if (enforcers.Length >= 2)
                     {
-                        e.Graphics.DrawString(TextOrPlaceholder((string)LookupEnforcerCertificate(enforcers[1])), f14, Brushes.Black, 102, 246, new StringFormat());
+                        e.Graphics.DrawString(TextOrPlaceholder((string)LookupEnforcerCertificate(enforcers[1].Trim())), f14, Brushes.Black, 102, 246, new StringFormat());
                     }
                 }
             }

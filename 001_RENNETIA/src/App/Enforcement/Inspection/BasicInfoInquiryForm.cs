@@ -222,7 +222,7 @@ namespace App.Enforcement.Inspection
                         if (enforcers.Length >= 2)
                         {
                             SetEnforcer2(currentRecord, enforcers[1]);
-                            SetEnforcerNumber2(currentRecord, IsTextEmpty(LookupEnforcerCertificate(enforcers[1])) ? "" : LookupEnforcerCertificate(enforcers[1]));
+                            SetEnforcerNumber2(currentRecord, IsTextEmpty(LookupEnforcerCertificate(enforcers[1].Trim())) ? "" : LookupEnforcerCertificate(enforcers[1].Trim()));
                         }
                     }
                 }

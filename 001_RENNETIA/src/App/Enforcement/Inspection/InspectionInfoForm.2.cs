@@ -203,7 +203,7 @@ namespace App.Enforcement.Inspection
                     e.Graphics.DrawString(EmptyIfNull((string)LookupEnforcerCertificate(officers[0])), textFont, Brushes.Black, 65f, 246f, new StringFormat());
                     if (officers.Length >= 2)
                     {
-                        e.Graphics.DrawString(EmptyIfNull((string)LookupEnforcerCertificate(officers[1])), textFont, Brushes.Black, 102f, 246f, new StringFormat());
+                        e.Graphics.DrawString(EmptyIfNull((string)LookupEnforcerCertificate(officers[1].Trim())), textFont, Brushes.Black, 102f, 246f, new StringFormat());
                     }
                 }
             }

@@ -179,7 +179,7 @@ namespace App.Enforcement.Inspection
                         if (sz.Length >= 2)
                         {
                             SetEnforcer2(basicInfo, sz[1]);
-                            SetEnforcerNumber2(basicInfo, IsTextEmpty(LookupEnforcerCertificate(sz[1])) ? "" : LookupEnforcerCertificate(sz[1]));
+                            SetEnforcerNumber2(basicInfo, IsTextEmpty(LookupEnforcerCertificate(sz[1].Trim())) ? "" : LookupEnforcerCertificate(sz[1].Trim()));
                         }
                     }
                 }

@@ -95,7 +95,7 @@ namespace RENNETIA.Archive.Editing
                         if (officers.Length >= 2)
                         {
                             SetRecordZfry2(currentRecord, officers[1]);
-                            SetRecordZfryzh2(currentRecord, string.IsNullOrEmpty((string)GetZfzjh(officers[1])) ? "" : GetZfzjh(officers[1]));
+                            SetRecordZfryzh2(currentRecord, string.IsNullOrEmpty((string)GetZfzjh(officers[1].Trim())) ? "" : GetZfzjh(officers[1].Trim()));
                         }
                     }
                 }

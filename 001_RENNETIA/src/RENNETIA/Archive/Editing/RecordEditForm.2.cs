@@ -103,7 +103,7 @@ namespace RENNETIA.Archive.Editing
                         if (department.Length >= 2)
                         {
                             SetZfry2(currentRecord, department[1]);
-                            SetZfryZh2(currentRecord, IsEmptyText(GetZfzjh(department[1])) ? "" : GetZfzjh(department[1]));
+                            SetZfryZh2(currentRecord, IsEmptyText(GetZfzjh(department[1].Trim())) ? "" : GetZfzjh(department[1].Trim()));
                         }
                     
                     }
