@@ -50,11 +50,18 @@ namespace WorkSync.SyncNet
 		{
 			// SyncData runs on a worker thread. Control.Invoke marshals the append onto the UI
 			// thread, and the worker blocks until the text is written. Calling showInformation
-			// directly from the worker would touch the TextBox across threads.
-			this.textBox_information.Invoke(this.setShowInfo, new object[]
+			// directly from the worker would touch the TextBox across threads. Once the window is
+			// closed the line is dropped.
+			try
 			{
-				a
-			});
+				this.textBox_information.Invoke(this.setShowInfo, new object[]
+				{
+					a
+				});
+			}
+			catch (InvalidOperationException)
+			{
+			}
 		}
 		private void NYTRPSyncForm_Load(object sender, EventArgs e)
 		{

@@ -81,10 +81,17 @@ namespace WorkSync.SyncNet
             {
                 // SyncData ends by showing "操作成功" through PublicObj.ShowMsg, so an exception
                 // carrying that message is logged as success, not as an error.
-                if (e.Message == "操作成功")
-                    tbMsg.Invoke(AddMsgToResultDelegate, e.Message);
-                else
-                    tbMsg.Invoke(AddMsgToResultDelegate, "同步时出错：");
+                // Once the window is closed there is nowhere to show it.
+                try
+                {
+                    if (e.Message == "操作成功")
+                        tbMsg.Invoke(AddMsgToResultDelegate, e.Message);
+                    else
+                        tbMsg.Invoke(AddMsgToResultDelegate, "同步时出错：");
+                }
+                catch (InvalidOperationException)
+                {
+                }
             }
         }
 

@@ -49,8 +49,14 @@ namespace RENNETIA.Sync.CloudClient
         private void showInfo1(string a)
         {
             // SyncData runs on a worker thread, so text-box updates must be marshalled to the UI
-            // thread through Invoke.
-            this.Invoke(showInfo, a);
+            // thread through Invoke. Once the window is closed the line is dropped.
+            try
+            {
+                this.Invoke(showInfo, a);
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
         private void JGDXSyncForm_Load(object sender, EventArgs e)
         {
