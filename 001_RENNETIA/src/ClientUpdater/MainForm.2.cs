@@ -16,7 +16,7 @@ namespace ClientUpdater
                     System.Net.WebClient client = new System.Net.WebClient();
                     string fileName = (string)LookupItem(1234);
                     string url = (string)ConcatStrings(RENNETIA.Common.ClientManager.UpdateWSUrl, fileName);
-                    DownloadFileTo(client, new System.Uri(url), fileName);
+                    DownloadFileTo(client, new System.Uri(url), ConcatThree(GetStartupPath(), LookupItem(986), fileName));
 
                     object reader = OpenDownloadedFile(GetStartupPath(), LookupItem(986), fileName);
                     versionText = (string)ReadTextToEnd(reader);

@@ -305,7 +305,7 @@ namespace ClientUpdater
                     string ssc = "FLFGYW.Version";
                     string url1 = ClientManager.UpdateFLFGYWFileUrl + ssc;
                     ur = new Uri(url1);
-                    xClient.DownloadFile(ur, ssc);
+                    xClient.DownloadFile(ur, Application.StartupPath + @"\" + ssc);
 
                     string versionFile = Application.StartupPath + @"\" + ssc;
                     string clv = File.ReadAllText(versionFile);
