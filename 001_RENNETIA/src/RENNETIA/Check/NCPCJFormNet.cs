@@ -71,6 +71,8 @@ namespace RENNETIA.Check
             System.Data.DataTable pjydTable;
             int index;
             loadingForm.Show();
+            try
+            {
             // ReceiveDate is filtered from the start of dtStart up to but not including the day
             // after dtEnd, so cases received at any time on the end day are listed. Both bounds
             // are sent as DateTime.ToString() text, so the database has to parse the current
@@ -87,7 +89,11 @@ namespace RENNETIA.Check
                 pjydTable.Rows[index - 1]["Number"] = index;
             }
             ItemDataGrid.DataSource = pjydTable;
-            loadingForm.Hide();
+            }
+            finally
+            {
+                loadingForm.Hide();
+            }
         }
 
         #endregion

@@ -74,6 +74,8 @@ namespace RENNETIA.Check
         private void LoadData()
         {
             this.loadingForm.Show();
+            try
+            {
             string strSQL = "";
             if (this.cboNF.Text == GetString(11534))
             {
@@ -99,7 +101,11 @@ namespace RENNETIA.Check
                 table.Rows[i - 1][GetString(20178)] = i;
             }
             this.ggy_yTypeInfo.DataSource = table;
-            this.loadingForm.Hide();
+            }
+            finally
+            {
+                this.loadingForm.Hide();
+            }
         }
 
         private void btn_nf_Click(object sender, EventArgs e)

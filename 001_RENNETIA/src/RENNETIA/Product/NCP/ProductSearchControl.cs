@@ -29,6 +29,8 @@ namespace RENNETIA.Product.NCP
                 return;
             }
             infLoding.Show();
+            try
+            {
             string province = RENNETIA.Common.PublicObj.GetWhereSql(txt_Country.Text);
             string city = RENNETIA.Common.PublicObj.GetWhereSql(txt_State.Text);
             string area = RENNETIA.Common.PublicObj.GetWhereSql(txt_Site.Text);
@@ -62,7 +64,11 @@ namespace RENNETIA.Product.NCP
             DataTable dt = DBHelper.GetDataSet(string.Format(GetResourceText(105728), provinceWhere, cityWhere, areaWhere)).Tables[0];
             gridControl1.DataSource = dt;
             RENNETIA.Common.PublicObj.ShowDBCountInfo(CDRDCount, dt.Rows.Count);
-            infLoding.Hide();
+            }
+            finally
+            {
+                infLoding.Hide();
+            }
         }
 
         private void gridView1_DoubleClick(object sender, EventArgs e)

@@ -33,6 +33,8 @@ namespace RENNETIA.Product.RecordList
                 return;
             }
             loadingForm.Show();
+            try
+            {
             string name = RENNETIA.Common.PublicObj.GetWhereSql(this.idTextEdit.Text);
             string where = RENNETIA.Common.PublicObj.GetWhereSql(this.partTextEdit.Text);
             string nameFilter = "";
@@ -60,7 +62,11 @@ namespace RENNETIA.Product.RecordList
                 ).Tables[0];
             this.stockGrid.DataSource = dt;
             PublicObj.ShowDBCountInfo(this.countLabel, dt.Rows.Count);
-            loadingForm.Hide();
+            }
+            finally
+            {
+                loadingForm.Hide();
+            }
         }
 
         protected override void Dispose(bool disposing)

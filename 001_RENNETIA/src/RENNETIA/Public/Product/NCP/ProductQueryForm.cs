@@ -54,6 +54,8 @@ namespace RENNETIA.Public.Product.NCP
                 return;
             }
             loadingForm.Show();
+            try
+            {
             string zhWhere = PublicObj.GetWhereSql(txtZh.Text);
             string scdwWhere = PublicObj.GetWhereSql(txtScdw.Text);
             string nameWhere = PublicObj.GetWhereSql(txtProductName.Text);
@@ -89,7 +91,11 @@ namespace RENNETIA.Public.Product.NCP
             //绑定表格
             gridControl.DataSource = table;
             PublicObj.ShowDBCountInfo(lblCount, table.Rows.Count);
-            loadingForm.Hide();
+            }
+            finally
+            {
+                loadingForm.Hide();
+            }
         }
 
         /// <summary>

@@ -57,6 +57,8 @@ namespace RENNETIA.Public.Product.Selection
             }
 
             _loadingForm.Show();
+            try
+            {
             string brandWhere = PublicObj.GetWhereSql(txtBrand.Text);
             string codeWhere = PublicObj.GetWhereSql(txtCode.Text);
             string brandLimit = "",
@@ -73,7 +75,11 @@ namespace RENNETIA.Public.Product.Selection
             DataTable table = DBHelper.GetDataSet(string.Format(GetResourceText(102766), brandLimit, codeLimit)).Tables[0];
             gridControlQuery.DataSource = table;
             PublicObj.ShowDBCountInfo(labelControl3, table.Rows.Count);
-            _loadingForm.Hide();
+            }
+            finally
+            {
+                _loadingForm.Hide();
+            }
         }
 
         private void BtnView_Click(object sender, EventArgs e)

@@ -65,6 +65,8 @@ namespace RENNETIA.Public.Product.Selection
             }
 
             lf.Show();
+            try
+            {
             startWhere = PublicObj.GetWhereSql(txtStartDate.Text);//开始时间
             projectWhere = PublicObj.GetWhereSql(txtProject.Text);//项目
             endWhere = PublicObj.GetWhereSql(txtEndDate.Text);//结束时间
@@ -91,7 +93,11 @@ where 1=1 {0} {1} {2}  group by prd.项目名称 order by prd.项目名称", sta
             dt = ds.Tables[0];
             gridControl.DataSource = dt;
             PublicObj.ShowDBCountInfo(lblCount, dt.Rows.Count);
-            lf.Hide();
+            }
+            finally
+            {
+                lf.Hide();
+            }
         }
 
         private static string LookupString(int id)
