@@ -76,7 +76,8 @@ namespace RENNETIA.Check
                 SetDocDwid(currentDoc, GetBaseDwid(GetCurrentUnit()));
                 NHDBHelper.SaveOrUpdate<CheckProductDoc>(currentDoc);
 
-                if (IsEmptyText(GetProductId(currentProduct)))
+                bool newProduct = IsEmptyText(GetProductId(currentProduct));
+                if (newProduct)
                 {
                     SetProductId(currentProduct, ReplaceText(Guid.NewGuid().ToString(), ResolveLookup(21422), ""));
                 }
@@ -84,11 +85,13 @@ namespace RENNETIA.Check
                 // this save.
                 SetProductDocId(currentProduct, GetDocId(currentDoc));
                 SetProductType(currentProduct, GetDocProductType(currentDoc));
-                // Creation fields of the product are overwritten on every save, not only the
-                // first.
-                SetProductCreatedDate(currentProduct, DateTime.Now.Date);
-                SetProductCreatedByName(currentProduct, GetUserName(GetCurrentUser()));
-                SetProductCreatedBy(currentProduct, GetUserCode(GetCurrentUser()));
+                // Creation fields of the product are set on its first save only.
+                if (newProduct)
+                {
+                    SetProductCreatedDate(currentProduct, DateTime.Now.Date);
+                    SetProductCreatedByName(currentProduct, GetUserName(GetCurrentUser()));
+                    SetProductCreatedBy(currentProduct, GetUserCode(GetCurrentUser()));
+                }
                 SetProductModifiedDate(currentProduct, DateTime.Now.Date);
                 SetProductModifiedByName(currentProduct, GetUserName(GetCurrentUser()));
                 SetProductModifiedBy(currentProduct, GetUserCode(GetCurrentUser()));
@@ -97,15 +100,19 @@ namespace RENNETIA.Check
                 SetProductDwid(currentProduct, GetBaseDwid(GetCurrentUnit()));
                 NHDBHelper.SaveOrUpdate<CheckProduct>(currentProduct);
 
-                if (IsEmptyText(GetObjectId(currentObject)))
+                bool newObject = IsEmptyText(GetObjectId(currentObject));
+                if (newObject)
                 {
                     SetObjectId(currentObject, ReplaceText(Guid.NewGuid().ToString(), ResolveLookup(21422), ""));
                 }
                 SetObjectDocId(currentObject, GetDocId(currentDoc));
                 SetObjectType(currentObject, GetDocObjectType(currentDoc));
-                SetObjectCreatedDate(currentObject, DateTime.Now.Date);
-                SetObjectCreatedByName(currentObject, GetUserName(GetCurrentUser()));
-                SetObjectCreatedBy(currentObject, GetUserCode(GetCurrentUser()));
+                if (newObject)
+                {
+                    SetObjectCreatedDate(currentObject, DateTime.Now.Date);
+                    SetObjectCreatedByName(currentObject, GetUserName(GetCurrentUser()));
+                    SetObjectCreatedBy(currentObject, GetUserCode(GetCurrentUser()));
+                }
                 SetObjectModifiedDate(currentObject, DateTime.Now.Date);
                 SetObjectModifiedByName(currentObject, GetUserName(GetCurrentUser()));
                 SetObjectModifiedBy(currentObject, GetUserCode(GetCurrentUser()));

@@ -103,9 +103,12 @@ namespace RENNETIA.Check
                 SetObjectDocId(ObjectForDoc, GetDocumentId(Document));
                 SetObjectCheckType(ObjectForDoc, GetCheckObjectType(Document));
                 SetCheckProductType(product, GetProductType(Document));
-                SetObjectCreatedDate(ObjectForDoc, GetCurrentTime().Date);
-                SetObjectCreatedByName(ObjectForDoc, GetUserName(GetCurrentUser()));
-                SetObjectCreatedBy(ObjectForDoc, GetUserCode(GetCurrentUser()));
+                if (IsEmptyText(GetObjectId(ObjectForDoc)))
+                {
+                    SetObjectCreatedDate(ObjectForDoc, GetCurrentTime().Date);
+                    SetObjectCreatedByName(ObjectForDoc, GetUserName(GetCurrentUser()));
+                    SetObjectCreatedBy(ObjectForDoc, GetUserCode(GetCurrentUser()));
+                }
                 SetObjectModifiedDate(ObjectForDoc, GetCurrentTime().Date);
                 SetObjectModifiedByName(ObjectForDoc, GetUserName(GetCurrentUser()));
                 SetObjectModifiedBy(ObjectForDoc, GetUserCode(GetCurrentUser()));
