@@ -188,6 +188,9 @@ namespace Tests
                 var product = (CheckProduct)OnlyRow(Field<GridControl>(form, "ProductGrid"));
                 Assert.Equal("有机肥", product.ProductName);
                 Assert.Equal("肥料", product.ProductType);
+                // A picker closed without a choice leaves the case's party as it was.
+                Ui.Modal<CheckObjectForm>(() => Field<SimpleButton>(form, "addItemButton").PerformClick(), picker => { });
+                Assert.Equal("丰收农资店", ((CheckObjectForDoc)OnlyRow(Field<GridControl>(form, "ObjectGrid"))).QYMDMC);
                 // The party picked is copied onto the case's own party.
                 PickCheckObject(() => Field<SimpleButton>(form, "addItemButton").PerformClick(), "城北农资站");
                 var party = (CheckObjectForDoc)OnlyRow(Field<GridControl>(form, "ObjectGrid"));
@@ -469,6 +472,8 @@ namespace Tests
                 var product = (CheckProduct)OnlyRow(Field<GridControl>(editor, "ProductGrid"));
                 Assert.Equal("小油菜", product.ProductName);
                 Assert.Equal("蔬菜", product.ProductType);
+                Ui.Modal<CheckObjectForm>(() => Field<SimpleButton>(editor, "addItemButton").PerformClick(), picker => { });
+                Assert.Equal("城南农场", ((CheckObjectForDoc)OnlyRow(Field<GridControl>(editor, "ObjectGrid"))).QYMDMC);
                 PickCheckObject(() => Field<SimpleButton>(editor, "addItemButton").PerformClick(), "东郊合作社");
                 var party = (CheckObjectForDoc)OnlyRow(Field<GridControl>(editor, "ObjectGrid"));
                 Assert.Equal("东郊合作社", party.QYMDMC);

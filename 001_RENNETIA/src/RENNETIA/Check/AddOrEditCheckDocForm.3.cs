@@ -150,7 +150,10 @@ namespace RENNETIA.Check
         {
             CheckObject selectedObject = new CheckObject();
             CheckObjectForm objectForm = new CheckObjectForm((string)GetDocObjectType(currentDoc));
-            ShowDialog2(objectForm);
+            if (ShowDialog2(objectForm) != DialogResult.OK)
+            {
+                return;
+            }
             // The selected party's fields are copied onto the record's own party, so later edits
             // to the source party do not reach this record.
             selectedObject = (CheckObject)GetFormDsr(objectForm);

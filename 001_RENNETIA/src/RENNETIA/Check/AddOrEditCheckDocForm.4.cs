@@ -126,9 +126,8 @@ namespace RENNETIA.Check
         private void OnPickDateButtonPressed(object sender, ButtonPressedEventArgs e)
         {
             SCRQPHForm frm = new SCRQPHForm();
-            // The dialog result is not checked, so closing the dialog still overwrites the field
-            // with whatever the dialog holds.
-            frm.ShowDialog();
+            // Closing the dialog without a choice leaves the field as it was.
+            if (frm.ShowDialog() != DialogResult.OK) return;
             ObjectButton.Text = frm.dateFormat;
             AssignScrqph(currentProduct, frm.dateFormat);
         }
@@ -141,14 +140,14 @@ namespace RENNETIA.Check
         private void OnPickZldjPressed(object sender, ButtonPressedEventArgs e)
         {
             ZLDJForm frm = new ZLDJForm();
-            frm.ShowDialog();
+            if (frm.ShowDialog() != DialogResult.OK) return;
             Sc2PmBEsttF.Text = frm.SelectedValue;
         }
 
         private void OnPickZlbzqPressed(object sender, ButtonPressedEventArgs e)
         {
             ListSelectionForm frm = new ListSelectionForm();
-            frm.ShowDialog();
+            if (frm.ShowDialog() != DialogResult.OK) return;
             LocationButton.Text = frm.SelectedValue;
         }
 
@@ -156,6 +155,7 @@ namespace RENNETIA.Check
         {
             ZXSLForm frm = new ZXSLForm();
             frm.ShowDialog();
+            if (frm.returnStr == null) return;
             AttachmentButton.Text = frm.returnStr;
             CheckMethodCombo.Text = frm.returnUnit;
         }
@@ -168,7 +168,7 @@ namespace RENNETIA.Check
         private void OnPickGgxhPressed(object sender, ButtonPressedEventArgs e)
         {
             SelectionDialog frm = new SelectionDialog();
-            frm.ShowDialog();
+            if (frm.ShowDialog() != DialogResult.OK) return;
             ((ButtonEdit)sender).Text = frm.SelectedValue;
         }
 
@@ -225,7 +225,7 @@ namespace RENNETIA.Check
         private void OnPickYpwgPressed(object sender, ButtonPressedEventArgs e)
         {
             global::Inspection.Check.Control.SelectionForm frm = new global::Inspection.Check.Control.SelectionForm();
-            frm.ShowDialog();
+            if (frm.ShowDialog() != DialogResult.OK) return;
             StandardButton.Text = frm.SelectedValue;
         }
 

@@ -238,7 +238,10 @@ namespace RENNETIA.Check
             CheckObject item = new CheckObject();
             // The picker is filtered by the document's check object type.
             RENNETIA.CheckObjectManage.CheckObjectForm checkObjectForm = new RENNETIA.CheckObjectManage.CheckObjectForm((string)GetCheckObjectType(Document));
-            ShowAsDialog(checkObjectForm);
+            if (ShowAsDialog(checkObjectForm) != DialogResult.OK)
+            {
+                return;
+            }
             // The dialog result is cast directly, so the object it returns must be a CheckObject.
             item = (CheckObject)GetCheckObjectFormDsr(checkObjectForm);
 
@@ -264,8 +267,11 @@ namespace RENNETIA.Check
         private void SelectDate(object sender, ButtonPressedEventArgs e)
         {
             RENNETIA.Public.SCRQPHForm dateForm = new RENNETIA.Public.SCRQPHForm();
-            ShowAsDialog(dateForm);
-            // The button text takes whatever date string the dialog holds once it closes.
+            if (ShowAsDialog(dateForm) != DialogResult.OK)
+            {
+                return;
+            }
+            // The button text takes the date string the dialog holds once it closes.
             SetControlText(ProductButtonEdit, dateForm.dateFormat);
         }
     }

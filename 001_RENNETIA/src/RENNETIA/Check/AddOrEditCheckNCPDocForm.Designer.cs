@@ -17,7 +17,7 @@ namespace RENNETIA.Check
         private void OnPublicButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             RENNETIA.Public.SelectionDialog form = new RENNETIA.Public.SelectionDialog();
-            ShowAsDialog(form);
+            if (ShowAsDialog(form) != DialogResult.OK) return;
             ((DevExpress.XtraEditors.ButtonEdit)sender).Text = form.SelectedValue;
         }
 
@@ -25,6 +25,7 @@ namespace RENNETIA.Check
         {
             global::Inspection.Check.Control.ZXSLForm zXSLForm = new global::Inspection.Check.Control.ZXSLForm();
             ShowAsDialog(zXSLForm);
+            if (zXSLForm.returnStr == null) return;
             AttachmentButtonEdit.Text = zXSLForm.returnStr;
             OwnerComboBox.Text = zXSLForm.returnUnit;
         }

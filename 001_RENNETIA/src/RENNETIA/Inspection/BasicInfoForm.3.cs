@@ -197,10 +197,10 @@ namespace RENNETIA.Inspection
         {
             SelectionDialog selectionDialog;
             selectionDialog = new SelectionDialog();
-            // Unlike the other lookups, the result is copied even when the dialog is cancelled, so
-            // the field takes whatever value SelectedValue holds.
-            selectionDialog.ShowDialog();
-            ((ButtonEdit)sender).Text = selectionDialog.SelectedValue;
+            if (selectionDialog.ShowDialog() == DialogResult.OK)
+            {
+                ((ButtonEdit)sender).Text = selectionDialog.SelectedValue;
+            }
         }
 
         private void BrowseScrqph(object sender, ButtonPressedEventArgs e)

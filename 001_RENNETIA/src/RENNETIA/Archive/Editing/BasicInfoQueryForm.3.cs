@@ -77,10 +77,10 @@ namespace RENNETIA.Archive.Editing
         private void PickGgxhValue(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             SelectionDialog gGXHForm = new SelectionDialog();
-            // The dialog result is not checked here, so the field is overwritten with SelectedValue
-            // even when the dialog is cancelled.
-            gGXHForm.ShowDialog();
-            ((ButtonEdit)sender).Text = gGXHForm.SelectedValue;
+            if (gGXHForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                ((ButtonEdit)sender).Text = gGXHForm.SelectedValue;
+            }
         }
 
         private void PickDateValue(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
