@@ -143,7 +143,7 @@ namespace RENNETIA.Template.DXAJ
                         TreeNode treeNode = new TreeNode();
                         treeNode.ContextMenuStrip = documentMenu;
                         treeNode.Name = dxajws.ID;
-                        treeNode.Text = dxajws.WSMC;
+                        treeNode.Text = dxajws.WSSLMC;
                         treeNode.ImageIndex = 2;
                         treeNode.SelectedImageIndex = 2;
                         item2.Nodes.Add(treeNode);
@@ -151,7 +151,7 @@ namespace RENNETIA.Template.DXAJ
                 }
 
                 EditorForm editorForm = new EditorForm(dxajws.ID);
-                editorForm.Text = dxajws.WSMC;
+                editorForm.Text = dxajws.WSSLMC;
                 editorForm.MdiParent = this;
                 editorForm.Show();
                 return;
@@ -162,7 +162,7 @@ namespace RENNETIA.Template.DXAJ
 
             DocumentRecord record = NHDBHelper.FindById<DocumentRecord>(recordId);
             EditorForm ybcx = new EditorForm(recordId);
-            ybcx.Text = record.WSMC;
+            ybcx.Text = record.WSSLMC;
             ybcx.MdiParent = this;
             ybcx.Show();
 
