@@ -156,10 +156,17 @@ namespace RENNETIA.Archive.Editing
                 // Numbers the new document by counting the record's existing documents that match
                 // on the DocID, WSFL and WSMC keys with this template's category and name. With
                 // none found, WSSLMC is the template name alone. With 2 found, it is the name
-                // followed by "2".
+                // followed by "2", or the next number not already used as a title.
                 IList<AttachmentRecord> multi = NHDBHelper.GetAllByProperty<AttachmentRecord>(new Hashtable { { "DocID", jbxxId }, { "WSFL", t.WSFL }, { "WSMC", t.WSMC } });
                 if (multi.Count > 0)
-                    ws.WSSLMC = t.WSMC + multi.Count;
+                {
+                    int number = multi.Count;
+                    while (multi.Any(x => x.WSSLMC == t.WSMC + number))
+                    {
+                        number++;
+                    }
+                    ws.WSSLMC = t.WSMC + number;
+                }
                 else
                     ws.WSSLMC = t.WSMC;
 

@@ -110,10 +110,16 @@ namespace RENNETIA.Template.DXAJ
                 IList<DocumentRecord> list = NHDBHelper.GetAllByProperty<DocumentRecord>(hashtable, null);
                 // The count is taken before the new record is saved, so it does not include
                 // itself. For example, with two existing records of the same category and type,
-                // the new one is named WSMC + "2"; the first one gets the plain WSMC.
+                // the new one is named WSMC + "2", or the next number not already used as a title;
+                // the first one gets the plain WSMC.
                 if (list.Count > 0)
                 {
-                    dxajws.WSSLMC = template.WSMC + list.Count;
+                    int number = list.Count;
+                    while (list.Any(x => x.WSSLMC == template.WSMC + number))
+                    {
+                        number++;
+                    }
+                    dxajws.WSSLMC = template.WSMC + number;
                 }
                 else
                 {
