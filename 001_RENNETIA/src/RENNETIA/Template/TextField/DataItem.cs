@@ -198,13 +198,12 @@ namespace RENNETIA.Template.TextField
 		#region IDataValue 成员
 
 		/// <summary>
-		/// This requires a selected item. With nothing selected, SelectedValue is null and the call
-		/// throws. The returned string is the item's value, which is also its displayed text, for
-		/// example "合格".
+		/// With nothing selected the value is empty. The returned string is the item's value,
+		/// which is also its displayed text, for example "合格".
 		/// </summary>
 		public string GetDataValue()
 		{
-			return lstBox.SelectedValue.ToString();
+			return lstBox.SelectedValue != null ? lstBox.SelectedValue.ToString() : string.Empty;
 		}
 
 		#endregion
