@@ -595,7 +595,7 @@ namespace DocumentManagement
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void DisposeForm(object form, bool disposing)
         {
-            ((DevExpress.XtraEditors.XtraForm) form).Dispose(disposing);
+            ((MainForm) form).Dispose(disposing);
         }
 
         /// <summary>
