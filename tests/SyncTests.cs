@@ -491,6 +491,25 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void ASyncWindowClosedWhileItsRunGoesOnLeavesTheProgramRunning()
+        {
+            using (var host = Platform(out var platform))
+            {
+                SVSettings.PlatformAddress = "http://127.0.0.1:" + Ui.FreePort() + "/";
+                var windows = new Form[] { new NCPCJSyncForm(Chosen(Local<CheckNCPProductDoc>().ID), From, To), new NYTRPSyncForm(Chosen(Local<CheckProductDoc>().ID), From, To),
+                    new JYCXSyncForm(Chosen(Local<BasicInfo>().ID), From, To), new YBCXSyncForm(Chosen(), From, To), new DWXXSyncForm() };
+                // Each run fails on the unreachable platform after its window is closed; a failure
+                // line shown on the closed window would end this process.
+                Ui.Boxes(() =>
+                {
+                    foreach (var window in windows) { window.Show(); window.Close(); }
+                    var watch = Stopwatch.StartNew();
+                    while (watch.Elapsed < TimeSpan.FromSeconds(5)) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                }, DialogResult.OK);
+            }
+        }
+
         static IEnumerable<string> AllIds(PlatformService platform, string token, Type type)
         {
             var all = typeof(PlatformService).GetMethod("All").MakeGenericMethod(type).Invoke(platform, new object[] { token });
