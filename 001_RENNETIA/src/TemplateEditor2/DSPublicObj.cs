@@ -2,7 +2,7 @@ namespace TemplateEditor2
 {
     using DCSoft.Writer.Controls;
 
-    // Not in the first commit: written from their callers in TemplateEditorForm.3.cs (its
+    // Not in the first commit: written from their callers in TemplateEditorForm.TemplateChooser.cs (its
     // template-choosing part, the form of the parameterless constructor), each with only what that
     // code names. What they did beyond that is not in the repository.
 

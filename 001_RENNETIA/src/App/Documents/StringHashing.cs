@@ -2,7 +2,7 @@ namespace App.Documents
 {
     /// <summary>
     /// The string hash the C# compiler emits for a switch on strings (FNV-1a over the UTF-16
-    /// characters); DocumentForm.5.cs calls it under this name.
+    /// characters); DocumentForm.Helpers.cs calls it under this name.
     /// </summary>
     internal static class StringHashing
     {

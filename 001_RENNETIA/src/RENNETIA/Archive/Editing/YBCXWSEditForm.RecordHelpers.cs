@@ -606,8 +606,8 @@ namespace RENNETIA.Archive.Editing
             return Directory.CreateDirectory((string)path);
         }
 
-        // The helpers below are called by YBCXWSEditForm.2.cs and were missing from this file;
-        // written from those calls, as XCJCWSEditForm.4.cs has them.
+        // The helpers below are called by YBCXWSEditForm.MenuActions.cs and were missing from this file;
+        // written from those calls, as XCJCWSEditForm.ControlHelpers.cs has them.
         internal static object BoxInt(int id)
         {
             // The number is an entry of the hidden string table.

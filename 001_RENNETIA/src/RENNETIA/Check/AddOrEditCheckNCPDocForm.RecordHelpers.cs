@@ -13,7 +13,7 @@ namespace RENNETIA.Check
 {
     /// <summary>
     /// The helpers the form's code calls that no file of the first commit holds, written from
-    /// their callers in the manner of AddOrEditCheckNCPDocForm.4.cs, and the plainest
+    /// their callers in the manner of AddOrEditCheckNCPDocForm.ControlHelpers.cs, and the plainest
     /// InitializeComponent that creates the controls the code uses (the form's designer is not in
     /// the repository). The handlers whose control the code itself names are wired to it. The
     /// save, party and product handlers take EventHandlers, so a designer wired them to buttons'

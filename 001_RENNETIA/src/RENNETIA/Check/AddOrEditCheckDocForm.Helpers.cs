@@ -14,7 +14,7 @@ namespace RENNETIA.Check
 {
     /// <summary>
     /// Form A's helpers that no file of its own holds: the first group is taken from the HN copy
-    /// (AddOrEditCheckDocFormHN.6.cs), where they stand for the same document; the second is
+    /// (AddOrEditCheckDocFormHN.Helpers.cs), where they stand for the same document; the second is
     /// written from the callers in the same manner. Last, the plainest InitializeComponent that
     /// creates the controls the code uses, through the setters of .2.Designer.cs (form A's
     /// designer is not in the repository). The handlers whose control the code itself names are
