@@ -45,7 +45,7 @@ namespace Tests
             ClientManager.SoftVersion = "2.1.0.3";
             ClientManager.ServiceNumber = "SN-0042";
             using (var main = Open())
-                Ui.Modal<AboutForm>(() => Click(main, "spareSlot25"), about =>
+                Ui.Modal<AboutForm>(() => Click(main, "aboutItem"), about =>
                 {
                     Assert.Equal("2.1.0.3", Ui.Named<Control>(about, "softVersionLabel").Text);
                     Assert.Equal("SN-0042", Ui.Named<Control>(about, "serviceNumberTextEdit").Text);
@@ -56,7 +56,7 @@ namespace Tests
         public void UnitInformationIsSavedAndKept()
         {
             using (var main = Open())
-                Ui.Modal<BDWXXForm>(() => Click(main, "spareSlot24"), form =>
+                Ui.Modal<BDWXXForm>(() => Click(main, "unitInfoItem"), form =>
                 {
                     Ui.Named<TextEdit>(form, "txtDWMC").Text = "某县农业综合执法大队";
                     Ui.Boxes(Ui.Named<SimpleButton>(form, "btnSave").PerformClick);
@@ -69,7 +69,7 @@ namespace Tests
         public void UsersAreAddedAndAnEmptyNameIsRefused()
         {
             using (var main = Open())
-                Ui.Modal<RENNETIA.Public.Users.UsersForm>(() => Click(main, "spareSlot23"), form =>
+                Ui.Modal<RENNETIA.Public.Users.UsersForm>(() => Click(main, "usersItem"), form =>
                 {
                     var save = Ui.Named<SimpleButton>(form, "btnSave");
                     Ui.Named<SimpleButton>(form, "btnAdd").PerformClick();
@@ -89,7 +89,7 @@ namespace Tests
             NHDBHelper.SaveOrUpdate((object)new CheckObject { QYMDMC = "丰收农资公司" });
             using (var main = Open())
             {
-                Click(main, "spareSlot22");
+                Click(main, "checkObjectsItem");
                 var list = main.MdiChildren.OfType<RENNETIA.CheckObjectManage.CheckObjectListForm>().Single();
                 NHDBHelper.SaveOrUpdate((object)new CheckObject { QYMDMC = "绿野种子站" });
                 Ui.Named<TextEdit>(list, "txtName").Text = "种子";
@@ -108,7 +108,7 @@ namespace Tests
                 // Dates written as DateTime.ToString() of the current culture, as SQL CE reads them.
                 NHDBHelper.ExecuteNonQuery("insert into ZB_SYCJB(CJSJ, BJDW, BJYP) values('" + DateTime.Today.ToString() + "', '绿野种子站', '玉米种子')");
                 NHDBHelper.ExecuteNonQuery("insert into ZB_SYCJB(CJSJ) values('" + new DateTime(2001, 1, 1).ToString() + "')");
-                Click(main, "spareSlot50");
+                Click(main, "dateRangeExportItem");
                 var report = Application.OpenForms.OfType<Core.Check.Doc.Other.DateRangeExportForm>().Single();
                 string xls = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
                 try
@@ -134,7 +134,7 @@ namespace Tests
         {
             using (var main = Open())
             {
-                var skins = Item<BarListItem>(main, "itemTextSource");
+                var skins = Item<BarListItem>(main, "skinListItem");
                 int index = skins.Strings.IndexOf("Caramel");
                 Assert.True(index >= 0);
                 skins.PerformListItemClick(index);
@@ -165,7 +165,7 @@ namespace Tests
         static ToolStripMenuItem Entry(Form main, string field)
         {
             var item = Item<BarItem>(main, field);
-            var ribbon = Item<DevExpress.XtraBars.Ribbon.RibbonControl>(main, "spareSlot02");
+            var ribbon = Item<DevExpress.XtraBars.Ribbon.RibbonControl>(main, "ribbon");
             var pages = ribbon.Pages.Where(p => p.Visible).ToList();
             for (int p = 0; p < pages.Count; p++)
             {
@@ -199,10 +199,10 @@ namespace Tests
             {
                 string backup = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sdf");
                 NHDBHelper.SaveOrUpdate((object)new CheckObject { QYMDMC = "备份前" });
-                ChooseFile(() => Entry(main, "spareSlot53").PerformClick(), backup);
+                ChooseFile(() => Entry(main, "backupDatabaseItem").PerformClick(), backup);
                 NHDBHelper.ExecuteNonQuery("delete from CheckObject");
                 Assert.Empty(NHDBHelper.GetAll<CheckObject>());
-                ChooseFile(() => Entry(main, "spareSlot54").PerformClick(), backup);
+                ChooseFile(() => Entry(main, "restoreDatabaseItem").PerformClick(), backup);
                 Assert.Equal("备份前", NHDBHelper.GetAll<CheckObject>().Single().QYMDMC);
                 File.Delete(backup);
             }
@@ -301,8 +301,8 @@ namespace Tests
         {
             using (var main = Open())
             {
-                Ui.Modal<ClientUpdate.ClientUpdateForm>(() => Click(main, "menuBarItem"), form => { });
-                Click(main, "spareSlot51");
+                Ui.Modal<ClientUpdate.ClientUpdateForm>(() => Click(main, "upgradeItem"), form => { });
+                Click(main, "exitItem");
                 Application.DoEvents();
                 Assert.False(main.Visible);
             }

@@ -14,7 +14,7 @@ namespace ClientUpdater
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
-            this.spareSlot02 = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.spareSlot05 = new DevExpress.XtraBars.BarButtonItem();
             this.spareSlot06 = new DevExpress.XtraBars.BarButtonItem();
             this.spareSlot08 = new DevExpress.XtraBars.BarButtonItem();
@@ -25,11 +25,11 @@ namespace ClientUpdater
             this.spareSlot17 = new DevExpress.XtraBars.BarButtonItem();
             this.spareSlot18 = new DevExpress.XtraBars.BarButtonItem();
             this.spareSlot19 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot22 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot23 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot24 = new DevExpress.XtraBars.BarButtonItem();
-            this.menuBarItem = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot25 = new DevExpress.XtraBars.BarButtonItem();
+            this.checkObjectsItem = new DevExpress.XtraBars.BarButtonItem();
+            this.usersItem = new DevExpress.XtraBars.BarButtonItem();
+            this.unitInfoItem = new DevExpress.XtraBars.BarButtonItem();
+            this.upgradeItem = new DevExpress.XtraBars.BarButtonItem();
+            this.aboutItem = new DevExpress.XtraBars.BarButtonItem();
             this.spareSlot28 = new DevExpress.XtraBars.BarSubItem();
             this.spareSlot29 = new DevExpress.XtraBars.BarButtonItem();
             this.spareSlot30 = new DevExpress.XtraBars.BarButtonItem();
@@ -40,15 +40,15 @@ namespace ClientUpdater
             this.spareSlot35 = new DevExpress.XtraBars.BarButtonItem();
             this.spareSlot36 = new DevExpress.XtraBars.BarButtonItem();
             this.spareSlot37 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot46 = new DevExpress.XtraBars.BarSubItem();
-            this.spareSlot47 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot48 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot49 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot50 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot51 = new DevExpress.XtraBars.BarButtonItem();
-            this.itemTextSource = new DevExpress.XtraBars.BarListItem();
-            this.spareSlot53 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot54 = new DevExpress.XtraBars.BarButtonItem();
+            this.reportsSubItem = new DevExpress.XtraBars.BarSubItem();
+            this.dateRangeReport2Item = new DevExpress.XtraBars.BarButtonItem();
+            this.dateRangeReportItem = new DevExpress.XtraBars.BarButtonItem();
+            this.dateRangeReport3Item = new DevExpress.XtraBars.BarButtonItem();
+            this.dateRangeExportItem = new DevExpress.XtraBars.BarButtonItem();
+            this.exitItem = new DevExpress.XtraBars.BarButtonItem();
+            this.skinListItem = new DevExpress.XtraBars.BarListItem();
+            this.backupDatabaseItem = new DevExpress.XtraBars.BarButtonItem();
+            this.restoreDatabaseItem = new DevExpress.XtraBars.BarButtonItem();
             this.spareSlot57 = new DevExpress.XtraBars.BarButtonItem();
             this.spareSlot59 = new DevExpress.XtraBars.BarButtonItem();
             this.spareSlot61 = new DevExpress.XtraBars.BarButtonItem();
@@ -71,27 +71,27 @@ namespace ClientUpdater
             this.spareSlot26 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.spareSlot65 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.tabbedMdiManager = new DevExpress.XtraTabbedMdi.XtraTabbedMdiManager(this.components);
-            this.currentDocument = new DevExpress.LookAndFeel.DefaultLookAndFeel(this.components);
-            this.spareSlot42 = new DevExpress.XtraBars.BarManager(this.components);
-            this.spareSlot43 = new DevExpress.XtraBars.Bar();
+            this.defaultLookAndFeel = new DevExpress.LookAndFeel.DefaultLookAndFeel(this.components);
+            this.barManager = new DevExpress.XtraBars.BarManager(this.components);
+            this.statusBar = new DevExpress.XtraBars.Bar();
             this.versionLabel = new DevExpress.XtraBars.BarStaticItem();
             this.spareSlot44 = new DevExpress.XtraBars.BarStaticItem();
             this.spareSlot45 = new DevExpress.XtraBars.BarStaticItem();
-            this.spareSlot41 = new DevExpress.XtraBars.BarDockControl();
-            this.spareSlot40 = new DevExpress.XtraBars.BarDockControl();
-            this.spareSlot38 = new DevExpress.XtraBars.BarDockControl();
-            this.spareSlot39 = new DevExpress.XtraBars.BarDockControl();
-            ((System.ComponentModel.ISupportInitialize)(this.spareSlot02)).BeginInit();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.spareSlot65)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabbedMdiManager)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.spareSlot42)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
             this.SuspendLayout();
             // 
-            // spareSlot02
+            // ribbon
             // 
-            this.spareSlot02.ExpandCollapseItem.Id = 0;
-            this.spareSlot02.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
-            this.spareSlot02.ExpandCollapseItem,
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.ribbon.ExpandCollapseItem,
             this.spareSlot05,
             this.spareSlot06,
             this.spareSlot08,
@@ -102,11 +102,11 @@ namespace ClientUpdater
             this.spareSlot17,
             this.spareSlot18,
             this.spareSlot19,
-            this.spareSlot22,
-            this.spareSlot23,
-            this.spareSlot24,
-            this.menuBarItem,
-            this.spareSlot25,
+            this.checkObjectsItem,
+            this.usersItem,
+            this.unitInfoItem,
+            this.upgradeItem,
+            this.aboutItem,
             this.spareSlot28,
             this.spareSlot29,
             this.spareSlot30,
@@ -117,25 +117,25 @@ namespace ClientUpdater
             this.spareSlot35,
             this.spareSlot36,
             this.spareSlot37,
-            this.spareSlot46,
-            this.spareSlot47,
-            this.spareSlot48,
-            this.spareSlot49,
-            this.spareSlot50,
-            this.spareSlot51,
-            this.itemTextSource,
-            this.spareSlot53,
-            this.spareSlot54,
+            this.reportsSubItem,
+            this.dateRangeReport2Item,
+            this.dateRangeReportItem,
+            this.dateRangeReport3Item,
+            this.dateRangeExportItem,
+            this.exitItem,
+            this.skinListItem,
+            this.backupDatabaseItem,
+            this.restoreDatabaseItem,
             this.spareSlot57,
             this.spareSlot59,
             this.spareSlot61,
             this.spareSlot62,
             this.spareSlot63,
             this.spareSlot64});
-            this.spareSlot02.Location = new System.Drawing.Point(0, 0);
-            this.spareSlot02.MaxItemId = 106;
-            this.spareSlot02.Name = "spareSlot02";
-            this.spareSlot02.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
+            this.ribbon.Location = new System.Drawing.Point(0, 0);
+            this.ribbon.MaxItemId = 106;
+            this.ribbon.Name = "ribbon";
+            this.ribbon.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.spareSlot03,
             this.spareSlot04,
             this.spareSlot12,
@@ -143,13 +143,13 @@ namespace ClientUpdater
             this.spareSlot13,
             this.spareSlot55,
             this.spareSlot14});
-            this.spareSlot02.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.ribbon.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.spareSlot65});
-            this.spareSlot02.ShowApplicationButton = DevExpress.Utils.DefaultBoolean.False;
-            this.spareSlot02.ShowExpandCollapseButton = DevExpress.Utils.DefaultBoolean.True;
-            this.spareSlot02.ShowFullScreenButton = DevExpress.Utils.DefaultBoolean.True;
-            this.spareSlot02.Size = new System.Drawing.Size(947, 118);
-            this.spareSlot02.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;
+            this.ribbon.ShowApplicationButton = DevExpress.Utils.DefaultBoolean.False;
+            this.ribbon.ShowExpandCollapseButton = DevExpress.Utils.DefaultBoolean.True;
+            this.ribbon.ShowFullScreenButton = DevExpress.Utils.DefaultBoolean.True;
+            this.ribbon.Size = new System.Drawing.Size(947, 118);
+            this.ribbon.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;
             // 
             // spareSlot05
             // 
@@ -249,54 +249,54 @@ namespace ClientUpdater
             this.spareSlot19.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
             this.spareSlot19.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenMenuItemFour);
             // 
-            // spareSlot22
+            // checkObjectsItem
             // 
-            this.spareSlot22.Caption = "";
-            this.spareSlot22.Id = 22;
-            this.spareSlot22.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot22;
-            this.spareSlot22.LargeWidth = 80;
-            this.spareSlot22.Name = "spareSlot22";
-            this.spareSlot22.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.spareSlot22.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowCheckObjectListForm);
+            this.checkObjectsItem.Caption = "";
+            this.checkObjectsItem.Id = 22;
+            this.checkObjectsItem.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot22;
+            this.checkObjectsItem.LargeWidth = 80;
+            this.checkObjectsItem.Name = "checkObjectsItem";
+            this.checkObjectsItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            this.checkObjectsItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowCheckObjectListForm);
             // 
-            // spareSlot23
+            // usersItem
             // 
-            this.spareSlot23.Caption = "";
-            this.spareSlot23.Id = 23;
-            this.spareSlot23.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot23;
-            this.spareSlot23.LargeWidth = 80;
-            this.spareSlot23.Name = "spareSlot23";
-            this.spareSlot23.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.spareSlot23.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowUsersForm);
+            this.usersItem.Caption = "";
+            this.usersItem.Id = 23;
+            this.usersItem.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot23;
+            this.usersItem.LargeWidth = 80;
+            this.usersItem.Name = "usersItem";
+            this.usersItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            this.usersItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowUsersForm);
             // 
-            // spareSlot24
+            // unitInfoItem
             // 
-            this.spareSlot24.Caption = "";
-            this.spareSlot24.Id = 24;
-            this.spareSlot24.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot24;
-            this.spareSlot24.LargeWidth = 80;
-            this.spareSlot24.Name = "spareSlot24";
-            this.spareSlot24.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.spareSlot24.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowBdwxxForm);
+            this.unitInfoItem.Caption = "";
+            this.unitInfoItem.Id = 24;
+            this.unitInfoItem.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot24;
+            this.unitInfoItem.LargeWidth = 80;
+            this.unitInfoItem.Name = "unitInfoItem";
+            this.unitInfoItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            this.unitInfoItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowBdwxxForm);
             // 
-            // menuBarItem
+            // upgradeItem
             // 
-            this.menuBarItem.Caption = "";
-            this.menuBarItem.Id = 25;
-            this.menuBarItem.LargeGlyph = global::RENNETIA.Properties.Resources.MenuBarImage;
-            this.menuBarItem.Name = "menuBarItem";
-            this.menuBarItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.menuBarItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowSecondaryForm);
+            this.upgradeItem.Caption = "";
+            this.upgradeItem.Id = 25;
+            this.upgradeItem.LargeGlyph = global::RENNETIA.Properties.Resources.MenuBarImage;
+            this.upgradeItem.Name = "upgradeItem";
+            this.upgradeItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            this.upgradeItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowClientUpdateForm);
             // 
-            // spareSlot25
+            // aboutItem
             // 
-            this.spareSlot25.Caption = "";
-            this.spareSlot25.Id = 26;
-            this.spareSlot25.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot25;
-            this.spareSlot25.LargeWidth = 70;
-            this.spareSlot25.Name = "spareSlot25";
-            this.spareSlot25.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.spareSlot25.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowAboutForm);
+            this.aboutItem.Caption = "";
+            this.aboutItem.Id = 26;
+            this.aboutItem.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot25;
+            this.aboutItem.LargeWidth = 70;
+            this.aboutItem.Name = "aboutItem";
+            this.aboutItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            this.aboutItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowAboutForm);
             // 
             // spareSlot28
             // 
@@ -389,91 +389,91 @@ namespace ClientUpdater
             this.spareSlot37.Name = "spareSlot37";
             this.spareSlot37.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ValidateAndApplyNinth);
             // 
-            // spareSlot46
+            // reportsSubItem
             // 
-            this.spareSlot46.Caption = "";
-            this.spareSlot46.Id = 41;
-            this.spareSlot46.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot46;
-            this.spareSlot46.LargeWidth = 70;
-            this.spareSlot46.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot47),
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot48),
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot49),
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot50)});
-            this.spareSlot46.Name = "spareSlot46";
-            this.spareSlot46.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            this.reportsSubItem.Caption = "";
+            this.reportsSubItem.Id = 41;
+            this.reportsSubItem.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot46;
+            this.reportsSubItem.LargeWidth = 70;
+            this.reportsSubItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.dateRangeReport2Item),
+            new DevExpress.XtraBars.LinkPersistInfo(this.dateRangeReportItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.dateRangeReport3Item),
+            new DevExpress.XtraBars.LinkPersistInfo(this.dateRangeExportItem)});
+            this.reportsSubItem.Name = "reportsSubItem";
+            this.reportsSubItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
             // 
-            // spareSlot47
+            // dateRangeReport2Item
             // 
-            this.spareSlot47.Caption = "";
-            this.spareSlot47.Id = 42;
-            this.spareSlot47.LargeWidth = 70;
-            this.spareSlot47.Name = "spareSlot47";
-            this.spareSlot47.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnOpenPrimaryFormClick);
+            this.dateRangeReport2Item.Caption = "";
+            this.dateRangeReport2Item.Id = 42;
+            this.dateRangeReport2Item.LargeWidth = 70;
+            this.dateRangeReport2Item.Name = "dateRangeReport2Item";
+            this.dateRangeReport2Item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDateRangeReport2Click);
             // 
-            // spareSlot48
+            // dateRangeReportItem
             // 
-            this.spareSlot48.Caption = "";
-            this.spareSlot48.Id = 43;
-            this.spareSlot48.LargeWidth = 70;
-            this.spareSlot48.Name = "spareSlot48";
-            this.spareSlot48.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnOpenSecondaryFormClick);
+            this.dateRangeReportItem.Caption = "";
+            this.dateRangeReportItem.Id = 43;
+            this.dateRangeReportItem.LargeWidth = 70;
+            this.dateRangeReportItem.Name = "dateRangeReportItem";
+            this.dateRangeReportItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDateRangeReportClick);
             // 
-            // spareSlot49
+            // dateRangeReport3Item
             // 
-            this.spareSlot49.Caption = "";
-            this.spareSlot49.Id = 45;
-            this.spareSlot49.LargeWidth = 70;
-            this.spareSlot49.Name = "spareSlot49";
-            this.spareSlot49.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnOpenThirdFormClick);
+            this.dateRangeReport3Item.Caption = "";
+            this.dateRangeReport3Item.Id = 45;
+            this.dateRangeReport3Item.LargeWidth = 70;
+            this.dateRangeReport3Item.Name = "dateRangeReport3Item";
+            this.dateRangeReport3Item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDateRangeReport3Click);
             // 
-            // spareSlot50
+            // dateRangeExportItem
             // 
-            this.spareSlot50.Caption = "";
-            this.spareSlot50.Id = 46;
-            this.spareSlot50.LargeWidth = 70;
-            this.spareSlot50.Name = "spareSlot50";
-            this.spareSlot50.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnOpenFourthFormClick);
+            this.dateRangeExportItem.Caption = "";
+            this.dateRangeExportItem.Id = 46;
+            this.dateRangeExportItem.LargeWidth = 70;
+            this.dateRangeExportItem.Name = "dateRangeExportItem";
+            this.dateRangeExportItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDateRangeExportClick);
             // 
-            // spareSlot51
+            // exitItem
             // 
-            this.spareSlot51.Caption = "";
-            this.spareSlot51.Id = 53;
-            this.spareSlot51.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot51;
-            this.spareSlot51.LargeWidth = 70;
-            this.spareSlot51.Name = "spareSlot51";
-            this.spareSlot51.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.spareSlot51.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySkinToForm);
+            this.exitItem.Caption = "";
+            this.exitItem.Id = 53;
+            this.exitItem.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot51;
+            this.exitItem.LargeWidth = 70;
+            this.exitItem.Name = "exitItem";
+            this.exitItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            this.exitItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnExitItemClick);
             // 
-            // itemTextSource
+            // skinListItem
             // 
-            this.itemTextSource.Caption = "";
-            this.itemTextSource.Id = 54;
-            this.itemTextSource.LargeGlyph = global::RENNETIA.Properties.Resources.ItemTextSourceImage;
-            this.itemTextSource.LargeWidth = 70;
-            this.itemTextSource.Name = "itemTextSource";
-            this.itemTextSource.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.itemTextSource.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OnExportListItemClick);
+            this.skinListItem.Caption = "";
+            this.skinListItem.Id = 54;
+            this.skinListItem.LargeGlyph = global::RENNETIA.Properties.Resources.ItemTextSourceImage;
+            this.skinListItem.LargeWidth = 70;
+            this.skinListItem.Name = "skinListItem";
+            this.skinListItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            this.skinListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OnSkinListItemClick);
             // 
-            // spareSlot53
+            // backupDatabaseItem
             // 
-            this.spareSlot53.Caption = "";
-            this.spareSlot53.Id = 55;
-            this.spareSlot53.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot53;
-            this.spareSlot53.LargeWidth = 70;
-            this.spareSlot53.Name = "spareSlot53";
-            this.spareSlot53.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.spareSlot53.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnSaveFileClick);
+            this.backupDatabaseItem.Caption = "";
+            this.backupDatabaseItem.Id = 55;
+            this.backupDatabaseItem.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot53;
+            this.backupDatabaseItem.LargeWidth = 70;
+            this.backupDatabaseItem.Name = "backupDatabaseItem";
+            this.backupDatabaseItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            this.backupDatabaseItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnBackupDatabaseClick);
             // 
-            // spareSlot54
+            // restoreDatabaseItem
             // 
-            this.spareSlot54.Caption = "";
-            this.spareSlot54.Id = 57;
-            this.spareSlot54.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot54;
-            this.spareSlot54.LargeWidth = 70;
-            this.spareSlot54.Name = "spareSlot54";
-            this.spareSlot54.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.spareSlot54.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnOpenFileClick);
+            this.restoreDatabaseItem.Caption = "";
+            this.restoreDatabaseItem.Id = 57;
+            this.restoreDatabaseItem.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot54;
+            this.restoreDatabaseItem.LargeWidth = 70;
+            this.restoreDatabaseItem.Name = "restoreDatabaseItem";
+            this.restoreDatabaseItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            this.restoreDatabaseItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnRestoreDatabaseClick);
             // 
             // spareSlot57
             // 
@@ -561,7 +561,7 @@ namespace ClientUpdater
             this.spareSlot11.AllowTextClipping = false;
             this.spareSlot11.ItemLinks.Add(this.spareSlot09);
             this.spareSlot11.ItemLinks.Add(this.spareSlot10);
-            this.spareSlot11.ItemLinks.Add(this.spareSlot46, true);
+            this.spareSlot11.ItemLinks.Add(this.reportsSubItem, true);
             this.spareSlot11.Name = "spareSlot11";
             this.spareSlot11.ShowCaptionButton = false;
             // 
@@ -622,9 +622,9 @@ namespace ClientUpdater
             // 
             // spareSlot56
             // 
-            this.spareSlot56.ItemLinks.Add(this.spareSlot24);
-            this.spareSlot56.ItemLinks.Add(this.spareSlot23);
-            this.spareSlot56.ItemLinks.Add(this.spareSlot22);
+            this.spareSlot56.ItemLinks.Add(this.unitInfoItem);
+            this.spareSlot56.ItemLinks.Add(this.usersItem);
+            this.spareSlot56.ItemLinks.Add(this.checkObjectsItem);
             this.spareSlot56.ItemLinks.Add(this.spareSlot57);
             this.spareSlot56.ItemLinks.Add(this.spareSlot61);
             this.spareSlot56.ItemLinks.Add(this.spareSlot63);
@@ -645,12 +645,12 @@ namespace ClientUpdater
             this.spareSlot26.AllowTextClipping = false;
             this.spareSlot26.ItemLinks.Add(this.spareSlot64, true);
             this.spareSlot26.ItemLinks.Add(this.spareSlot28);
-            this.spareSlot26.ItemLinks.Add(this.menuBarItem, true);
-            this.spareSlot26.ItemLinks.Add(this.itemTextSource, true);
-            this.spareSlot26.ItemLinks.Add(this.spareSlot25, true);
-            this.spareSlot26.ItemLinks.Add(this.spareSlot51);
-            this.spareSlot26.ItemLinks.Add(this.spareSlot53, true);
-            this.spareSlot26.ItemLinks.Add(this.spareSlot54);
+            this.spareSlot26.ItemLinks.Add(this.upgradeItem, true);
+            this.spareSlot26.ItemLinks.Add(this.skinListItem, true);
+            this.spareSlot26.ItemLinks.Add(this.aboutItem, true);
+            this.spareSlot26.ItemLinks.Add(this.exitItem);
+            this.spareSlot26.ItemLinks.Add(this.backupDatabaseItem, true);
+            this.spareSlot26.ItemLinks.Add(this.restoreDatabaseItem);
             this.spareSlot26.Name = "spareSlot26";
             this.spareSlot26.ShowCaptionButton = false;
             // 
@@ -666,41 +666,41 @@ namespace ClientUpdater
             this.tabbedMdiManager.ClosePageButtonShowMode = DevExpress.XtraTab.ClosePageButtonShowMode.InActiveTabPageAndTabControlHeader;
             this.tabbedMdiManager.MdiParent = this;
             // 
-            // currentDocument
+            // defaultLookAndFeel
             // 
-            this.currentDocument.LookAndFeel.SkinName = "";
+            this.defaultLookAndFeel.LookAndFeel.SkinName = "";
             // 
-            // spareSlot42
+            // barManager
             // 
-            this.spareSlot42.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
-            this.spareSlot43});
-            this.spareSlot42.DockControls.Add(this.spareSlot41);
-            this.spareSlot42.DockControls.Add(this.spareSlot40);
-            this.spareSlot42.DockControls.Add(this.spareSlot38);
-            this.spareSlot42.DockControls.Add(this.spareSlot39);
-            this.spareSlot42.Form = this;
-            this.spareSlot42.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.barManager.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
+            this.statusBar});
+            this.barManager.DockControls.Add(this.barDockControlTop);
+            this.barManager.DockControls.Add(this.barDockControlBottom);
+            this.barManager.DockControls.Add(this.barDockControlLeft);
+            this.barManager.DockControls.Add(this.barDockControlRight);
+            this.barManager.Form = this;
+            this.barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.versionLabel,
             this.spareSlot44,
             this.spareSlot45});
-            this.spareSlot42.MaxItemId = 3;
-            this.spareSlot42.StatusBar = this.spareSlot43;
+            this.barManager.MaxItemId = 3;
+            this.barManager.StatusBar = this.statusBar;
             // 
-            // spareSlot43
+            // statusBar
             // 
-            this.spareSlot43.BarName = "";
-            this.spareSlot43.CanDockStyle = DevExpress.XtraBars.BarCanDockStyle.Bottom;
-            this.spareSlot43.DockCol = 0;
-            this.spareSlot43.DockRow = 0;
-            this.spareSlot43.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
-            this.spareSlot43.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.statusBar.BarName = "";
+            this.statusBar.CanDockStyle = DevExpress.XtraBars.BarCanDockStyle.Bottom;
+            this.statusBar.DockCol = 0;
+            this.statusBar.DockRow = 0;
+            this.statusBar.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
+            this.statusBar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.versionLabel),
             new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot44),
             new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot45)});
-            this.spareSlot43.OptionsBar.AllowQuickCustomization = false;
-            this.spareSlot43.OptionsBar.DrawDragBorder = false;
-            this.spareSlot43.OptionsBar.UseWholeRow = true;
-            this.spareSlot43.Text = "";
+            this.statusBar.OptionsBar.AllowQuickCustomization = false;
+            this.statusBar.OptionsBar.DrawDragBorder = false;
+            this.statusBar.OptionsBar.UseWholeRow = true;
+            this.statusBar.Text = "";
             // 
             // versionLabel
             // 
@@ -723,44 +723,44 @@ namespace ClientUpdater
             this.spareSlot45.Name = "spareSlot45";
             this.spareSlot45.TextAlignment = System.Drawing.StringAlignment.Near;
             // 
-            // spareSlot41
+            // barDockControlTop
             // 
-            this.spareSlot41.CausesValidation = false;
-            this.spareSlot41.Dock = System.Windows.Forms.DockStyle.Top;
-            this.spareSlot41.Location = new System.Drawing.Point(0, 0);
-            this.spareSlot41.Size = new System.Drawing.Size(947, 0);
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlTop.Size = new System.Drawing.Size(947, 0);
             // 
-            // spareSlot40
+            // barDockControlBottom
             // 
-            this.spareSlot40.CausesValidation = false;
-            this.spareSlot40.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.spareSlot40.Location = new System.Drawing.Point(0, 546);
-            this.spareSlot40.Size = new System.Drawing.Size(947, 26);
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Location = new System.Drawing.Point(0, 546);
+            this.barDockControlBottom.Size = new System.Drawing.Size(947, 26);
             // 
-            // spareSlot38
+            // barDockControlLeft
             // 
-            this.spareSlot38.CausesValidation = false;
-            this.spareSlot38.Dock = System.Windows.Forms.DockStyle.Left;
-            this.spareSlot38.Location = new System.Drawing.Point(0, 0);
-            this.spareSlot38.Size = new System.Drawing.Size(0, 546);
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 546);
             // 
-            // spareSlot39
+            // barDockControlRight
             // 
-            this.spareSlot39.CausesValidation = false;
-            this.spareSlot39.Dock = System.Windows.Forms.DockStyle.Right;
-            this.spareSlot39.Location = new System.Drawing.Point(947, 0);
-            this.spareSlot39.Size = new System.Drawing.Size(0, 546);
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Location = new System.Drawing.Point(947, 0);
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 546);
             // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(947, 572);
-            this.Controls.Add(this.spareSlot02);
-            this.Controls.Add(this.spareSlot38);
-            this.Controls.Add(this.spareSlot39);
-            this.Controls.Add(this.spareSlot40);
-            this.Controls.Add(this.spareSlot41);
+            this.Controls.Add(this.ribbon);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
             this.DoubleBuffered = true;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.IsMdiContainer = true;
@@ -770,10 +770,10 @@ namespace ClientUpdater
             this.Name = "MainForm";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.OnFormLoad);
-            ((System.ComponentModel.ISupportInitialize)(this.spareSlot02)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.spareSlot65)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabbedMdiManager)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.spareSlot42)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
             this.ResumeLayout(false);
 
         }

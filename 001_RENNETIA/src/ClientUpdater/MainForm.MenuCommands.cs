@@ -264,7 +264,7 @@ namespace ClientUpdater
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ShowSecondaryForm(object a, DevExpress.XtraBars.ItemClickEventArgs b)
+        private void ShowClientUpdateForm(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
             ShowDialogForm(new ClientUpdate.ClientUpdateForm());
         }
@@ -288,7 +288,7 @@ namespace ClientUpdater
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ApplySkinToForm(object a, DevExpress.XtraBars.ItemClickEventArgs b)
+        private void OnExitItemClick(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
             CloseForm(this);
         }
@@ -302,7 +302,7 @@ namespace ClientUpdater
                 while (MoveNextItem(a))
                 {
                     DevExpress.Skins.SkinContainer b = (DevExpress.Skins.SkinContainer)GetEnumeratorCurrent(a);
-                    AddString(GetBarListStrings(itemTextSource), GetSkinContainerName(b));
+                    AddString(GetBarListStrings(skinListItem), GetSkinContainerName(b));
                 }
             }
             finally

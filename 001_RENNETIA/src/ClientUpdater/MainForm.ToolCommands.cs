@@ -13,14 +13,14 @@ namespace ClientUpdater
         /// Persists the chosen skin name as a single line in a file beside the executable,
         /// replacing any earlier choice.
         /// </summary>
-        private void OnExportListItemClick(object a, ListItemClickEventArgs b)
+        private void OnSkinListItemClick(object a, ListItemClickEventArgs b)
         {
             try
             {
                 // The new skin is applied before the file is touched, so a failed write still
                 // leaves it active for this session; the catch below swallows any failure,
                 // including a bad index.
-                currentDocument.LookAndFeel.SkinName = itemTextSource.Strings[b.Index];
+                defaultLookAndFeel.LookAndFeel.SkinName = skinListItem.Strings[b.Index];
                 string fileName = System.Windows.Forms.Application.StartupPath + @"/皮肤.bin";
                 // Deleting first matters because OpenOrCreate does not truncate: writing a shorter
                 // name over a longer one would leave trailing characters of the old name in the
@@ -31,7 +31,7 @@ namespace ClientUpdater
                 }
                 FileStream fs = new FileStream(fileName, FileMode.OpenOrCreate);
                 StreamWriter sw = new StreamWriter(fs);
-                sw.Write(itemTextSource.Strings[b.Index]);
+                sw.Write(skinListItem.Strings[b.Index]);
                 // Flush is required because only the FileStream is closed; the writer's buffered
                 // text would otherwise never reach the file.
                 sw.Flush();
@@ -40,29 +40,29 @@ namespace ClientUpdater
             catch { }
         }
 
-        private void OnOpenPrimaryFormClick(object a, ItemClickEventArgs b)
+        private void OnDateRangeReport2Click(object a, ItemClickEventArgs b)
         {
             // Each report form is created fresh and non-modal, so repeated clicks open separate
             // windows.
             new Core.Check.Doc.Other.DateRangeReportForm2().Show();
         }
 
-        private void OnOpenSecondaryFormClick(object a, ItemClickEventArgs b)
+        private void OnDateRangeReportClick(object a, ItemClickEventArgs b)
         {
             new Core.Check.Doc.Other.DateRangeReportForm().Show();
         }
 
-        private void OnOpenThirdFormClick(object a, ItemClickEventArgs b)
+        private void OnDateRangeReport3Click(object a, ItemClickEventArgs b)
         {
             new Core.Check.Doc.Other.DateRangeReportForm3().Show();
         }
 
-        private void OnOpenFourthFormClick(object a, ItemClickEventArgs b)
+        private void OnDateRangeExportClick(object a, ItemClickEventArgs b)
         {
             new Core.Check.Doc.Other.DateRangeExportForm().Show();
         }
 
-        private void OnSaveFileClick(object a, ItemClickEventArgs b)
+        private void OnBackupDatabaseClick(object a, ItemClickEventArgs b)
         {
             SaveFileDialog diag = null;
             diag = new SaveFileDialog();
@@ -73,7 +73,7 @@ namespace ClientUpdater
             }
         }
 
-        private void OnOpenFileClick(object a, ItemClickEventArgs b)
+        private void OnRestoreDatabaseClick(object a, ItemClickEventArgs b)
         {
             OpenFileDialog diag = null;
             diag = new OpenFileDialog();

@@ -20,7 +20,7 @@ namespace ClientUpdater
         private BackgroundCallback promptProductUpdateCallback;
         private BackgroundCallback promptUpgradeCallback;
         private IContainer components;
-        private DevExpress.XtraBars.Ribbon.RibbonControl spareSlot02;
+        private DevExpress.XtraBars.Ribbon.RibbonControl ribbon;
         private DevExpress.XtraBars.Ribbon.RibbonPage spareSlot03;
         private DevExpress.XtraBars.Ribbon.RibbonPage spareSlot04;
         private DevExpress.XtraBars.BarButtonItem spareSlot05;
@@ -40,14 +40,14 @@ namespace ClientUpdater
         private DevExpress.XtraBars.BarButtonItem spareSlot19;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup spareSlot20;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup spareSlot21;
-        private DevExpress.XtraBars.BarButtonItem spareSlot22;
-        private DevExpress.XtraBars.BarButtonItem spareSlot23;
-        private DevExpress.XtraBars.BarButtonItem spareSlot24;
-        private BarButtonItem menuBarItem;
-        private DevExpress.XtraBars.BarButtonItem spareSlot25;
+        private DevExpress.XtraBars.BarButtonItem checkObjectsItem;
+        private DevExpress.XtraBars.BarButtonItem usersItem;
+        private DevExpress.XtraBars.BarButtonItem unitInfoItem;
+        private BarButtonItem upgradeItem;
+        private DevExpress.XtraBars.BarButtonItem aboutItem;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup spareSlot26;
         private object spareSlot27;
-        private DevExpress.LookAndFeel.DefaultLookAndFeel currentDocument;
+        private DevExpress.LookAndFeel.DefaultLookAndFeel defaultLookAndFeel;
         private DevExpress.XtraBars.BarSubItem spareSlot28;
         private DevExpress.XtraBars.BarButtonItem spareSlot29;
         private DevExpress.XtraBars.BarButtonItem spareSlot30;
@@ -58,25 +58,25 @@ namespace ClientUpdater
         private DevExpress.XtraBars.BarButtonItem spareSlot35;
         private DevExpress.XtraBars.BarButtonItem spareSlot36;
         private DevExpress.XtraBars.BarButtonItem spareSlot37;
-        private DevExpress.XtraBars.BarDockControl spareSlot38;
-        private DevExpress.XtraBars.BarDockControl spareSlot39;
-        private DevExpress.XtraBars.BarDockControl spareSlot40;
-        private DevExpress.XtraBars.BarDockControl spareSlot41;
-        private DevExpress.XtraBars.BarManager spareSlot42;
-        private DevExpress.XtraBars.Bar spareSlot43;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarManager barManager;
+        private DevExpress.XtraBars.Bar statusBar;
         private BarStaticItem versionLabel;
         private DevExpress.XtraTabbedMdi.XtraTabbedMdiManager tabbedMdiManager;
         private DevExpress.XtraBars.BarStaticItem spareSlot44;
         private DevExpress.XtraBars.BarStaticItem spareSlot45;
-        private DevExpress.XtraBars.BarSubItem spareSlot46;
-        private DevExpress.XtraBars.BarButtonItem spareSlot47;
-        private DevExpress.XtraBars.BarButtonItem spareSlot48;
-        private DevExpress.XtraBars.BarButtonItem spareSlot49;
-        private DevExpress.XtraBars.BarButtonItem spareSlot50;
-        private DevExpress.XtraBars.BarButtonItem spareSlot51;
-        private DevExpress.XtraBars.BarListItem itemTextSource;
-        private DevExpress.XtraBars.BarButtonItem spareSlot53;
-        private DevExpress.XtraBars.BarButtonItem spareSlot54;
+        private DevExpress.XtraBars.BarSubItem reportsSubItem;
+        private DevExpress.XtraBars.BarButtonItem dateRangeReport2Item;
+        private DevExpress.XtraBars.BarButtonItem dateRangeReportItem;
+        private DevExpress.XtraBars.BarButtonItem dateRangeReport3Item;
+        private DevExpress.XtraBars.BarButtonItem dateRangeExportItem;
+        private DevExpress.XtraBars.BarButtonItem exitItem;
+        private DevExpress.XtraBars.BarListItem skinListItem;
+        private DevExpress.XtraBars.BarButtonItem backupDatabaseItem;
+        private DevExpress.XtraBars.BarButtonItem restoreDatabaseItem;
         private DevExpress.XtraBars.Ribbon.RibbonPage spareSlot55;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup spareSlot56;
         private DevExpress.XtraBars.BarButtonItem spareSlot57;
@@ -102,14 +102,14 @@ namespace ClientUpdater
                     sr.Close();
                     fs.Close();
 
-                    currentDocument.LookAndFeel.SkinName = fv;
+                    defaultLookAndFeel.LookAndFeel.SkinName = fv;
                 }
                 catch
                 { }
             }
             else
             {
-                currentDocument.LookAndFeel.SkinName = "丰力风光";
+                defaultLookAndFeel.LookAndFeel.SkinName = "丰力风光";
             }
         }
 
@@ -150,11 +150,11 @@ namespace ClientUpdater
 
             if (IsPaidClient())
             {
-                this.menuBarItem.Visibility = BarItemVisibility.Never;
+                this.upgradeItem.Visibility = BarItemVisibility.Never;
             }
             else
             {
-                this.menuBarItem.Visibility = BarItemVisibility.Always;
+                this.upgradeItem.Visibility = BarItemVisibility.Always;
             }
 
             this.versionLabel.Caption = ClientManager.SoftVersion;
