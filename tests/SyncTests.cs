@@ -19,7 +19,7 @@ using CheckDocObject = TelriRa.XCPSYSLWTJYXYS;
 using CheckDocRecord = TelriRa.ZLJDCCJGTZD;
 using CheckDocument = TelriRa.NCPZLAQJDCCCYGZD;
 using CheckRecord = TelriRa.YBCXJBXX;
-using DocumentRecord2 = TelriRa.XCJCJBXX;
+using InspectionBasicInfo = TelriRa.XCJCJBXX;
 using NcpCheckDocument = TelriRa.NCPNYWTJYXYS;
 using NcpDocument = TelriRa.NCPSJYPWTD;
 
@@ -208,34 +208,34 @@ namespace Tests
             {
                 string token = SyncPublic.GetAccessToken();
                 var checkObject = Local<CheckObject>(null, o => o.QYMDMC = "某农资店");
-                var record = Local<DocumentRecord2>(null, r => { r.XZQHJC = "甲"; r.DSRID = checkObject.ID; r.WFQK = "无"; });
+                var record = Local<InspectionBasicInfo>(null, r => { r.XZQHJC = "甲"; r.DSRID = checkObject.ID; r.WFQK = "无"; });
 
                 // The property the products are found by is a hidden string: after the record and its
                 // check object are sent, the criteria on an empty property name stop the run.
                 using (var form = new XCJCSyncForm(Chosen(record.ID), From, To))
                     Assert.EndsWith("同步出现错误！请确认网络连接可用\r\n", Run(form, "同步出现错误！"));
-                Assert.Equal("无", platform.Find<DocumentRecord2>(token, record.ID).WFQK);
+                Assert.Equal("无", platform.Find<InspectionBasicInfo>(token, record.ID).WFQK);
                 Assert.Equal("某农资店", platform.Find<CheckObject>(token, checkObject.ID).QYMDMC);
 
-                var kept = platform.Find<DocumentRecord2>(token, record.ID);
+                var kept = platform.Find<InspectionBasicInfo>(token, record.ID);
                 kept.WFQK = "发现过期农药";
                 kept.Version = 2;
                 var onlyObject = Remote<CheckObject>(platform, null, o => o.QYMDMC = "某种子站");
-                var only = Remote<DocumentRecord2>(platform, null, r => { r.XZQHJC = "乙"; r.DSRID = onlyObject.ID; });
+                var only = Remote<InspectionBasicInfo>(platform, null, r => { r.XZQHJC = "乙"; r.DSRID = onlyObject.ID; });
                 var onlyProduct = Remote<ProductForXCJC>(platform, only.ID, p => p.ProductName = "玉米种子");
                 var onlyAttachment = Remote<AttachmentRecord>(platform, only.ID, a => a.WSMC = "现场检查笔录");
 
                 // The change is fetched before the same stop, which comes before the new records are asked for.
                 using (var form = new XCJCSyncForm(Chosen(record.ID), From, To))
                     Run(form, "同步出现错误！");
-                Assert.Equal("发现过期农药", NHDBHelper.FindById<DocumentRecord2>(record.ID).WFQK);
-                Assert.Null(NHDBHelper.FindById<DocumentRecord2>(only.ID));
+                Assert.Equal("发现过期农药", NHDBHelper.FindById<InspectionBasicInfo>(record.ID).WFQK);
+                Assert.Null(NHDBHelper.FindById<InspectionBasicInfo>(only.ID));
 
                 List<string> boxes;
                 using (var form = new XCJCSyncForm(Chosen(), From, To))
                     Assert.EndsWith("同步完成！\r\n", Run(form, "同步完成！", out boxes));
                 Assert.Equal("系统提示|", Assert.Single(boxes));
-                Assert.Equal("乙", NHDBHelper.FindById<DocumentRecord2>(only.ID).XZQHJC);
+                Assert.Equal("乙", NHDBHelper.FindById<InspectionBasicInfo>(only.ID).XZQHJC);
                 Assert.Equal("某种子站", NHDBHelper.FindById<CheckObject>(onlyObject.ID).QYMDMC);
                 Assert.Equal("玉米种子", NHDBHelper.FindById<ProductForXCJC>(onlyProduct.ID).ProductName);
                 Assert.Equal("现场检查笔录", NHDBHelper.FindById<AttachmentRecord>(onlyAttachment.ID).WSMC);
@@ -465,7 +465,7 @@ namespace Tests
                 Assert.Empty(platform.All<CheckNCPProductDoc>(token));
                 Assert.Empty(platform.All<CheckProductDoc>(token));
                 Assert.Empty(platform.All<CheckRecord>(token));
-                Assert.Empty(platform.All<DocumentRecord2>(token));
+                Assert.Empty(platform.All<InspectionBasicInfo>(token));
             }
         }
 

@@ -1,7 +1,6 @@
 // The client names these TelriRa entities under other names.
 global using CheckRecord = TelriRa.YBCXJBXX;
 global using BasicInfo = TelriRa.JYCXJBXX;
-global using DocumentRecord2 = TelriRa.XCJCJBXX;
 global using DwInfo = TelriRa.BDWXX;
 global using MaintenanceRecord = TelriRa.XZJGWS;
 global using DocumentRecord = TelriRa.DXAJWS;

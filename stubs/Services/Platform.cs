@@ -15,7 +15,7 @@ using CheckDocObject = TelriRa.XCPSYSLWTJYXYS;
 using CheckDocRecord = TelriRa.ZLJDCCJGTZD;
 using CheckDocument = TelriRa.NCPZLAQJDCCCYGZD;
 using CheckRecord = TelriRa.YBCXJBXX;
-using DocumentRecord2 = TelriRa.XCJCJBXX;
+using InspectionBasicInfo = TelriRa.XCJCJBXX;
 using DwInfo = TelriRa.BDWXX;
 using NcpCheckDocument = TelriRa.NCPNYWTJYXYS;
 using NcpDocument = TelriRa.NCPSJYPWTD;
@@ -185,7 +185,7 @@ namespace Services
         /// <summary>The check object of the on-site inspection, general or simple procedure record with this ID.</summary>
         public CheckObject DownloadCheckObject(string id, string access_token)
         {
-            object record = Download<DocumentRecord2>(id, access_token) ?? (object)Download<CheckRecord>(id, access_token) ?? Download<BasicInfo>(id, access_token);
+            object record = Download<InspectionBasicInfo>(id, access_token) ?? (object)Download<CheckRecord>(id, access_token) ?? Download<BasicInfo>(id, access_token);
             return record == null ? null : Find<CheckObject>(access_token, (string)Member(record, "DSRID"));
         }
 
@@ -233,14 +233,14 @@ namespace Services
         public CPQRTZSForCheck DownloadCPQRTZSForCheck(string id, string access_token) { return Download<CPQRTZSForCheck>(id, access_token); }
 
         // IXCJCService
-        public DocumentRecord2 CheckAndDownloadXCJCJBXX(string id, int version, string access_token) { return CheckAndDownload<DocumentRecord2>(id, version, access_token); }
+        public InspectionBasicInfo CheckAndDownloadXCJCJBXX(string id, int version, string access_token) { return CheckAndDownload<InspectionBasicInfo>(id, version, access_token); }
         public CheckObject CheckAndDownloadCheckObjectForXCJC(string id, int version, string access_token) { return CheckAndDownload<CheckObject>(id, version, access_token); }
         public ProductForXCJC CheckAndDownloadProductForXCJC(string id, int version, string access_token) { return CheckAndDownload<ProductForXCJC>(id, version, access_token); }
-        public bool UploadXCJCJBXX(DocumentRecord2 model, string access_token) { return Upload(model, access_token); }
+        public bool UploadXCJCJBXX(InspectionBasicInfo model, string access_token) { return Upload(model, access_token); }
         public bool UploadCheckObjectForXCJC(CheckObject model, string access_token) { return Upload(model, access_token); }
         public bool UploadProductForXCJC(ProductForXCJC model, string access_token) { return Upload(model, access_token); }
-        public IList<string> CheckNewXCJCJBXX(DateTime dt1, DateTime dt2, string access_token) { return CheckNew<DocumentRecord2>(dt1, dt2, access_token); }
-        public DocumentRecord2 DownloadXCJCJBXX(string id, string access_token) { return Download<DocumentRecord2>(id, access_token); }
+        public IList<string> CheckNewXCJCJBXX(DateTime dt1, DateTime dt2, string access_token) { return CheckNew<InspectionBasicInfo>(dt1, dt2, access_token); }
+        public InspectionBasicInfo DownloadXCJCJBXX(string id, string access_token) { return Download<InspectionBasicInfo>(id, access_token); }
         public IList<ProductForXCJC> DownloadProductForXCJC(string id, string access_token) { return DownloadAll<ProductForXCJC>(id, access_token); }
 
         // IYBCXService

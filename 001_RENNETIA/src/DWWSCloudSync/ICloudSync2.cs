@@ -13,7 +13,7 @@ namespace DWWSCloudSync
     [ServiceContract]
     [ServiceKnownType(typeof(CheckRecord))]
     [ServiceKnownType(typeof(ProductForYBCX))]
-    [ServiceKnownType(typeof(DocumentRecord2))]
+    [ServiceKnownType(typeof(InspectionBasicInfo))]
     [ServiceKnownType(typeof(ProductForXCJC))]
     [ServiceKnownType(typeof(WorkflowRecord))]
     [ServiceKnownType(typeof(BasicInfo))]

@@ -29,7 +29,7 @@ namespace DWWSIService
     [ServiceKnownType(typeof(CYQZPZ))]
     [ServiceKnownType(typeof(DwInfo))]
     [ServiceKnownType(typeof(CheckRecord))]
-    [ServiceKnownType(typeof(DocumentRecord2))]
+    [ServiceKnownType(typeof(InspectionBasicInfo))]
     public interface IModelService
     {
         /// <summary>

@@ -250,7 +250,7 @@ namespace DocumentFieldEditor
             }
             if (AreStringsEqual(cachedValue, ResolveResource(32290)))
             {
-                lookupKey = RENNETIA.NHDBHelper.FindById<DocumentRecord2>(recordId);
+                lookupKey = RENNETIA.NHDBHelper.FindById<InspectionBasicInfo>(recordId);
             }
             if (!IsNullOrEmptyString(documentId))
             {

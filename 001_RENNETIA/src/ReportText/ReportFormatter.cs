@@ -213,7 +213,7 @@ namespace ReportText {
         }
         
         /// <summary>
-        /// Same field filling as BuildProductListing, but for a DocumentRecord2. The inspected
+        /// Same field filling as BuildProductListing, but for a InspectionBasicInfo. The inspected
         /// party is looked up through its DSRID, and products come from ProductForXCJC rows under
         /// its ID.
         /// </summary>
@@ -950,55 +950,55 @@ namespace ReportText {
         }
         
         internal static object GetXcjcId(object record) {
-            return ((DocumentRecord2) (record)).ID;
+            return ((InspectionBasicInfo) (record)).ID;
         }
         
         internal static object GetXcjcDsrid(object record) {
-            return ((DocumentRecord2) (record)).DSRID;
+            return ((InspectionBasicInfo) (record)).DSRID;
         }
         
         internal static object GetXcjcZfjgqc(object record) {
-            return ((DocumentRecord2) (record)).ZFJGQC;
+            return ((InspectionBasicInfo) (record)).ZFJGQC;
         }
         
         internal static object GetXcjcRq(object record) {
-            return ((DocumentRecord2) (record)).RQ;
+            return ((InspectionBasicInfo) (record)).RQ;
         }
         
         internal static object GetXcjcXzqhjc(object record) {
-            return ((DocumentRecord2) (record)).XZQHJC;
+            return ((InspectionBasicInfo) (record)).XZQHJC;
         }
         
         internal static object GetXcjcCfjgjc(object record) {
-            return ((DocumentRecord2) (record)).CFJGJC;
+            return ((InspectionBasicInfo) (record)).CFJGJC;
         }
         
         internal static object GetXcjcNf(object record) {
-            return ((DocumentRecord2) (record)).NF;
+            return ((InspectionBasicInfo) (record)).NF;
         }
         
         internal static int GetXcjcXh(object record) {
-            return ((DocumentRecord2) (record)).XH;
+            return ((InspectionBasicInfo) (record)).XH;
         }
         
         internal static object GetXcjcZfry(object record) {
-            return ((DocumentRecord2) (record)).ZFRY;
+            return ((InspectionBasicInfo) (record)).ZFRY;
         }
         
         internal static object GetXcjcZfry1(object record) {
-            return ((DocumentRecord2) (record)).ZFRY1;
+            return ((InspectionBasicInfo) (record)).ZFRY1;
         }
         
         internal static object GetXcjcZfryzh1(object record) {
-            return ((DocumentRecord2) (record)).ZFRYZH1;
+            return ((InspectionBasicInfo) (record)).ZFRYZH1;
         }
         
         internal static object GetXcjcZfry2(object record) {
-            return ((DocumentRecord2) (record)).ZFRY2;
+            return ((InspectionBasicInfo) (record)).ZFRY2;
         }
         
         internal static object GetXcjcZfryzh2(object record) {
-            return ((DocumentRecord2) (record)).ZFRYZH2;
+            return ((InspectionBasicInfo) (record)).ZFRYZH2;
         }
         
         internal static int GetSxwfListCount(object workflows) {
@@ -1010,7 +1010,7 @@ namespace ReportText {
         }
         
         internal static object GetXcjcWfqk(object record) {
-            return ((DocumentRecord2) (record)).WFQK;
+            return ((InspectionBasicInfo) (record)).WFQK;
         }
         
         internal static object GetXcjcProductName(object product) {

@@ -14,7 +14,7 @@ namespace RENNETIA.Inspection
 {
     /// <summary>
     /// The helpers the form's code calls that are not in the first commit, written from their
-    /// callers in the manner of the helper files beside them. The inspection is a DocumentRecord2
+    /// callers in the manner of the helper files beside them. The inspection is a InspectionBasicInfo
     /// (XCJCJBXX): its codes, year and number are filled from the unit as the simple procedure's
     /// record is; a product row is a ProductForXCJC filled from a CheckProduct field by field (the
     /// ten numbered fields are the product's descriptive fields in their declared order); a
@@ -219,147 +219,147 @@ namespace RENNETIA.Inspection
 
         internal static object GetId(object info)
         {
-            return ((DocumentRecord2)info).ID;
+            return ((InspectionBasicInfo)info).ID;
         }
 
         internal static void SetId(object info, object value)
         {
-            ((DocumentRecord2)info).ID = (string)value;
+            ((InspectionBasicInfo)info).ID = (string)value;
         }
 
         internal static object GetSourceCode(object info)
         {
-            return ((DocumentRecord2)info).XZQHJC;
+            return ((InspectionBasicInfo)info).XZQHJC;
         }
 
         internal static void SetSourceCode(object info, object value)
         {
-            ((DocumentRecord2)info).XZQHJC = (string)value;
+            ((InspectionBasicInfo)info).XZQHJC = (string)value;
         }
 
         internal static object GetCategoryCode(object info)
         {
-            return ((DocumentRecord2)info).CFJGJC;
+            return ((InspectionBasicInfo)info).CFJGJC;
         }
 
         internal static void SetCategoryCode(object info, object value)
         {
-            ((DocumentRecord2)info).CFJGJC = (string)value;
+            ((InspectionBasicInfo)info).CFJGJC = (string)value;
         }
 
         internal static object GetNoteText(object info)
         {
-            return ((DocumentRecord2)info).NF;
+            return ((InspectionBasicInfo)info).NF;
         }
 
         internal static void SetNoteText(object info, object value)
         {
-            ((DocumentRecord2)info).NF = (string)value;
+            ((InspectionBasicInfo)info).NF = (string)value;
         }
 
         internal static int GetSequenceNumber(object info)
         {
-            return ((DocumentRecord2)info).XH;
+            return ((InspectionBasicInfo)info).XH;
         }
 
         internal static object GetRemark(object info)
         {
-            return ((DocumentRecord2)info).RQ;
+            return ((InspectionBasicInfo)info).RQ;
         }
 
         internal static void SetRemark(object info, object value)
         {
-            ((DocumentRecord2)info).RQ = (string)value;
+            ((InspectionBasicInfo)info).RQ = (string)value;
         }
 
         internal static void SetZoneCode(object info, object value)
         {
-            ((DocumentRecord2)info).ZFJGQC = (string)value;
+            ((InspectionBasicInfo)info).ZFJGQC = (string)value;
         }
 
         internal static object GetResponsible(object info)
         {
-            return ((DocumentRecord2)info).ZFRY;
+            return ((InspectionBasicInfo)info).ZFRY;
         }
 
         internal static void SetResponsibleUnit(object info, object value)
         {
-            ((DocumentRecord2)info).ZFRY1 = (string)value;
+            ((InspectionBasicInfo)info).ZFRY1 = (string)value;
         }
 
         internal static void SetResponsibleUnitCode(object info, object value)
         {
-            ((DocumentRecord2)info).ZFRYZH1 = (string)value;
+            ((InspectionBasicInfo)info).ZFRYZH1 = (string)value;
         }
 
         internal static void SetResponsibleDept(object info, object value)
         {
-            ((DocumentRecord2)info).ZFRY2 = (string)value;
+            ((InspectionBasicInfo)info).ZFRY2 = (string)value;
         }
 
         internal static void SetResponsibleDeptCode(object info, object value)
         {
-            ((DocumentRecord2)info).ZFRYZH2 = (string)value;
+            ((InspectionBasicInfo)info).ZFRYZH2 = (string)value;
         }
 
         internal static object GetDsrId(object info)
         {
-            return ((DocumentRecord2)info).DSRID;
+            return ((InspectionBasicInfo)info).DSRID;
         }
 
         internal static void SetDsrId(object info, object value)
         {
-            ((DocumentRecord2)info).DSRID = (string)value;
+            ((InspectionBasicInfo)info).DSRID = (string)value;
         }
 
         internal static void SetDocState(object info, object value)
         {
-            ((DocumentRecord2)info).DocState = (string)value;
+            ((InspectionBasicInfo)info).DocState = (string)value;
         }
 
         internal static void SetDwId(object info, object value)
         {
-            ((DocumentRecord2)info).DWID = (string)value;
+            ((InspectionBasicInfo)info).DWID = (string)value;
         }
 
         internal static void SetCreatedDate(object info, DateTime value)
         {
-            ((DocumentRecord2)info).CreatedDate = value;
+            ((InspectionBasicInfo)info).CreatedDate = value;
         }
 
         internal static void SetCreatedBy(object info, object value)
         {
-            ((DocumentRecord2)info).CreatedBy = (string)value;
+            ((InspectionBasicInfo)info).CreatedBy = (string)value;
         }
 
         internal static void SetCreatedByName(object info, object value)
         {
-            ((DocumentRecord2)info).CreatedByName = (string)value;
+            ((InspectionBasicInfo)info).CreatedByName = (string)value;
         }
 
         internal static void SetModifiedDate(object info, DateTime value)
         {
-            ((DocumentRecord2)info).ModifiedDate = value;
+            ((InspectionBasicInfo)info).ModifiedDate = value;
         }
 
         internal static void SetModifiedBy(object info, object value)
         {
-            ((DocumentRecord2)info).ModifiedBy = (string)value;
+            ((InspectionBasicInfo)info).ModifiedBy = (string)value;
         }
 
         internal static void SetModifiedByName(object info, object value)
         {
-            ((DocumentRecord2)info).ModifiedByName = (string)value;
+            ((InspectionBasicInfo)info).ModifiedByName = (string)value;
         }
 
         internal static int GetVersion(object info)
         {
-            return ((DocumentRecord2)info).Version;
+            return ((InspectionBasicInfo)info).Version;
         }
 
         internal static void SetVersion(object info, int value)
         {
-            ((DocumentRecord2)info).Version = value;
+            ((InspectionBasicInfo)info).Version = value;
         }
 
         internal static object GetCheckObjectId(object checkObject)

@@ -45,7 +45,7 @@ namespace RENNETIA.Inspection
                 AddToTable(ht, "NF", GetNoteText(basicInfo));
                 AddToTable(ht, "XH", GetSequenceNumber(basicInfo));
                 AddToTable(ht, LookupByIndex(9114), GetId(basicInfo));
-                if (NHDBHelper.CheckObjectIsExist<DocumentRecord2>(ht))
+                if (NHDBHelper.CheckObjectIsExist<InspectionBasicInfo>(ht))
                 {
                     ShowMessage("同样的信息已经存在，不能重复录入！");
                     return;
@@ -117,7 +117,7 @@ namespace RENNETIA.Inspection
 
                 // The main record is saved before its products and violations. Its Id must already
                 // be set, because each child stores it as its document Id.
-                NHDBHelper.SaveOrUpdate<DocumentRecord2>(basicInfo);
+                NHDBHelper.SaveOrUpdate<InspectionBasicInfo>(basicInfo);
 
                 //是否存在基本信息ID，是则保存唯一ID
                 XCJCWSEditForm ChildForm = GetParentContainer(GetParentControl(this)) as XCJCWSEditForm;

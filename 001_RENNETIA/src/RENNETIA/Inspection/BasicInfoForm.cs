@@ -27,13 +27,13 @@ namespace RENNETIA.Inspection
             {
                 // If nothing is found, basicInfo may still be null here, and OnFormLoad then
                 // treats the form as a new record.
-                basicInfo = NHDBHelper.FindById<DocumentRecord2>(id);
+                basicInfo = NHDBHelper.FindById<InspectionBasicInfo>(id);
             }
         }
 
         #region -- 变量 --
 
-        DocumentRecord2 basicInfo = null;
+        InspectionBasicInfo basicInfo = null;
         TelriRa.CheckObject checkObject = null;
         IList<TelriRa.WorkflowRecord> itemRecords = null;
         IList<TelriRa.ProductForXCJC> productItems = null;
@@ -159,7 +159,7 @@ namespace RENNETIA.Inspection
             {
                 // New record defaults come from the officer's unit. GetDwInfo is called again for
                 // each field rather than cached.
-                basicInfo = new DocumentRecord2();
+                basicInfo = new InspectionBasicInfo();
                 SetNoteText(basicInfo, SysPublicObj.LocalizedText);
                 SetSourceCode(basicInfo, GetBaseSourceCode(GetDwInfo()));
                 SetCategoryCode(basicInfo, GetBaseCategoryCode(GetDwInfo()));

@@ -29,14 +29,14 @@ namespace RENNETIA.Inspection
                     return;
                 }
                 // The keys are property paths used as match criteria. Saving is refused only when
-                // a DocumentRecord2 matches all five values, including this record's Id.
+                // a InspectionBasicInfo matches all five values, including this record's Id.
                 Hashtable htable = new Hashtable();
                 htable.Add("_XCJCJBXXDocument_SftName", this.currentRecord.SftName);
                 htable.Add("_XCJCJBXXDocument_SftUnit", this.currentRecord.SftUnit);
                 htable.Add("_XCJCJBXXDocument_SftEntryCode", this.currentRecord.SftEntryCode);
                 htable.Add("_XCJCJBXXDocument_EntryCode", this.currentRecord.EntryCode);
                 htable.Add("_XCJCJBXXDocument_LawDocid.Id", this.currentRecord.Id);
-                if (NHDBHelper.CheckObjectIsExist<DocumentRecord2>(htable))
+                if (NHDBHelper.CheckObjectIsExist<InspectionBasicInfo>(htable))
                 {
                     MessageBox.Show("此文档你已经创建！");
                     return;

@@ -20,7 +20,7 @@ namespace RENNETIA.Inspection
 {
     public partial class DataEntryForm : DevExpress.XtraEditors.XtraForm
     {
-        private DocumentRecord2 currentRecord;
+        private InspectionBasicInfo currentRecord;
         private CheckObject checkObject;
         private IList<WorkflowRecord> sxwfEntries;
         private IList<ProductForXCJC> productEntries;
@@ -119,7 +119,7 @@ namespace RENNETIA.Inspection
             CreateCheckBoxList(this.productCheckedCombo);
             if (!string.IsNullOrEmpty(id)) 
             {
-                this.currentRecord = NHDBHelper.FindById<DocumentRecord2>(id);
+                this.currentRecord = NHDBHelper.FindById<InspectionBasicInfo>(id);
             }
         }
 
@@ -132,7 +132,7 @@ namespace RENNETIA.Inspection
                 // A new record is pre-filled from the user's unit details and today's date, and
                 // starts with empty check item and product lists, so both grids bind to an empty
                 // list rather than null.
-                this.currentRecord = new DocumentRecord2();
+                this.currentRecord = new InspectionBasicInfo();
                 SetRecordNote(this.currentRecord, RENNETIA.Public.SysPublicObj.LocalizedText);
                 SetRecordCode(this.currentRecord, GetBdwxxCode(GetDWInfo()));
                 SetRecordCategory(this.currentRecord, GetBdwxxCategory(GetDWInfo()));

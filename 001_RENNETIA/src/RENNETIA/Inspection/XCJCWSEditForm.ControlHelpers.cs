@@ -18,11 +18,11 @@ namespace RENNETIA.Inspection
         /// Every helper here casts its object arguments to the real type. An argument of another
         /// type throws InvalidCastException, and a null one passes the cast but throws
         /// NullReferenceException when its member is used. Here the record must be a
-        /// DocumentRecord2.
+        /// InspectionBasicInfo.
         /// </summary>
         internal static object GetRecordNf(object record)
         {
-            return ((DocumentRecord2)record).NF;
+            return ((InspectionBasicInfo)record).NF;
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace RENNETIA.Inspection
         /// </summary>
         internal static int GetRecordXh(object record)
         {
-            return ((DocumentRecord2)record).XH;
+            return ((InspectionBasicInfo)record).XH;
         }
 
         /// <summary>

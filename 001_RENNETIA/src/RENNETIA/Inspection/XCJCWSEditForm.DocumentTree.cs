@@ -102,7 +102,7 @@ namespace RENNETIA.Inspection
                     ShowMessage("请先保存简易程序基本信息，再进行其他操作！");
                     return;
                 }
-                DocumentRecord2 xcjcJbxx = NHDBHelper.FindById<DocumentRecord2>(InspectionId);
+                InspectionBasicInfo xcjcJbxx = NHDBHelper.FindById<InspectionBasicInfo>(InspectionId);
                 if (xcjcJbxx != null)
                 {
                     DocumentInfo dxaJ = new DocumentInfo();

@@ -32,7 +32,7 @@ namespace RENNETIA.Inspection
                 return;
             }
 
-            var inspection = NHDBHelper.FindById<DocumentRecord2>(InspectionId);
+            var inspection = NHDBHelper.FindById<InspectionBasicInfo>(InspectionId);
             filename = folderDialog.SelectedPath;
             // The subfolder name joins four inspection codes with underscores, for example
             // "A_B_C_D".

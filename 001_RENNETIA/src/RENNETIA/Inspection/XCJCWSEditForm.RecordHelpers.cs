@@ -11,7 +11,7 @@ namespace RENNETIA.Inspection
     /// The helpers the form's code and designer call that are not in the first commit, written
     /// from their callers in the manner of the helper files beside them: each casts its object
     /// arguments to the real type (an attachment is a ZFWS, a case a DXAJ, a case document a
-    /// DXAJWS, the inspection a DocumentRecord2).
+    /// DXAJWS, the inspection a InspectionBasicInfo).
     /// </summary>
     public partial class XCJCWSEditForm : DevExpress.XtraEditors.XtraForm
     {
@@ -124,7 +124,7 @@ namespace RENNETIA.Inspection
 
         internal static object GetJbxxId(object inspection)
         {
-            return ((DocumentRecord2)inspection).ID;
+            return ((InspectionBasicInfo)inspection).ID;
         }
 
         internal static object GetSxwfWfxw(object item)

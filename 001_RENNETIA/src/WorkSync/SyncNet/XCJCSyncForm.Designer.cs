@@ -145,7 +145,7 @@ namespace WorkSync.SyncNet
             IList<string> newIds;
             foreach (KeyValuePair<string, string> pair in dic)
             {
-                DocumentRecord2 record = NHDBHelper.FindById<DocumentRecord2>(pair.Key);
+                InspectionBasicInfo record = NHDBHelper.FindById<InspectionBasicInfo>(pair.Key);
                 if (record == null)
                 {
                     continue;
@@ -156,7 +156,7 @@ namespace WorkSync.SyncNet
                 if (record != null)
                 {
                     setShowInfo(string.Format(Resources3.StringTable.Resolve(71300), new object[] { record.XZQHJC, record.CFJGJC, record.NF, record.XH }));
-                    DocumentRecord2 serverRecord = proxy.CheckAndDownloadXCJCJBXX(record.ID, record.Version, SyncPublic.GetAccessToken());
+                    InspectionBasicInfo serverRecord = proxy.CheckAndDownloadXCJCJBXX(record.ID, record.Version, SyncPublic.GetAccessToken());
                     if (serverRecord == null)
                     {
                         setShowInfo(string.Format(Resources3.StringTable.Resolve(71372), new object[] { record.XZQHJC, record.CFJGJC, record.NF, record.XH }));
@@ -165,7 +165,7 @@ namespace WorkSync.SyncNet
                     else
                     {
                         setShowInfo(string.Format(Resources3.StringTable.Resolve(71436), new object[] { record.XZQHJC, record.CFJGJC, record.NF, record.XH }));
-                        NHDBHelper.SaveOrUpdate<DocumentRecord2>(serverRecord);
+                        NHDBHelper.SaveOrUpdate<InspectionBasicInfo>(serverRecord);
                     }
                 }
                 checkObject = NHDBHelper.FindById<CheckObject>(record.DSRID);
@@ -218,18 +218,18 @@ namespace WorkSync.SyncNet
             if (newIds != null && newIds.Count > 0)
             {
                 List<string> missingIds = newIds.ToList();
-                foreach (DocumentRecord2 localRecord in NHDBHelper.GetAllBetweenDate<DocumentRecord2>(this.startDT, this.endDT))
+                foreach (InspectionBasicInfo localRecord in NHDBHelper.GetAllBetweenDate<InspectionBasicInfo>(this.startDT, this.endDT))
                 {
                     missingIds.Remove(localRecord.ID);
                 }
                 foreach (string id in missingIds)
                 {
                     setShowInfo(Resources3.StringTable.Resolve(71534));
-                    DocumentRecord2 downloaded = proxy.DownloadXCJCJBXX(id, SyncPublic.GetAccessToken());
+                    InspectionBasicInfo downloaded = proxy.DownloadXCJCJBXX(id, SyncPublic.GetAccessToken());
                     if (downloaded != null)
                     {
                         setShowInfo(string.Format(Resources3.StringTable.Resolve(71560), new object[] { downloaded.XZQHJC, downloaded.CFJGJC, downloaded.NF, downloaded.XH }));
-                        NHDBHelper.SaveOrUpdate<DocumentRecord2>(downloaded);
+                        NHDBHelper.SaveOrUpdate<InspectionBasicInfo>(downloaded);
                     }
                     setShowInfo(Resources3.StringTable.Resolve(67052));
                     CheckObject downloadedCheckObject = proxy.DownloadCheckObject(id, SyncPublic.GetAccessToken());

@@ -106,10 +106,10 @@ namespace RENNETIA.Sync.Remote
 
             string fieldType = "";
             string updateid = "";
-            IList<DocumentRecord2> list_2 = NHDBHelper.GetAllBetweenDate<DocumentRecord2>(d1, d2);
+            IList<InspectionBasicInfo> list_2 = NHDBHelper.GetAllBetweenDate<InspectionBasicInfo>(d1, d2);
             SetSatus("开始同步数据库。。。");
 
-            foreach (DocumentRecord2 ent in list_2)
+            foreach (InspectionBasicInfo ent in list_2)
             {
                 foreach (string fname in ModelEnum.XCJCModels)
                 {
@@ -173,7 +173,7 @@ namespace RENNETIA.Sync.Remote
                     continue;
                 }
 
-                entity = NHDBHelper.FindById<DocumentRecord2>(da[1]);
+                entity = NHDBHelper.FindById<InspectionBasicInfo>(da[1]);
                 if (entity != null)
                 {
                     UpdatedData.Add(entity);
@@ -203,7 +203,7 @@ namespace RENNETIA.Sync.Remote
             // The server is given the IDs of every local record in the range, whether or not it
             // changed, so GetNewData can send back only what it has beyond them.
             CheckNames.Clear();
-            foreach (DocumentRecord2 ent in list_2)
+            foreach (InspectionBasicInfo ent in list_2)
             {
                 CheckNames.Add(ent.ID);
             }

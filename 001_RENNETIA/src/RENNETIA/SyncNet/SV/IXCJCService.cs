@@ -18,8 +18,8 @@ namespace RENNETIA.SyncNet.SV
         /// The version argument lets the server compare the caller's copy with its own.
         /// </summary>
         [OperationContract]
-        [ServiceKnownType(typeof(DocumentRecord2))]
-        DocumentRecord2 CheckAndDownloadXCJCJBXX(string id, int version, string access_token);
+        [ServiceKnownType(typeof(InspectionBasicInfo))]
+        InspectionBasicInfo CheckAndDownloadXCJCJBXX(string id, int version, string access_token);
         [OperationContract]
         [ServiceKnownType(typeof(CheckObject))]
         CheckObject CheckAndDownloadCheckObjectForXCJC(string id, int version, string access_token);
@@ -36,8 +36,8 @@ namespace RENNETIA.SyncNet.SV
         ///上传基本信息
         /// </summary>
         [OperationContract]
-        [ServiceKnownType(typeof(DocumentRecord2))]
-        bool UploadXCJCJBXX(DocumentRecord2 model, string access_token);
+        [ServiceKnownType(typeof(InspectionBasicInfo))]
+        bool UploadXCJCJBXX(InspectionBasicInfo model, string access_token);
         /// <summary>
         ///上传被检查对象
         /// </summary>
@@ -66,8 +66,8 @@ namespace RENNETIA.SyncNet.SV
 
 
         [OperationContract]
-        [ServiceKnownType(typeof(DocumentRecord2))]
-        DocumentRecord2 DownloadXCJCJBXX(string id, string access_token);
+        [ServiceKnownType(typeof(InspectionBasicInfo))]
+        InspectionBasicInfo DownloadXCJCJBXX(string id, string access_token);
         [OperationContract]
         [ServiceKnownType(typeof(CheckObject))]
         CheckObject DownloadCheckObject(string id, string access_token);

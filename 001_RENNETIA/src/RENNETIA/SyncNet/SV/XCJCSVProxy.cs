@@ -24,10 +24,10 @@ namespace RENNETIA.SyncNet.SV
         /// <summary>
         /// 从服务器下载现场检查基本信息
         /// </summary>
-        /// <param name="id">DocumentRecord2 id</param>
-        /// <param name="version">DocumentRecord2 version</param>
+        /// <param name="id">InspectionBasicInfo id</param>
+        /// <param name="version">InspectionBasicInfo version</param>
         /// <param name="access_token">用户Token</param>
-        public DocumentRecord2 CheckAndDownloadXCJCJBXX(string id, int version, string access_token)
+        public InspectionBasicInfo CheckAndDownloadXCJCJBXX(string id, int version, string access_token)
         {
             // The version passed should be the one the client already holds; per the sync design,
             // a record comes back only when the server holds a newer one.
@@ -68,7 +68,7 @@ namespace RENNETIA.SyncNet.SV
         /// <summary>
         /// 客户端上传现场检查基本信息
         /// </summary>
-        public bool UploadXCJCJBXX(DocumentRecord2 model, string access_token)
+        public bool UploadXCJCJBXX(InspectionBasicInfo model, string access_token)
         {
             return service.UploadXCJCJBXX(model, access_token);
         }
@@ -114,7 +114,7 @@ namespace RENNETIA.SyncNet.SV
         /// <summary>
         /// 客户端下载现场检查基本信息
         /// </summary>
-        public DocumentRecord2 DownloadXCJCJBXX(string id, string access_token)
+        public InspectionBasicInfo DownloadXCJCJBXX(string id, string access_token)
         {
             return service.DownloadXCJCJBXX(id, access_token);
         }
