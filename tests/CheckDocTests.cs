@@ -648,7 +648,7 @@ namespace Tests
                 Assert.Equal("张三", record.CYDWLXR);
                 Assert.Equal("农检2026003", record.YPBH);
                 // A new record's id is a Guid with a hidden separator (21422) taken out: empty, so the save stops.
-                Assert.Contains("ArgumentException", ErrorShownBy(() => Field<SimpleButton>(form, "simpleButton01").PerformClick()));
+                Assert.Contains("ArgumentException", ErrorShownBy(() => Field<SimpleButton>(form, "saveButton").PerformClick()));
                 form.Close();
             }
             Assert.Empty(NHDBHelper.GetAll<NCPZLAQJDCCCYGZD>());
@@ -658,7 +658,7 @@ namespace Tests
             using (var form = new CheckDocumentForm3(doc))
             {
                 Show(form);
-                Assert.Equal(new[] { "|" }, Ui.Boxes(() => Field<SimpleButton>(form, "simpleButton01").PerformClick()));
+                Assert.Equal(new[] { "|" }, Ui.Boxes(() => Field<SimpleButton>(form, "saveButton").PerformClick()));
                 form.Close();
             }
             var saved = NHDBHelper.GetAll<NCPZLAQJDCCCYGZD>("DocID", doc.ID).Single();
@@ -677,7 +677,7 @@ namespace Tests
             using (var form = new CheckDocumentForm3(doc))
             {
                 Show(form);
-                PrintedOnPaper(form, "simpleButton03");
+                PrintedOnPaper(form, "printButton");
                 form.Close();
             }
         }

@@ -35,7 +35,7 @@ namespace App.Check.Doc
             this.DateBox = new DevExpress.XtraEditors.TextEdit();
             this.OwnerBox = new DevExpress.XtraEditors.TextEdit();
             this.labelControl07 = new DevExpress.XtraEditors.LabelControl();
-            this.simpleButton01 = new DevExpress.XtraEditors.SimpleButton();
+            this.saveButton = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl08 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl09 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
@@ -46,7 +46,7 @@ namespace App.Check.Doc
             this.ResultBox = new DevExpress.XtraEditors.TextEdit();
             this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
             this.textEdit01 = new DevExpress.XtraEditors.TextEdit();
-            this.simpleButton02 = new DevExpress.XtraEditors.SimpleButton();
+            this.closeButton = new DevExpress.XtraEditors.SimpleButton();
             this.StatusBox = new DevExpress.XtraEditors.TextEdit();
             this.scrollableControl01 = new DevExpress.XtraEditors.XtraScrollableControl();
             this.panelControl01 = new DevExpress.XtraEditors.PanelControl();
@@ -103,8 +103,8 @@ namespace App.Check.Doc
             this.EndTimeBox = new DevExpress.XtraEditors.TextEdit();
             this.TemperatureBox = new DevExpress.XtraEditors.TextEdit();
             this.HumidityBox = new DevExpress.XtraEditors.TextEdit();
-            this.simpleButton03 = new DevExpress.XtraEditors.SimpleButton();
-            this.simpleButton04 = new DevExpress.XtraEditors.SimpleButton();
+            this.printButton = new DevExpress.XtraEditors.SimpleButton();
+            this.previewButton = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.IdBox.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl01)).BeginInit();
             // SuspendLayout on each container stops its children from being laid out again after
@@ -322,18 +322,18 @@ namespace App.Check.Doc
             this.labelControl07.TabIndex = 6;
             this.labelControl07.Text = (string)this.GetItemByIndex(127808);
             // 
-            // simpleButton01
+            // saveButton
             // 
-            this.simpleButton01.Appearance.Font = new System.Drawing.Font((string)this.GetItemByIndex(4538), 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.simpleButton01.Appearance.Options.UseFont = true;
-            this.simpleButton01.Location = new System.Drawing.Point(43, 24);
-            this.simpleButton01.Name = (string)this.GetItemByIndex(22954);
-            this.simpleButton01.Size = new System.Drawing.Size(70, 40);
-            this.simpleButton01.TabIndex = 0;
-            this.simpleButton01.Text = (string)this.GetItemByIndex(22972);
-            // Save is the only action bound to simpleButton01. The other buttons are bound to
+            this.saveButton.Appearance.Font = new System.Drawing.Font((string)this.GetItemByIndex(4538), 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.saveButton.Appearance.Options.UseFont = true;
+            this.saveButton.Location = new System.Drawing.Point(43, 24);
+            this.saveButton.Name = (string)this.GetItemByIndex(22954);
+            this.saveButton.Size = new System.Drawing.Size(70, 40);
+            this.saveButton.TabIndex = 0;
+            this.saveButton.Text = (string)this.GetItemByIndex(22972);
+            // Save is the only action bound to saveButton. The other buttons are bound to
             // close, print and the viewer further down.
-            this.simpleButton01.Click += new System.EventHandler(this.SaveDocument);
+            this.saveButton.Click += new System.EventHandler(this.SaveDocument);
             // 
             // labelControl08
             // 
@@ -415,18 +415,18 @@ namespace App.Check.Doc
             this.textEdit01.Size = new System.Drawing.Size(208, 20);
             this.textEdit01.TabIndex = 1;
             // 
-            // simpleButton02
+            // closeButton
             // 
-            this.simpleButton02.Appearance.Font = new System.Drawing.Font((string)this.GetItemByIndex(4538), 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.simpleButton02.Appearance.Options.UseFont = true;
-            this.simpleButton02.Location = new System.Drawing.Point(271, 24);
-            this.simpleButton02.Name = (string)this.GetItemByIndex(7882);
-            this.simpleButton02.Size = new System.Drawing.Size(70, 40);
-            this.simpleButton02.TabIndex = 3;
-            this.simpleButton02.Text = (string)this.GetItemByIndex(7902);
-            // Close is wired to simpleButton02, the rightmost button at X 271. Buttons run left to
+            this.closeButton.Appearance.Font = new System.Drawing.Font((string)this.GetItemByIndex(4538), 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.closeButton.Appearance.Options.UseFont = true;
+            this.closeButton.Location = new System.Drawing.Point(271, 24);
+            this.closeButton.Name = (string)this.GetItemByIndex(7882);
+            this.closeButton.Size = new System.Drawing.Size(70, 40);
+            this.closeButton.TabIndex = 3;
+            this.closeButton.Text = (string)this.GetItemByIndex(7902);
+            // Close is wired to closeButton, the rightmost button at X 271. Buttons run left to
             // right at X 43, 119, 195 and 271, each 70 wide with a 6-pixel gap.
-            this.simpleButton02.Click += new System.EventHandler(this.CloseForm);
+            this.closeButton.Click += new System.EventHandler(this.CloseForm);
             // 
             // StatusBox
             // 
@@ -950,43 +950,43 @@ namespace App.Check.Doc
             this.HumidityBox.Size = new System.Drawing.Size(208, 20);
             this.HumidityBox.TabIndex = 0;
             // 
-            // simpleButton03
+            // printButton
             // 
-            this.simpleButton03.Appearance.Font = new System.Drawing.Font((string)this.GetItemByIndex(4538), 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.simpleButton03.Appearance.Options.UseFont = true;
-            this.simpleButton03.Location = new System.Drawing.Point(119, 24);
-            this.simpleButton03.Name = (string)this.GetItemByIndex(11466);
-            this.simpleButton03.Size = new System.Drawing.Size(70, 40);
-            this.simpleButton03.TabIndex = 1;
-            this.simpleButton03.Text = (string)this.GetItemByIndex(34988);
-            // Print is bound to simpleButton03.
-            this.simpleButton03.Click += new System.EventHandler(this.PrintDocument);
+            this.printButton.Appearance.Font = new System.Drawing.Font((string)this.GetItemByIndex(4538), 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.printButton.Appearance.Options.UseFont = true;
+            this.printButton.Location = new System.Drawing.Point(119, 24);
+            this.printButton.Name = (string)this.GetItemByIndex(11466);
+            this.printButton.Size = new System.Drawing.Size(70, 40);
+            this.printButton.TabIndex = 1;
+            this.printButton.Text = (string)this.GetItemByIndex(34988);
+            // Print is bound to printButton.
+            this.printButton.Click += new System.EventHandler(this.PrintDocument);
             // 
-            // simpleButton04
+            // previewButton
             // 
-            this.simpleButton04.Appearance.Font = new System.Drawing.Font((string)this.GetItemByIndex(4538), 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.simpleButton04.Appearance.Options.UseFont = true;
-            this.simpleButton04.Location = new System.Drawing.Point(195, 24);
-            this.simpleButton04.Name = (string)this.GetItemByIndex(126464);
-            this.simpleButton04.Size = new System.Drawing.Size(70, 40);
-            this.simpleButton04.TabIndex = 2;
-            this.simpleButton04.Text = (string)this.GetItemByIndex(34876);
-            // simpleButton04 opens the viewer for the document preview.
-            this.simpleButton04.Click += new System.EventHandler(this.ShowViewer);
+            this.previewButton.Appearance.Font = new System.Drawing.Font((string)this.GetItemByIndex(4538), 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.previewButton.Appearance.Options.UseFont = true;
+            this.previewButton.Location = new System.Drawing.Point(195, 24);
+            this.previewButton.Name = (string)this.GetItemByIndex(126464);
+            this.previewButton.Size = new System.Drawing.Size(70, 40);
+            this.previewButton.TabIndex = 2;
+            this.previewButton.Text = (string)this.GetItemByIndex(34876);
+            // previewButton opens the viewer for the document preview.
+            this.previewButton.Click += new System.EventHandler(this.ShowViewer);
             // 
             // CheckDocumentForm3
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(857, 656);
-            this.Controls.Add(this.simpleButton04);
-            this.Controls.Add(this.simpleButton01);
+            this.Controls.Add(this.previewButton);
+            this.Controls.Add(this.saveButton);
             this.Controls.Add(this.labelControl08);
-            this.Controls.Add(this.simpleButton02);
+            this.Controls.Add(this.closeButton);
             // The scroll area is added to the form after the title and most buttons. Child z-order
             // follows the order in which controls are added.
             this.Controls.Add(this.scrollableControl01);
-            this.Controls.Add(this.simpleButton03);
+            this.Controls.Add(this.printButton);
             this.Name = (string)this.GetItemByIndex(130914);
             // The form opens centred on the screen rather than at a position chosen by Windows.
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

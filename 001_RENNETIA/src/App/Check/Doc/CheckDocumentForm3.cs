@@ -30,7 +30,7 @@ namespace App.Check.Doc
         private TextEdit DateBox;
         private TextEdit OwnerBox;
         private LabelControl labelControl07;
-        private SimpleButton simpleButton01;
+        private SimpleButton saveButton;
         private LabelControl labelControl08;
         private LabelControl labelControl09;
         private LabelControl labelControl10;
@@ -41,7 +41,7 @@ namespace App.Check.Doc
         private TextEdit ResultBox;
         private LabelControl labelControl11;
         private TextEdit textEdit01;
-        private SimpleButton simpleButton02;
+        private SimpleButton closeButton;
         private TextEdit StatusBox;
         private XtraScrollableControl xtraScrollableControl01;
         private GroupControl groupControl02;
@@ -98,8 +98,8 @@ namespace App.Check.Doc
         private LabelControl labelControl36;
         private LabelControl labelControl37;
         private LabelControl labelControl38;
-        private SimpleButton simpleButton03;
-        private SimpleButton simpleButton04;
+        private SimpleButton printButton;
+        private SimpleButton previewButton;
         private TextEdit CommentBox;
         private LabelControl labelControl39;
 
