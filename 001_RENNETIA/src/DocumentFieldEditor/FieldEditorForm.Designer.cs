@@ -29,11 +29,11 @@ namespace DocumentFieldEditor
             this.cachedValue005 = container;
             WriterControl editor = new WriterControl();
             this.Editor = editor;
-            this.pendingDocument = new WriterCommandControler(container);
+            this.commandController = new WriterCommandControler(container);
             this.fieldEventTemplate = new ElementEventTemplate();
-            this.defaultCursor = new ContextMenuStrip(container);
-            this.pictureCursor = new ContextMenuStrip(container);
-            this.insertCursor = new ContextMenuStrip(container);
+            this.defaultContextMenu = new ContextMenuStrip(container);
+            this.imageContextMenu = new ContextMenuStrip(container);
+            this.tableContextMenu = new ContextMenuStrip(container);
             TreeView fieldTree = new TreeView();
             this.cachedValue204 = fieldTree;
             TreeView itemTree = new TreeView();

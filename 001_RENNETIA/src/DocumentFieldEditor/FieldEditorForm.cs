@@ -24,9 +24,9 @@ namespace DocumentFieldEditor
         private object cachedValue;
         private object cachedValue005;
         internal object Editor;
-        private object defaultCursor;
+        private object defaultContextMenu;
         private object cachedValue008;
-        private object pendingDocument;
+        private object commandController;
         private object cachedValue010;
         private object cachedValue011;
         private object cachedValue012;
@@ -88,7 +88,7 @@ namespace DocumentFieldEditor
         private object cachedValue068;
         private object cachedValue069;
         private object cachedValue070;
-        private object pictureCursor;
+        private object imageContextMenu;
         private object cachedValue072;
         private object cachedValue073;
         private object cachedValue074;
@@ -109,7 +109,7 @@ namespace DocumentFieldEditor
         private object cachedValue089;
         private object cachedValue090;
         private object cachedValue091;
-        private object insertCursor;
+        private object tableContextMenu;
         private object cachedValue093;
         private object cachedValue094;
         private object cachedValue095;
@@ -273,7 +273,7 @@ namespace DocumentFieldEditor
         {
             // The command controller is attached and started before content is loaded, so the
             // writer commands used later for saving are ready once the document is shown.
-            SetCommandController(Editor, pendingDocument);
+            SetCommandController(Editor, commandController);
             StartCommandController(GetCommandController(Editor));
             // An empty stored body leaves the editor with its default blank document instead of
             // decoding an empty Base64 string.
@@ -398,7 +398,7 @@ namespace DocumentFieldEditor
             if (AbsoluteValue(GetSelectionLength(GetSelection(Editor))) == 1
                 && ((List<XTextElement>)GetSelectionContentElements(GetSelection(Editor)))[0] is XTextImageElement)
             {
-                SetContextMenu(Editor, pictureCursor);
+                SetContextMenu(Editor, imageContextMenu);
                 return;
             }
             bool inTableCell = false;
@@ -421,11 +421,11 @@ namespace DocumentFieldEditor
             }
             if (inTableCell)
             {
-                SetContextMenu(Editor, insertCursor);
+                SetContextMenu(Editor, tableContextMenu);
             }
             else
             {
-                SetContextMenu(Editor, defaultCursor);
+                SetContextMenu(Editor, defaultContextMenu);
             }
         }
 

@@ -17,11 +17,11 @@ namespace DocumentTemplateEditor
         {
             this.disposableStream = new System.ComponentModel.Container();
             this.editorControl = new WriterControl();
-            this.holder005 = new WriterCommandControler(this.disposableStream);
+            this.commandController = new WriterCommandControler(this.disposableStream);
             this.fieldEventTemplate = new ElementEventTemplate();
-            this.cursorPositionKey = new ContextMenuStrip(this.disposableStream);
-            this.holder068 = new ContextMenuStrip(this.disposableStream);
-            this.holder089 = new ContextMenuStrip(this.disposableStream);
+            this.defaultContextMenu = new ContextMenuStrip(this.disposableStream);
+            this.imageContextMenu = new ContextMenuStrip(this.disposableStream);
+            this.tableContextMenu = new ContextMenuStrip(this.disposableStream);
             this.mainMenu = new MenuStrip();
             this.mainStatus = new StatusStrip();
             ToolStripStatusLabel positionLabel = new ToolStripStatusLabel { Name = "statusLabel" };

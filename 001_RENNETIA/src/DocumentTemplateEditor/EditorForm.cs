@@ -21,9 +21,9 @@ namespace DocumentTemplateEditor
         private System.ComponentModel.IContainer disposableStream = null;
 
         internal DCSoft.Writer.Controls.WriterControl editorControl;
-        private object cursorPositionKey;
+        private object defaultContextMenu;
         private object holder004;
-        private object holder005;
+        private object commandController;
         private object holder006;
         private object holder007;
         private object holder008;
@@ -78,7 +78,7 @@ namespace DocumentTemplateEditor
         private object holder065;
         private object holder066;
         private object holder067;
-        private object holder068;
+        private object imageContextMenu;
         private object holder070;
         private object holder071;
         private object holder072;
@@ -97,7 +97,7 @@ namespace DocumentTemplateEditor
         private object holder086;
         private object holder087;
         private object holder088;
-        private object holder089;
+        private object tableContextMenu;
         private object holder090;
         private object holder091;
         private object holder092;
@@ -234,7 +234,7 @@ namespace DocumentTemplateEditor
         {
             // The command controller must be set and started before any content is loaded or any
             // menu or toolbar command can run against the editor.
-            SetCommandControler(editorControl, holder005);
+            SetCommandControler(editorControl, commandController);
             StartCommandControler(GetCommandControler(editorControl));
             string content = (string)GetRecordWsnr(templateRecord);
             // A record with no stored content opens as a blank document; returning before decoding
@@ -252,7 +252,7 @@ namespace DocumentTemplateEditor
         /// <summary>
         /// 检测光标位置
         /// </summary>
-        private void FindCursorTableCell()
+        private void UpdateContextMenu()
         {
             bool result = false;
             // The absolute value is taken because a selection made backwards has a negative
@@ -264,7 +264,7 @@ namespace DocumentTemplateEditor
                 // the image sits inside a table cell.
                 if (((List<XTextElement>)GetSelectionContentElements(editorControl.Selection))[0] is XTextImageElement)
                 {
-                    ShowWriterContextMenu(editorControl, holder068);
+                    ShowWriterContextMenu(editorControl, imageContextMenu);
                     return;
                 }
             }
@@ -295,11 +295,11 @@ namespace DocumentTemplateEditor
             // ordinary one.
             if (result)
             {
-                ShowWriterContextMenu(editorControl, holder089);
+                ShowWriterContextMenu(editorControl, tableContextMenu);
             }
             else
             {
-                ShowWriterContextMenu(editorControl, cursorPositionKey);
+                ShowWriterContextMenu(editorControl, defaultContextMenu);
             }
         }
         /// <summary>
@@ -322,7 +322,7 @@ namespace DocumentTemplateEditor
             }
             // The context menu is picked again on every caret move, so it always matches whatever
             // lies under the caret.
-            FindCursorTableCell();
+            UpdateContextMenu();
         }
         /// <summary>
         /// 鼠标单击事件

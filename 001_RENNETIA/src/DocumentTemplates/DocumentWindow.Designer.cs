@@ -16,18 +16,18 @@ namespace DocumentTemplates
 
         private void InitializeComponent()
         {
-            this.ResourceHandle = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.Editor = new WriterControl();
-            this.EditorSettings = new WriterCommandControler(this.ResourceHandle);
+            this.commandController = new WriterCommandControler(this.components);
             this.FieldEventTemplate = new ElementEventTemplate();
-            this.ViewModeSetting = new ContextMenuStrip(this.ResourceHandle);
-            this.CaretTableMode = new ContextMenuStrip(this.ResourceHandle);
-            this.CaretNormalMode = new ContextMenuStrip(this.ResourceHandle);
+            this.defaultContextMenu = new ContextMenuStrip(this.components);
+            this.imageContextMenu = new ContextMenuStrip(this.components);
+            this.tableContextMenu = new ContextMenuStrip(this.components);
             this.MainMenu = new MenuStrip();
             this.MainToolBar = new ToolStrip();
             this.MainStatus = new StatusStrip();
             this.CaretPositionItem = new ToolStripStatusLabel();
-            this.ReadOnlyPanel = new ToolStripButton();
+            this.saveButton = new ToolStripButton();
             this.SuspendLayout();
             // Editor
             this.Editor.Name = "Editor";
@@ -47,10 +47,10 @@ namespace DocumentTemplates
             this.MainMenu.Name = "MainMenu";
             this.MainMenu.Items.AddRange(new ToolStripItem[] { fileMenu, insertMenu });
             // tool bar: the save button (hidden once the template is loaded)
-            this.ReadOnlyPanel.Name = "ReadOnlyPanel";
-            this.ReadOnlyPanel.Click += new System.EventHandler(this.OnSaveClicked);
+            this.saveButton.Name = "saveButton";
+            this.saveButton.Click += new System.EventHandler(this.OnSaveClicked);
             this.MainToolBar.Name = "MainToolBar";
-            this.MainToolBar.Items.Add(this.ReadOnlyPanel);
+            this.MainToolBar.Items.Add(this.saveButton);
             // status bar: the caret position
             this.CaretPositionItem.Name = "CaretPositionItem";
             this.MainStatus.Name = "MainStatus";

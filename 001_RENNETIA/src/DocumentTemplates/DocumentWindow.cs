@@ -15,11 +15,11 @@ namespace DocumentTemplates
     internal partial class DocumentWindow : DevExpress.XtraEditors.XtraForm
     {
         private TelriRa.Template TemplateModel;
-        private IContainer ResourceHandle;
+        private IContainer components;
         internal WriterControl Editor;
-        private ContextMenuStrip ViewModeSetting;
+        private ContextMenuStrip defaultContextMenu;
         private object FormState001;
-        private WriterCommandControler EditorSettings;
+        private WriterCommandControler commandController;
         private object FormState002;
         private object FormState003;
         private object FormState004;
@@ -82,7 +82,7 @@ namespace DocumentTemplates
         private object FormState061;
         private object FormState062;
         private object FormState063;
-        private ContextMenuStrip CaretTableMode;
+        private ContextMenuStrip imageContextMenu;
         private object FormState064;
         private object FormState065;
         private object FormState066;
@@ -103,7 +103,7 @@ namespace DocumentTemplates
         private object FormState081;
         private object FormState082;
         private object FormState083;
-        private ContextMenuStrip CaretNormalMode;
+        private ContextMenuStrip tableContextMenu;
         private object FormState084;
         private object FormState085;
         private object FormState086;
@@ -217,7 +217,7 @@ namespace DocumentTemplates
         private object FormState193;
         private object FormState194;
         private object FormState195;
-        private ToolStripItem ReadOnlyPanel;
+        private ToolStripItem saveButton;
 
         /// <summary>
         /// 初始化
@@ -238,7 +238,7 @@ namespace DocumentTemplates
         {
             // The command controller is attached and started before any document is loaded, so the
             // editor's commands are bound by the time the content appears.
-            this.Editor.CommandControler = this.EditorSettings;
+            this.Editor.CommandControler = this.commandController;
             this.Editor.CommandControler.Start();
             // When the stored template is null or empty nothing is loaded, and the editor stays on
             // its blank document.
@@ -249,9 +249,9 @@ namespace DocumentTemplates
                 System.IO.MemoryStream ms = new System.IO.MemoryStream(Convert.FromBase64String(this.TemplateModel.MBText));//模板内容到Stream
                 this.Editor.LoadDocument(ms, "RTF");
             }
-            // The ReadOnlyPanel is hidden only after loading, so it stays visible while the
+            // The saveButton is hidden only after loading, so it stays visible while the
             // content is going in.
-            this.ReadOnlyPanel.Visible = false;
+            this.saveButton.Visible = false;
         }
 
         private void UpdateSelectionState()
@@ -259,10 +259,10 @@ namespace DocumentTemplates
             bool inTable = false;
             // Selection length can be negative when the selection runs backwards, so Math.Abs lets
             // a one-element selection match in either direction; a single selected image gets the
-            // CaretTableMode menu and the rest of the checks are skipped.
+            // imageContextMenu and the rest of the checks are skipped.
             if (Math.Abs(this.Editor.Selection.Length) == 1 && this.Editor.Selection.ContentElements[0] is XTextImageElement)
             {
-                this.Editor.ContextMenuStrip = this.CaretTableMode;
+                this.Editor.ContextMenuStrip = this.imageContextMenu;
                 return;
             }
             // Any selected table cells put the selection in a table without looking at the caret
@@ -283,15 +283,15 @@ namespace DocumentTemplates
                     inTable = true;
                 }
             }
-            // In a table the CaretNormalMode menu is used, and outside one the ViewModeSetting
+            // In a table the tableContextMenu is used, and outside one the defaultContextMenu
             // menu is used, so the menu changes every time this runs.
             if (inTable)
             {
-                this.Editor.ContextMenuStrip = this.CaretNormalMode;
+                this.Editor.ContextMenuStrip = this.tableContextMenu;
             }
             else
             {
-                this.Editor.ContextMenuStrip = this.ViewModeSetting;
+                this.Editor.ContextMenuStrip = this.defaultContextMenu;
             }
         }
 
@@ -407,11 +407,11 @@ namespace DocumentTemplates
         {
             if (disposing)
             {
-                // ResourceHandle holds the designer components and is disposed only on an explicit
+                // The designer's components are disposed only on an explicit
                 // dispose, never from the finalizer path.
-                if (ResourceHandle != null)
+                if (components != null)
                 {
-                    ResourceHandle.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);

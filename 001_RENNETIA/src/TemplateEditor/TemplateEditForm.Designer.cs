@@ -28,11 +28,11 @@ namespace TemplateEditor
             this.components = container;
             WriterControl editor = new WriterControl();
             this.writerControl = editor;
-            this.contentToLoad = new WriterCommandControler(container);
+            this.commandController = new WriterCommandControler(container);
             this.FieldEventTemplate = new ElementEventTemplate();
-            this.pendingPosition = new ContextMenuStrip(container);
-            this.draftContent = new ContextMenuStrip(container);
-            this.blankDocument = new ContextMenuStrip(container);
+            this.imageContextMenu = new ContextMenuStrip(container);
+            this.tableContextMenu = new ContextMenuStrip(container);
+            this.defaultContextMenu = new ContextMenuStrip(container);
             this.MainMenu = new MenuStrip();
             this.MainToolBar = new ToolStrip();
             this.MainStatus = new StatusStrip();

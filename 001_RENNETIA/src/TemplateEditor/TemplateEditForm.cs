@@ -11,9 +11,9 @@ namespace TemplateEditor {
         object template;
         object components;
         internal object writerControl;
-        object blankDocument;
+        object defaultContextMenu;
         object stateField05;
-        object contentToLoad;
+        object commandController;
         object stateField07;
         object stateField08;
         object stateField09;
@@ -76,7 +76,7 @@ namespace TemplateEditor {
         object stateField66;
         object stateField67;
         object stateField68;
-        object pendingPosition;
+        object imageContextMenu;
         object stateField70;
         object stateField71;
         object stateField72;
@@ -97,7 +97,7 @@ namespace TemplateEditor {
         object stateField87;
         object stateField88;
         object stateField89;
-        object draftContent;
+        object tableContextMenu;
         object stateField91;
         object stateField92;
         object stateField93;
@@ -227,7 +227,7 @@ namespace TemplateEditor {
         /// are available on the loaded document.
         /// </summary>
         void HandleFormLoad(object sender, EventArgs e) {
-            SetCommandControler(writerControl, contentToLoad);
+            SetCommandControler(writerControl, commandController);
             StartCommandControler(GetCommandControler(writerControl));
             // An empty or missing stored body leaves the editor with its default blank document
             // instead of failing in the Base64 decode.
@@ -252,7 +252,7 @@ namespace TemplateEditor {
             // negative length. Index 0 is read only after the length is known to be 1.
             if (AbsoluteValue(GetSelectionLength(GetSelection(writerControl))) == 1
                 && ((List<XTextElement>)GetSelectionContentElements(GetSelection(writerControl)))[0] is XTextImageElement) {
-                ShowContextMenu(writerControl, pendingPosition);
+                ShowContextMenu(writerControl, imageContextMenu);
                 return;
             }
             // A position counts as in a table either when whole cells are selected or when the
@@ -274,9 +274,9 @@ namespace TemplateEditor {
             // The table menu and the plain-text menu are kept in separate fields, and the choice
             // here is made again on every caret move.
             if (inTable) {
-                ShowContextMenu(writerControl, draftContent);
+                ShowContextMenu(writerControl, tableContextMenu);
             } else {
-                ShowContextMenu(writerControl, blankDocument);
+                ShowContextMenu(writerControl, defaultContextMenu);
             }
         }
 

@@ -17,14 +17,14 @@ namespace App.Documents
         {
             this.disposableResource = new System.ComponentModel.Container();
             this.document = new WriterControl();
-            this.formValue010 = new WriterCommandControler(this.disposableResource);
-            this.formValue008 = new ContextMenuStrip(this.disposableResource);
-            this.bodyContent = new ContextMenuStrip(this.disposableResource);
-            this.footerContent = new ContextMenuStrip(this.disposableResource);
+            this.commandController = new WriterCommandControler(this.disposableResource);
+            this.defaultContextMenu = new ContextMenuStrip(this.disposableResource);
+            this.tableContextMenu = new ContextMenuStrip(this.disposableResource);
+            this.imageContextMenu = new ContextMenuStrip(this.disposableResource);
             this.mainMenu = new MenuStrip();
             this.mainStatus = new StatusStrip();
             ToolStripStatusLabel positionLabel = new ToolStripStatusLabel { Name = "positionLabel" };
-            this.formValue199 = positionLabel;
+            this.positionLabel = positionLabel;
             this.SuspendLayout();
             // document
             this.document.Name = "document";
@@ -37,7 +37,7 @@ namespace App.Documents
             ToolStripMenuItem printMenuItem = new ToolStripMenuItem(null, null, this.OnPrintRequested) { Name = "printMenuItem" };
             fileMenu.DropDownItems.Add(printMenuItem);
             // the print command, which raises the editor's print request (HandlePrintRequest)
-            this.formValue010.SetCommandName(printMenuItem, "FilePrint");
+            this.commandController.SetCommandName(printMenuItem, "FilePrint");
             this.mainMenu.Name = "mainMenu";
             this.mainMenu.Items.Add(fileMenu);
             this.mainStatus.Name = "mainStatus";

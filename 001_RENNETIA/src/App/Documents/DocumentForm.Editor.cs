@@ -49,7 +49,7 @@ namespace App.Documents
             if (GetAbsoluteValue(GetSelectionLength(GetWriterSelection(document))) == 1
                 && ((List<XTextElement>)GetSelectionContentElements(GetWriterSelection(document)))[0] is XTextImageElement)
             {
-                AttachContextMenu(document, footerContent);
+                AttachContextMenu(document, imageContextMenu);
                 return;
             }
 
@@ -78,11 +78,11 @@ namespace App.Documents
 
             if (inTable)
             {
-                AttachContextMenu(document, bodyContent);
+                AttachContextMenu(document, tableContextMenu);
             }
             else
             {
-                AttachContextMenu(document, formValue008);
+                AttachContextMenu(document, defaultContextMenu);
             }
         }
         #endregion
@@ -102,7 +102,7 @@ namespace App.Documents
                     ConvertToText(GetCurrentLineIndexInPage(document)),
                     ConvertToText(GetCurrentColumnIndex(document)));
                 Point point = GetSelectionStartPosition(document);
-                SetToolItemText(formValue199, ConcatObjects(new object[] { positionText, LookupValue(38876), point.X, LookupValue(38886), point.Y }));
+                SetToolItemText(positionLabel, ConcatObjects(new object[] { positionText, LookupValue(38876), point.X, LookupValue(38886), point.Y }));
             }
 
             FindCurrentElement();

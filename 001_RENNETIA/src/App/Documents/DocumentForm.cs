@@ -22,9 +22,9 @@ namespace App.Documents
         private string sourceText;
         private System.ComponentModel.IContainer disposableResource;
         internal DCSoft.Writer.Controls.WriterControl document;
-        private object formValue008;
+        private object defaultContextMenu;
         private object formValue009;
-        private DCSoft.Writer.Commands.WriterCommandControler formValue010;
+        private DCSoft.Writer.Commands.WriterCommandControler commandController;
         private object formValue011;
         private object formValue012;
         private object formValue013;
@@ -83,7 +83,7 @@ namespace App.Documents
         private object formValue069;
         private object formValue070;
         private object formValue071;
-        private object footerContent;
+        private object imageContextMenu;
         private object formValue073;
         private object formValue074;
         private object formValue075;
@@ -103,7 +103,7 @@ namespace App.Documents
         private object formValue090;
         private object formValue091;
         private object formValue092;
-        private object bodyContent;
+        private object tableContextMenu;
         private object formValue094;
         private object formValue095;
         private object formValue096;
@@ -202,7 +202,7 @@ namespace App.Documents
         private object formValue196;
         private object formValue197;
         private object formValue198;
-        private object formValue199;
+        private object positionLabel;
         private object formValue200;
         #endregion
 
@@ -276,7 +276,7 @@ namespace App.Documents
         /// </summary>
         private void LoadPreviewStream(object sender, EventArgs e)
         {
-            document.CommandControler = formValue010;
+            document.CommandControler = commandController;
             document.CommandControler.Start();
             // A null or empty Wsnr leaves the editor blank instead of failing in the Base64
             // decode.
