@@ -35,9 +35,9 @@ namespace DocumentFieldEditor
             this.imageContextMenu = new ContextMenuStrip(container);
             this.tableContextMenu = new ContextMenuStrip(container);
             TreeView fieldTree = new TreeView();
-            this.cachedValue204 = fieldTree;
+            this.fieldTree = fieldTree;
             TreeView itemTree = new TreeView();
-            this.cachedValue207 = itemTree;
+            this.itemTree = itemTree;
             this.treePanel = new Panel();
             this.mainMenu = new MenuStrip();
             this.mainToolBar = new ToolStrip();

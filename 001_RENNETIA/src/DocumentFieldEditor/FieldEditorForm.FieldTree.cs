@@ -8,22 +8,22 @@ namespace DocumentFieldEditor
     {
         
         /// <summary>
-        /// The tree depends on cachedValue holding the document kind before this runs; a kind that
+        /// The tree depends on documentCategory holding the document kind before this runs; a kind that
         /// matches neither branch adds no nodes, so the tree stays empty rather than showing a
         /// default set.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void BuildTree()
         {
-            // The cast requires cachedValue to be a string or null; any other type throws
+            // The cast requires documentCategory to be a string or null; any other type throws
             // InvalidCastException here before any node is built.
-            string text = (string)cachedValue;
+            string text = (string)documentCategory;
             // Only two document kinds are recognised, and they are checked in this order, so the
             // first branch wins if both resources ever resolve to the same text.
             if (AreStringsEqual(text, ResolveResource(32290)))
             {
                 // Each group node is filled with all of its children before it is attached to
-                // cachedValue204, so the view receives the group complete in a single add.
+                // fieldTree, so the view receives the group complete in a single add.
                 TreeNode treeNode = new TreeNode((string)ResolveResource(57094));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode), ResolveResource(23256));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode), ResolveResource(57106));
@@ -37,7 +37,7 @@ namespace DocumentFieldEditor
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode), ResolveResource(2266));
                 // Groups appear in the view in the order they are attached, so moving one of these
                 // add calls reorders the groups the user sees.
-                AddTreeNode(GetTreeViewNodes(cachedValue204), treeNode);
+                AddTreeNode(GetTreeViewNodes(fieldTree), treeNode);
 
                 // This group's children must stay the same as those of treeNode5 in the second
                 // branch, because both kinds offer the same field list here and nothing shared
@@ -62,7 +62,7 @@ namespace DocumentFieldEditor
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode2), ResolveResource(57414));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode2), ResolveResource(58220));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode2), ResolveResource(57434));
-                AddTreeNode(GetTreeViewNodes(cachedValue204), treeNode2);
+                AddTreeNode(GetTreeViewNodes(fieldTree), treeNode2);
 
                 // This group shares its caption resource with treeNode10 but holds a much longer
                 // field list; several of these fields are spread across separate groups in the
@@ -80,7 +80,7 @@ namespace DocumentFieldEditor
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode3), ResolveResource(25654));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode3), ResolveResource(58252));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode3), ResolveResource(57478));
-                AddTreeNode(GetTreeViewNodes(cachedValue204), treeNode3);
+                AddTreeNode(GetTreeViewNodes(fieldTree), treeNode3);
             }
             else if (AreStringsEqual(text, ResolveResource(26714)))
             {
@@ -98,7 +98,7 @@ namespace DocumentFieldEditor
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode4), ResolveResource(58132));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode4), ResolveResource(57138));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode4), ResolveResource(2266));
-                AddTreeNode(GetTreeViewNodes(cachedValue204), treeNode4);
+                AddTreeNode(GetTreeViewNodes(fieldTree), treeNode4);
 
                 TreeNode treeNode5 = new TreeNode((string)ResolveResource(20690));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode5), ResolveResource(57172));
@@ -120,7 +120,7 @@ namespace DocumentFieldEditor
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode5), ResolveResource(57414));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode5), ResolveResource(58220));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode5), ResolveResource(57434));
-                AddTreeNode(GetTreeViewNodes(cachedValue204), treeNode5);
+                AddTreeNode(GetTreeViewNodes(fieldTree), treeNode5);
 
                 // This group exists only for the second document kind.
                 TreeNode treeNode6 = new TreeNode((string)ResolveResource(55416));
@@ -129,7 +129,7 @@ namespace DocumentFieldEditor
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode6), ResolveResource(20836));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode6), ResolveResource(57454));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode6), ResolveResource(57082));
-                AddTreeNode(GetTreeViewNodes(cachedValue204), treeNode6);
+                AddTreeNode(GetTreeViewNodes(fieldTree), treeNode6);
 
                 // Another group that exists only for the second document kind.
                 TreeNode treeNode7 = new TreeNode((string)ResolveResource(2166));
@@ -139,7 +139,7 @@ namespace DocumentFieldEditor
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode7), ResolveResource(11790));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode7), ResolveResource(11802));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode7), ResolveResource(11818));
-                AddTreeNode(GetTreeViewNodes(cachedValue204), treeNode7);
+                AddTreeNode(GetTreeViewNodes(fieldTree), treeNode7);
 
                 // Another group that exists only for the second document kind.
                 TreeNode treeNode8 = new TreeNode((string)ResolveResource(20622));
@@ -153,7 +153,7 @@ namespace DocumentFieldEditor
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode8), ResolveResource(58430));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode8), ResolveResource(58460));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode8), ResolveResource(58482));
-                AddTreeNode(GetTreeViewNodes(cachedValue204), treeNode8);
+                AddTreeNode(GetTreeViewNodes(fieldTree), treeNode8);
 
                 // Another group that exists only for the second document kind.
                 TreeNode treeNode9 = new TreeNode((string)ResolveResource(58500));
@@ -161,14 +161,14 @@ namespace DocumentFieldEditor
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode9), ResolveResource(58512));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode9), ResolveResource(58538));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode9), ResolveResource(58566));
-                AddTreeNode(GetTreeViewNodes(cachedValue204), treeNode9);
+                AddTreeNode(GetTreeViewNodes(fieldTree), treeNode9);
 
                 // This group reuses the caption of treeNode3 but keeps only its last field, since
                 // the other fields are placed in the earlier groups of this branch.
                 TreeNode treeNode10 = new TreeNode((string)ResolveResource(57466));
                 AddTreeNodeByName(GetTreeNodeNodes(treeNode10), ResolveResource(57478));
                 // This is the last group, so it appears at the bottom of the tree.
-                AddTreeNode(GetTreeViewNodes(cachedValue204), treeNode10);
+                AddTreeNode(GetTreeViewNodes(fieldTree), treeNode10);
             }
         }
     }

@@ -53,11 +53,11 @@ namespace DocumentFieldEditor
             }
             else if (AreStringsEqual(fieldType, ResolveResource(55302)))
             {
-                // The two cachedValue checks are separate ifs, not else-if, so if both comparisons
+                // The two documentCategory checks are separate ifs, not else-if, so if both comparisons
                 // matched, the second result would overwrite the first.
-                if (AreStringsEqual(cachedValue, ResolveResource(26714)))
+                if (AreStringsEqual(documentCategory, ResolveResource(26714)))
                 {
-                    string sourceValue = (string)LookupWithThreeArgs(Editor, dataSource, fieldFormat);
+                    string sourceValue = (string)LookupWithThreeArgs(Editor, checkRecord, fieldFormat);
                     // A looked-up value equal to this resource string is skipped, keeping the
                     // field's existing text.
                     if (AreStringsDifferent(sourceValue, ResolveResource(30074)))
@@ -65,9 +65,9 @@ namespace DocumentFieldEditor
                         SetElementText(inputField, sourceValue);
                     }
                 }
-                if (AreStringsEqual(cachedValue, ResolveResource(32290)))
+                if (AreStringsEqual(documentCategory, ResolveResource(32290)))
                 {
-                    string keyValue = (string)ResolveWithThreeArgs(Editor, lookupKey, fieldFormat);
+                    string keyValue = (string)ResolveWithThreeArgs(Editor, inspectionRecord, fieldFormat);
                     if (AreStringsDifferent(keyValue, ResolveResource(30074)))
                     {
                         SetElementText(inputField, keyValue);
@@ -107,15 +107,15 @@ namespace DocumentFieldEditor
             }
             else if (AreStringsEqual(fieldType, ResolveResource(55302)))
             {
-                if (AreStringsEqual(cachedValue, ResolveResource(26714)))
+                if (AreStringsEqual(documentCategory, ResolveResource(26714)))
                 {
                     // Unlike the click path, the refresh writes the lookup result without
                     // comparing it first.
-                    SetElementText(inputField, LookupWithThreeArgs(Editor, dataSource, fieldFormat));
+                    SetElementText(inputField, LookupWithThreeArgs(Editor, checkRecord, fieldFormat));
                 }
-                if (AreStringsEqual(cachedValue, ResolveResource(32290)))
+                if (AreStringsEqual(documentCategory, ResolveResource(32290)))
                 {
-                    SetElementText(inputField, ResolveWithThreeArgs(Editor, lookupKey, fieldFormat));
+                    SetElementText(inputField, ResolveWithThreeArgs(Editor, inspectionRecord, fieldFormat));
                 }
             }
         }

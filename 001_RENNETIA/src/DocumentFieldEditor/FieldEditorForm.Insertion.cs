@@ -35,7 +35,7 @@ namespace DocumentFieldEditor
                     node = new TreeNode();
                     SetTreeNodeName(node, GetCommonItemId(current));
                     SetTreeNodeText(node, GetCommonItemName(current));
-                    AddTreeNode(GetTreeViewNodes(this.cachedValue207), node);
+                    AddTreeNode(GetTreeViewNodes(this.itemTree), node);
                 }
             }
             finally
@@ -52,12 +52,12 @@ namespace DocumentFieldEditor
             node = new TreeNode();
             SetTreeNodeName(node, "");
             SetTreeNodeText(node, ResolveResource(27724));
-            AddTreeNode(GetTreeViewNodes(this.cachedValue207), node);
+            AddTreeNode(GetTreeViewNodes(this.itemTree), node);
         }
 
         /// <summary>
         /// Inserts text looked up by the clicked node's Text. Which lookup runs depends on
-        /// cachedValue. If it matches neither resource, text stays empty and nothing is inserted.
+        /// documentCategory. If it matches neither resource, text stays empty and nothing is inserted.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void HandleTreeNodeClick(object sender, TreeNodeMouseClickEventArgs e)
@@ -70,25 +70,25 @@ namespace DocumentFieldEditor
             }
 
             string text = "";
-            if (AreStringsEqual(this.cachedValue, ResolveResource(26714)))
+            if (AreStringsEqual(this.documentCategory, ResolveResource(26714)))
             {
-                text = (string)LookupWithThreeArgs(this.Editor, this.dataSource, GetTreeNodeText(GetClickedNode(e)));
+                text = (string)LookupWithThreeArgs(this.Editor, this.checkRecord, GetTreeNodeText(GetClickedNode(e)));
                 // An empty result, or one equal to the resource 30074 value, counts as no match
                 // and triggers the fallback lookup.
                 if (IsNullOrEmptyString(text) || AreStringsEqual(text, ResolveResource(30074)))
                 {
-                    text = (string)ShowFormForText(this.Editor, this.dataSource, GetTreeNodeText(GetClickedNode(e)));
+                    text = (string)ShowFormForText(this.Editor, this.checkRecord, GetTreeNodeText(GetClickedNode(e)));
                 }
             }
 
             // This is a separate if, not an else. If both comparisons held, this branch's result
             // would replace the first one.
-            if (AreStringsEqual(this.cachedValue, ResolveResource(32290)))
+            if (AreStringsEqual(this.documentCategory, ResolveResource(32290)))
             {
-                text = (string)ResolveWithThreeArgs(this.Editor, this.lookupKey, GetTreeNodeText(GetClickedNode(e)));
+                text = (string)ResolveWithThreeArgs(this.Editor, this.inspectionRecord, GetTreeNodeText(GetClickedNode(e)));
                 if (IsNullOrEmptyString(text) || AreStringsEqual(text, ResolveResource(30074)))
                 {
-                    text = (string)BuildReportText(this.Editor, this.lookupKey, GetTreeNodeText(GetClickedNode(e)));
+                    text = (string)BuildReportText(this.Editor, this.inspectionRecord, GetTreeNodeText(GetClickedNode(e)));
                 }
             }
 

@@ -19,9 +19,9 @@ namespace DocumentFieldEditor
         /// without a null check, so the form must be opened with a non-empty document id.
         /// </summary>
         private object zfwsRecord;
-        private object dataSource;
-        private object lookupKey;
-        private object cachedValue;
+        private object checkRecord;
+        private object inspectionRecord;
+        private object documentCategory;
         private object cachedValue005;
         internal object Editor;
         private object defaultContextMenu;
@@ -221,10 +221,10 @@ namespace DocumentFieldEditor
         private object cachedValue201;
         private object cachedValue202;
         private object cachedValue203;
-        private object cachedValue204;
+        private object fieldTree;
         private object cachedValue205;
         private object cachedValue206;
-        private object cachedValue207;
+        private object itemTree;
         private object cachedValue208;
         private object cachedValue209;
         private object cachedValue210;
@@ -241,16 +241,16 @@ namespace DocumentFieldEditor
             PrepareForm(this);
             InitializeComponent();
             SetWriterRegisterCode(Editor, ResolveResource(38950));
-            cachedValue = category;
+            documentCategory = category;
             // The category string selects which record type recordId is looked up as; a category
-            // matching neither comparison leaves both dataSource and lookupKey unset.
-            if (AreStringsEqual(cachedValue, ResolveResource(26714)))
+            // matching neither comparison leaves both checkRecord and inspectionRecord unset.
+            if (AreStringsEqual(documentCategory, ResolveResource(26714)))
             {
-                dataSource = RENNETIA.NHDBHelper.FindById<CheckRecord>(recordId);
+                checkRecord = RENNETIA.NHDBHelper.FindById<CheckRecord>(recordId);
             }
-            if (AreStringsEqual(cachedValue, ResolveResource(32290)))
+            if (AreStringsEqual(documentCategory, ResolveResource(32290)))
             {
-                lookupKey = RENNETIA.NHDBHelper.FindById<InspectionBasicInfo>(recordId);
+                inspectionRecord = RENNETIA.NHDBHelper.FindById<InspectionBasicInfo>(recordId);
             }
             if (!IsNullOrEmptyString(documentId))
             {
