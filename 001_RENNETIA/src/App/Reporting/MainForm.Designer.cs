@@ -106,35 +106,35 @@ namespace App.Reporting
 			{
 				treeNode40
 			});
-			CategoryName = new DevExpress.XtraEditors.SimpleButton();
+			deleteButton = new DevExpress.XtraEditors.SimpleButton();
 			ReportTitle = new LabelControl();
-			ExportPath = new DevExpress.XtraGrid.GridControl();
+			resultGrid = new DevExpress.XtraGrid.GridControl();
 			GridView = new DevExpress.XtraGrid.Views.Grid.GridView();
-			ResultCount = new GridColumn();
-			ResultTable = new GridColumn();
-			SortColumn = new GridColumn();
-			TemplateName = new GridColumn();
-			SortDirection = new GridColumn();
-			RecordKey = new GridColumn();
-			PageIndex = new GridColumn();
-			PageSize = new GridColumn();
+			selectedColumn = new GridColumn();
+			nameColumn = new GridColumn();
+			admissionDateColumn = new GridColumn();
+			caseNoColumn = new GridColumn();
+			ageColumn = new GridColumn();
+			sexColumn = new GridColumn();
+			bedNoColumn = new GridColumn();
+			deptNameColumn = new GridColumn();
 			UserName = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
 			SearchButton = new DevExpress.XtraEditors.SimpleButton();
 			StartDateField = new DevExpress.XtraEditors.DateEdit();
-			ReportDateField = new DevExpress.XtraEditors.SimpleButton();
+			newDocumentButton = new DevExpress.XtraEditors.SimpleButton();
 			EndDateField = new DevExpress.XtraEditors.DateEdit();
 			UserKey = new LabelControl();
 			DepartmentKey = new DockManager(ParentKey);
-			DepartmentName = new DockPanel();
-			StatusCode = new ControlContainer();
+			treeDockPanel = new DockPanel();
+			treeDockContainer = new ControlContainer();
 			NodeTree = new TreeView();
 			RecordName = new ImageList(ParentKey);
 			CheckedNodeTag = new ContextMenuStrip(ParentKey);
 			RemarkText = new ToolStripMenuItem();
-			TemplateKey = new PanelControl();
+			contentPanel = new PanelControl();
 			StatusLabel = new LabelControl();
-			ErrorText = new GridColumn();
-			((ISupportInitialize)ExportPath).BeginInit();
+			dischargeDateColumn = new GridColumn();
+			((ISupportInitialize)resultGrid).BeginInit();
 			((ISupportInitialize)GridView).BeginInit();
 			((ISupportInitialize)UserName).BeginInit();
 			((ISupportInitialize)StartDateField.Properties.CalendarTimeProperties).BeginInit();
@@ -142,38 +142,38 @@ namespace App.Reporting
 			((ISupportInitialize)EndDateField.Properties.CalendarTimeProperties).BeginInit();
 			((ISupportInitialize)EndDateField.Properties).BeginInit();
 			((ISupportInitialize)DepartmentKey).BeginInit();
-			DepartmentName.SuspendLayout();
-			StatusCode.SuspendLayout();
+			treeDockPanel.SuspendLayout();
+			treeDockContainer.SuspendLayout();
 			CheckedNodeTag.SuspendLayout();
-			((ISupportInitialize)TemplateKey).BeginInit();
-			TemplateKey.SuspendLayout();
+			((ISupportInitialize)contentPanel).BeginInit();
+			contentPanel.SuspendLayout();
 			SuspendLayout();
-			CategoryName.Appearance.Font = new System.Drawing.Font("", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			CategoryName.Appearance.Options.UseFont = true;
-			CategoryName.Image = (Image)componentResourceManager.GetObject("QZfYElDQcL.Image");
-			CategoryName.Location = new Point(611, 59);
-			CategoryName.Name = "CategoryName";
-			CategoryName.Size = new Size(84, 30);
-			CategoryName.TabIndex = 21;
-			CategoryName.Text = "";
-			CategoryName.Click += ConfirmAndRefresh;
+			deleteButton.Appearance.Font = new System.Drawing.Font("", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			deleteButton.Appearance.Options.UseFont = true;
+			deleteButton.Image = (Image)componentResourceManager.GetObject("QZfYElDQcL.Image");
+			deleteButton.Location = new Point(611, 59);
+			deleteButton.Name = "deleteButton";
+			deleteButton.Size = new Size(84, 30);
+			deleteButton.TabIndex = 21;
+			deleteButton.Text = "";
+			deleteButton.Click += DeleteSelectedRecord;
 			ReportTitle.Appearance.Font = new System.Drawing.Font("", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			ReportTitle.Location = new Point(33, 65);
 			ReportTitle.Name = "ReportTitle";
 			ReportTitle.Size = new Size(28, 17);
 			ReportTitle.TabIndex = 14;
 			ReportTitle.Text = "";
-			ExportPath.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-			ExportPath.Location = new Point(6, 101);
-			ExportPath.MainView = GridView;
-			ExportPath.Name = "ExportPath";
-			ExportPath.RepositoryItems.AddRange(new RepositoryItem[]
+			resultGrid.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			resultGrid.Location = new Point(6, 101);
+			resultGrid.MainView = GridView;
+			resultGrid.Name = "resultGrid";
+			resultGrid.RepositoryItems.AddRange(new RepositoryItem[]
 			{
 				UserName
 			});
-			ExportPath.Size = new Size(820, 426);
-			ExportPath.TabIndex = 23;
-			ExportPath.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[]
+			resultGrid.Size = new Size(820, 426);
+			resultGrid.TabIndex = 23;
+			resultGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[]
 			{
 				GridView
 			});
@@ -183,17 +183,17 @@ namespace App.Reporting
 			GridView.Appearance.Row.Options.UseFont = true;
 			GridView.Columns.AddRange(new GridColumn[]
 			{
-				ResultCount,
-				ResultTable,
-				SortColumn,
-				TemplateName,
-				SortDirection,
-				RecordKey,
-				PageIndex,
-				PageSize,
-				ErrorText
+				selectedColumn,
+				nameColumn,
+				admissionDateColumn,
+				caseNoColumn,
+				ageColumn,
+				sexColumn,
+				bedNoColumn,
+				deptNameColumn,
+				dischargeDateColumn
 			});
-			GridView.GridControl = ExportPath;
+			GridView.GridControl = resultGrid;
 			GridView.Name = "GridView";
 			GridView.OptionsBehavior.ReadOnly = true;
 			GridView.OptionsCustomization.AllowColumnMoving = false;
@@ -205,65 +205,65 @@ namespace App.Reporting
 			GridView.OptionsMenu.EnableGroupPanelMenu = false;
 			GridView.OptionsView.ShowGroupPanel = false;
 			GridView.DoubleClick += OpenSelectedRecord;
-			ResultCount.Caption = "Selected";
-			ResultCount.FieldName = "Selected";
-			ResultCount.Name = "ResultCount";
-			ResultTable.Caption = "姓名";
-			ResultTable.FieldName = "name";
-			ResultTable.Name = "ResultTable";
-			ResultTable.OptionsColumn.AllowEdit = false;
-			ResultTable.OptionsColumn.ReadOnly = true;
-			ResultTable.Visible = true;
-			ResultTable.VisibleIndex = 0;
-			ResultTable.Width = 47;
-			SortColumn.Caption = "入院时间";
-			SortColumn.FieldName = "op_date";
-			SortColumn.Name = "SortColumn";
-			SortColumn.OptionsColumn.AllowEdit = false;
-			SortColumn.OptionsColumn.ReadOnly = true;
-			SortColumn.Visible = true;
-			SortColumn.VisibleIndex = 1;
-			SortColumn.Width = 145;
-			TemplateName.Caption = "住院号";
-			TemplateName.FieldName = "case_no";
-			TemplateName.Name = "TemplateName";
-			TemplateName.OptionsColumn.AllowEdit = false;
-			TemplateName.OptionsColumn.ReadOnly = true;
-			TemplateName.Visible = true;
-			TemplateName.VisibleIndex = 2;
-			TemplateName.Width = 83;
-			SortDirection.Caption = "年龄";
-			SortDirection.FieldName = "age";
-			SortDirection.Name = "SortDirection";
-			SortDirection.OptionsColumn.AllowEdit = false;
-			SortDirection.OptionsColumn.ReadOnly = true;
-			SortDirection.Visible = true;
-			SortDirection.VisibleIndex = 3;
-			SortDirection.Width = 145;
-			RecordKey.Caption = "性别";
-			RecordKey.FieldName = "sex";
-			RecordKey.Name = "RecordKey";
-			RecordKey.OptionsColumn.AllowEdit = false;
-			RecordKey.OptionsColumn.ReadOnly = true;
-			RecordKey.Visible = true;
-			RecordKey.VisibleIndex = 4;
-			RecordKey.Width = 130;
-			PageIndex.Caption = "床号";
-			PageIndex.FieldName = "bed_no";
-			PageIndex.Name = "PageIndex";
-			PageIndex.OptionsColumn.AllowEdit = false;
-			PageIndex.OptionsColumn.ReadOnly = true;
-			PageIndex.Visible = true;
-			PageIndex.VisibleIndex = 5;
-			PageIndex.Width = 145;
-			PageSize.Caption = "科室";
-			PageSize.FieldName = "dept_name";
-			PageSize.Name = "PageSize";
-			PageSize.OptionsColumn.AllowEdit = false;
-			PageSize.OptionsColumn.ReadOnly = true;
-			PageSize.Visible = true;
-			PageSize.VisibleIndex = 6;
-			PageSize.Width = 107;
+			selectedColumn.Caption = "Selected";
+			selectedColumn.FieldName = "Selected";
+			selectedColumn.Name = "selectedColumn";
+			nameColumn.Caption = "姓名";
+			nameColumn.FieldName = "name";
+			nameColumn.Name = "nameColumn";
+			nameColumn.OptionsColumn.AllowEdit = false;
+			nameColumn.OptionsColumn.ReadOnly = true;
+			nameColumn.Visible = true;
+			nameColumn.VisibleIndex = 0;
+			nameColumn.Width = 47;
+			admissionDateColumn.Caption = "入院时间";
+			admissionDateColumn.FieldName = "op_date";
+			admissionDateColumn.Name = "admissionDateColumn";
+			admissionDateColumn.OptionsColumn.AllowEdit = false;
+			admissionDateColumn.OptionsColumn.ReadOnly = true;
+			admissionDateColumn.Visible = true;
+			admissionDateColumn.VisibleIndex = 1;
+			admissionDateColumn.Width = 145;
+			caseNoColumn.Caption = "住院号";
+			caseNoColumn.FieldName = "case_no";
+			caseNoColumn.Name = "caseNoColumn";
+			caseNoColumn.OptionsColumn.AllowEdit = false;
+			caseNoColumn.OptionsColumn.ReadOnly = true;
+			caseNoColumn.Visible = true;
+			caseNoColumn.VisibleIndex = 2;
+			caseNoColumn.Width = 83;
+			ageColumn.Caption = "年龄";
+			ageColumn.FieldName = "age";
+			ageColumn.Name = "ageColumn";
+			ageColumn.OptionsColumn.AllowEdit = false;
+			ageColumn.OptionsColumn.ReadOnly = true;
+			ageColumn.Visible = true;
+			ageColumn.VisibleIndex = 3;
+			ageColumn.Width = 145;
+			sexColumn.Caption = "性别";
+			sexColumn.FieldName = "sex";
+			sexColumn.Name = "sexColumn";
+			sexColumn.OptionsColumn.AllowEdit = false;
+			sexColumn.OptionsColumn.ReadOnly = true;
+			sexColumn.Visible = true;
+			sexColumn.VisibleIndex = 4;
+			sexColumn.Width = 130;
+			bedNoColumn.Caption = "床号";
+			bedNoColumn.FieldName = "bed_no";
+			bedNoColumn.Name = "bedNoColumn";
+			bedNoColumn.OptionsColumn.AllowEdit = false;
+			bedNoColumn.OptionsColumn.ReadOnly = true;
+			bedNoColumn.Visible = true;
+			bedNoColumn.VisibleIndex = 5;
+			bedNoColumn.Width = 145;
+			deptNameColumn.Caption = "科室";
+			deptNameColumn.FieldName = "dept_name";
+			deptNameColumn.Name = "deptNameColumn";
+			deptNameColumn.OptionsColumn.AllowEdit = false;
+			deptNameColumn.OptionsColumn.ReadOnly = true;
+			deptNameColumn.Visible = true;
+			deptNameColumn.VisibleIndex = 6;
+			deptNameColumn.Width = 107;
 			UserName.AutoHeight = false;
 			UserName.Caption = "";
 			UserName.Name = "UserName";
@@ -295,15 +295,15 @@ namespace App.Reporting
 			StartDateField.Properties.TextEditStyle = TextEditStyles.HideTextEditor;
 			StartDateField.Size = new Size(157, 24);
 			StartDateField.TabIndex = 13;
-			ReportDateField.Appearance.Font = new System.Drawing.Font("", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			ReportDateField.Appearance.Options.UseFont = true;
-			ReportDateField.Image = (Image)componentResourceManager.GetObject("YhHYvKfZZ4.Image");
-			ReportDateField.Location = new Point(521, 59);
-			ReportDateField.Name = "ReportDateField";
-			ReportDateField.Size = new Size(84, 30);
-			ReportDateField.TabIndex = 19;
-			ReportDateField.Text = "属性";
-			ReportDateField.Click += SaveRecord;
+			newDocumentButton.Appearance.Font = new System.Drawing.Font("", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			newDocumentButton.Appearance.Options.UseFont = true;
+			newDocumentButton.Image = (Image)componentResourceManager.GetObject("YhHYvKfZZ4.Image");
+			newDocumentButton.Location = new Point(521, 59);
+			newDocumentButton.Name = "newDocumentButton";
+			newDocumentButton.Size = new Size(84, 30);
+			newDocumentButton.TabIndex = 19;
+			newDocumentButton.Text = "属性";
+			newDocumentButton.Click += CreateDocumentFromTemplate;
 			EndDateField.EditValue = null;
 			EndDateField.Location = new Point(246, 62);
 			EndDateField.Name = "EndDateField";
@@ -331,7 +331,7 @@ namespace App.Reporting
 			DepartmentKey.Form = this;
 			DepartmentKey.RootPanels.AddRange(new DockPanel[]
 			{
-				DepartmentName
+				treeDockPanel
 			});
 			DepartmentKey.TopZIndexControls.AddRange(new string[]
 			{
@@ -343,26 +343,26 @@ namespace App.Reporting
 				"DevExpress.XtraBars.Ribbon.RibbonStatusBar",
 				"DevExpress.XtraBars.Ribbon.RibbonControl"
 			});
-			DepartmentName.Controls.Add(StatusCode);
-			DepartmentName.Dock = DockingStyle.Left;
-			DepartmentName.ID = new Guid("16c2a160-b163-4626-ab5a-502533fb03c5");
-			DepartmentName.Location = new Point(0, 0);
-			DepartmentName.Name = "DepartmentName";
-			DepartmentName.Options.AllowDockBottom = false;
-			DepartmentName.Options.AllowDockFill = false;
-			DepartmentName.Options.AllowDockRight = false;
-			DepartmentName.Options.AllowDockTop = false;
-			DepartmentName.Options.AllowFloating = false;
-			DepartmentName.Options.FloatOnDblClick = false;
-			DepartmentName.Options.ShowCloseButton = false;
-			DepartmentName.Options.ShowMaximizeButton = false;
-			DepartmentName.OriginalSize = new Size(277, 200);
-			DepartmentName.Size = new Size(277, 532);
-			StatusCode.Controls.Add(NodeTree);
-			StatusCode.Location = new Point(4, 38);
-			StatusCode.Name = "StatusCode";
-			StatusCode.Size = new Size(269, 490);
-			StatusCode.TabIndex = 0;
+			treeDockPanel.Controls.Add(treeDockContainer);
+			treeDockPanel.Dock = DockingStyle.Left;
+			treeDockPanel.ID = new Guid("16c2a160-b163-4626-ab5a-502533fb03c5");
+			treeDockPanel.Location = new Point(0, 0);
+			treeDockPanel.Name = "treeDockPanel";
+			treeDockPanel.Options.AllowDockBottom = false;
+			treeDockPanel.Options.AllowDockFill = false;
+			treeDockPanel.Options.AllowDockRight = false;
+			treeDockPanel.Options.AllowDockTop = false;
+			treeDockPanel.Options.AllowFloating = false;
+			treeDockPanel.Options.FloatOnDblClick = false;
+			treeDockPanel.Options.ShowCloseButton = false;
+			treeDockPanel.Options.ShowMaximizeButton = false;
+			treeDockPanel.OriginalSize = new Size(277, 200);
+			treeDockPanel.Size = new Size(277, 532);
+			treeDockContainer.Controls.Add(NodeTree);
+			treeDockContainer.Location = new Point(4, 38);
+			treeDockContainer.Name = "treeDockContainer";
+			treeDockContainer.Size = new Size(269, 490);
+			treeDockContainer.TabIndex = 0;
 			NodeTree.Dock = DockStyle.Fill;
 			NodeTree.ImageIndex = 0;
 			NodeTree.ImageList = RecordName;
@@ -546,21 +546,21 @@ namespace App.Reporting
 			RemarkText.Name = "RemarkText";
 			RemarkText.Size = new Size(118, 30);
 			RemarkText.Text = "属性";
-			RemarkText.Click += HandleEditClick;
-			TemplateKey.Controls.Add(StatusLabel);
-			TemplateKey.Controls.Add(CategoryName);
-			TemplateKey.Controls.Add(ReportDateField);
-			TemplateKey.Controls.Add(UserKey);
-			TemplateKey.Controls.Add(SearchButton);
-			TemplateKey.Controls.Add(ExportPath);
-			TemplateKey.Controls.Add(EndDateField);
-			TemplateKey.Controls.Add(ReportTitle);
-			TemplateKey.Controls.Add(StartDateField);
-			TemplateKey.Dock = DockStyle.Fill;
-			TemplateKey.Location = new Point(277, 0);
-			TemplateKey.Name = "TemplateKey";
-			TemplateKey.Size = new Size(826, 532);
-			TemplateKey.TabIndex = 29;
+			RemarkText.Click += CreateDocumentFromTemplateMenu;
+			contentPanel.Controls.Add(StatusLabel);
+			contentPanel.Controls.Add(deleteButton);
+			contentPanel.Controls.Add(newDocumentButton);
+			contentPanel.Controls.Add(UserKey);
+			contentPanel.Controls.Add(SearchButton);
+			contentPanel.Controls.Add(resultGrid);
+			contentPanel.Controls.Add(EndDateField);
+			contentPanel.Controls.Add(ReportTitle);
+			contentPanel.Controls.Add(StartDateField);
+			contentPanel.Dock = DockStyle.Fill;
+			contentPanel.Location = new Point(277, 0);
+			contentPanel.Name = "contentPanel";
+			contentPanel.Size = new Size(826, 532);
+			contentPanel.TabIndex = 29;
 			StatusLabel.Appearance.Font = new System.Drawing.Font("", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			StatusLabel.Appearance.ForeColor = Color.Red;
 			StatusLabel.Location = new Point(18, 12);
@@ -568,23 +568,23 @@ namespace App.Reporting
 			StatusLabel.Size = new Size(76, 23);
 			StatusLabel.TabIndex = 24;
 			StatusLabel.Text = "年龄";
-			ErrorText.Caption = "出院时间";
-			ErrorText.FieldName = "disdate";
-			ErrorText.Name = "ErrorText";
-			ErrorText.Visible = true;
-			ErrorText.VisibleIndex = 7;
+			dischargeDateColumn.Caption = "出院时间";
+			dischargeDateColumn.FieldName = "disdate";
+			dischargeDateColumn.Name = "dischargeDateColumn";
+			dischargeDateColumn.Visible = true;
+			dischargeDateColumn.VisibleIndex = 7;
 			AutoScaleDimensions = new SizeF(7f, 14f);
 			AutoScaleMode = AutoScaleMode.Font;
 			ClientSize = new Size(1103, 532);
-			Controls.Add(TemplateKey);
-			Controls.Add(DepartmentName);
+			Controls.Add(contentPanel);
+			Controls.Add(treeDockPanel);
 			Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
 			Name = "住院医生站";
 			StartPosition = FormStartPosition.CenterScreen;
 			Text = "住院医生站";
 			WindowState = FormWindowState.Maximized;
 			Load += LoadTreeData;
-			((ISupportInitialize)ExportPath).EndInit();
+			((ISupportInitialize)resultGrid).EndInit();
 			((ISupportInitialize)GridView).EndInit();
 			((ISupportInitialize)UserName).EndInit();
 			((ISupportInitialize)StartDateField.Properties.CalendarTimeProperties).EndInit();
@@ -592,12 +592,12 @@ namespace App.Reporting
 			((ISupportInitialize)EndDateField.Properties.CalendarTimeProperties).EndInit();
 			((ISupportInitialize)EndDateField.Properties).EndInit();
 			((ISupportInitialize)DepartmentKey).EndInit();
-			DepartmentName.ResumeLayout(false);
-			StatusCode.ResumeLayout(false);
+			treeDockPanel.ResumeLayout(false);
+			treeDockContainer.ResumeLayout(false);
 			CheckedNodeTag.ResumeLayout(false);
-			((ISupportInitialize)TemplateKey).EndInit();
-			TemplateKey.ResumeLayout(false);
-			TemplateKey.PerformLayout();
+			((ISupportInitialize)contentPanel).EndInit();
+			contentPanel.ResumeLayout(false);
+			contentPanel.PerformLayout();
 			ResumeLayout(false);
 		}
 	}

@@ -21,7 +21,7 @@ namespace App.Reporting
         /// Creates a document from a picked template under the selected tree node. Cancelling
         /// either dialog returns before anything is saved, so no record is written.
         /// </summary>
-        private void HandleEditClick(object sender, EventArgs e)
+        private void CreateDocumentFromTemplateMenu(object sender, EventArgs e)
         {
             // The selected node must have a parent; both node tags are read as string keys.
             TemplatePickerForm picker = new TemplatePickerForm((string)NodeTree.SelectedNode.Parent.Tag, (string)NodeTree.SelectedNode.Tag);

@@ -24,35 +24,35 @@ namespace App.Reporting
         private DevExpress.XtraBars.BarManager FilterCode;
         private DevExpress.XtraBars.Bar FilterName;
         private DevExpress.XtraBars.BarButtonItem CategoryKey;
-        private DevExpress.XtraEditors.SimpleButton CategoryName;
+        private DevExpress.XtraEditors.SimpleButton deleteButton;
         private DevExpress.XtraEditors.LabelControl ReportTitle;
-        private DevExpress.XtraGrid.GridControl ExportPath;
+        private DevExpress.XtraGrid.GridControl resultGrid;
         private DevExpress.XtraGrid.Views.Grid.GridView GridView;
-        private DevExpress.XtraGrid.Columns.GridColumn ResultCount;
-        private DevExpress.XtraGrid.Columns.GridColumn ResultTable;
-        private DevExpress.XtraGrid.Columns.GridColumn SortColumn;
-        private DevExpress.XtraGrid.Columns.GridColumn SortDirection;
-        private DevExpress.XtraGrid.Columns.GridColumn PageIndex;
-        private DevExpress.XtraGrid.Columns.GridColumn PageSize;
+        private DevExpress.XtraGrid.Columns.GridColumn selectedColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn nameColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn admissionDateColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn ageColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn bedNoColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn deptNameColumn;
         private DevExpress.XtraEditors.PanelControl QueryPanel;
         private DevExpress.XtraEditors.SimpleButton SearchButton;
         private DevExpress.XtraEditors.DateEdit StartDateField;
-        private DevExpress.XtraEditors.SimpleButton ReportDateField;
+        private DevExpress.XtraEditors.SimpleButton newDocumentButton;
         private DevExpress.XtraEditors.DateEdit EndDateField;
         private DevExpress.XtraEditors.LabelControl UserKey;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit UserName;
         private DevExpress.XtraBars.Docking.DockManager DepartmentKey;
-        private DevExpress.XtraBars.Docking.DockPanel DepartmentName;
-        private DevExpress.XtraBars.Docking.ControlContainer StatusCode;
+        private DevExpress.XtraBars.Docking.DockPanel treeDockPanel;
+        private DevExpress.XtraBars.Docking.ControlContainer treeDockContainer;
         private System.Windows.Forms.TreeView NodeTree;
-        private DevExpress.XtraEditors.PanelControl TemplateKey;
-        private DevExpress.XtraGrid.Columns.GridColumn TemplateName;
-        private DevExpress.XtraGrid.Columns.GridColumn RecordKey;
+        private DevExpress.XtraEditors.PanelControl contentPanel;
+        private DevExpress.XtraGrid.Columns.GridColumn caseNoColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn sexColumn;
         private System.Windows.Forms.ImageList RecordName;
         private System.Windows.Forms.ContextMenuStrip CheckedNodeTag;
         private System.Windows.Forms.ToolStripMenuItem RemarkText;
         private DevExpress.XtraEditors.LabelControl StatusLabel;
-        private DevExpress.XtraGrid.Columns.GridColumn ErrorText;
+        private DevExpress.XtraGrid.Columns.GridColumn dischargeDateColumn;
 
         public MainForm(string sourceKey)
         {
@@ -81,7 +81,7 @@ namespace App.Reporting
             {
                 dt.Rows[i - 1][numberColumn] = i;
             }
-            ExportPath.DataSource = dt;
+            resultGrid.DataSource = dt;
             LoadingForm.Hide();
         }
         /// <summary>
@@ -116,7 +116,7 @@ namespace App.Reporting
         /// <summary>
         /// 确认后删除选中行并刷新
         /// </summary>
-        private void ConfirmAndRefresh(object sender, EventArgs e)
+        private void DeleteSelectedRecord(object sender, EventArgs e)
         {
             try
             {
@@ -153,7 +153,7 @@ namespace App.Reporting
             dialog.Filter = "";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                ExportPath.ExportToXls(dialog.FileName);
+                resultGrid.ExportToXls(dialog.FileName);
             }
         }
         /// <summary>
@@ -200,7 +200,7 @@ namespace App.Reporting
         /// <summary>
         /// 按模板新建并保存
         /// </summary>
-        private void SaveRecord(object sender, EventArgs e)
+        private void CreateDocumentFromTemplate(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(SelectedNodeKey) || string.IsNullOrEmpty(SelectedName))
             {
