@@ -49,7 +49,7 @@ namespace DataGridForms
             this.ddBtn_添加 = new DevExpress.XtraEditors.SimpleButton();
             this.endDateEdit = new DevExpress.XtraEditors.DateEdit();
             this.endDateLabel = new DevExpress.XtraEditors.LabelControl();
-            this.testpanelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.toolbarPanel = new DevExpress.XtraEditors.PanelControl();
             ((System.ComponentModel.ISupportInitialize)(this.yCBXJBXX_GridControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.yCBXJBXX_GridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
@@ -57,8 +57,8 @@ namespace DataGridForms
             ((System.ComponentModel.ISupportInitialize)(this.startDateEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.endDateEdit.Properties.CalendarTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.endDateEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.testpanelControl1)).BeginInit();
-            this.testpanelControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.toolbarPanel)).BeginInit();
+            this.toolbarPanel.SuspendLayout();
             this.SuspendLayout();
             // 
             // Btn_导出Excel
@@ -306,29 +306,29 @@ namespace DataGridForms
             this.endDateLabel.TabIndex = 16;
             this.endDateLabel.Text = GetResourceString(21108);
             // 
-            // testpanelControl1
+            // toolbarPanel
             // 
-            this.testpanelControl1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.toolbarPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.testpanelControl1.Controls.Add(this.Btn_导出Excel);
-            this.testpanelControl1.Controls.Add(this.endDateLabel);
-            this.testpanelControl1.Controls.Add(this.ddBtn_删除);
-            this.testpanelControl1.Controls.Add(this.endDateEdit);
-            this.testpanelControl1.Controls.Add(this.ddBtn_添加);
-            this.testpanelControl1.Controls.Add(this.startDateEdit);
-            this.testpanelControl1.Controls.Add(this.startDateLabel);
-            this.testpanelControl1.Controls.Add(this.ddBtn_查询);
-            this.testpanelControl1.Location = new System.Drawing.Point(2, 3);
-            this.testpanelControl1.Name = "testpanelControl1";
-            this.testpanelControl1.Size = new System.Drawing.Size(993, 50);
-            this.testpanelControl1.TabIndex = 25;
+            this.toolbarPanel.Controls.Add(this.Btn_导出Excel);
+            this.toolbarPanel.Controls.Add(this.endDateLabel);
+            this.toolbarPanel.Controls.Add(this.ddBtn_删除);
+            this.toolbarPanel.Controls.Add(this.endDateEdit);
+            this.toolbarPanel.Controls.Add(this.ddBtn_添加);
+            this.toolbarPanel.Controls.Add(this.startDateEdit);
+            this.toolbarPanel.Controls.Add(this.startDateLabel);
+            this.toolbarPanel.Controls.Add(this.ddBtn_查询);
+            this.toolbarPanel.Location = new System.Drawing.Point(2, 3);
+            this.toolbarPanel.Name = "toolbarPanel";
+            this.toolbarPanel.Size = new System.Drawing.Size(993, 50);
+            this.toolbarPanel.TabIndex = 25;
             // 
             // MainGridForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(995, 564);
-            this.Controls.Add(this.testpanelControl1);
+            this.Controls.Add(this.toolbarPanel);
             this.Controls.Add(this.yCBXJBXX_GridControl);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "YBCXJBXXManageUIForm";
@@ -343,9 +343,9 @@ namespace DataGridForms
             ((System.ComponentModel.ISupportInitialize)(this.startDateEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.endDateEdit.Properties.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.endDateEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.testpanelControl1)).EndInit();
-            this.testpanelControl1.ResumeLayout(false);
-            this.testpanelControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.toolbarPanel)).EndInit();
+            this.toolbarPanel.ResumeLayout(false);
+            this.toolbarPanel.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -372,6 +372,6 @@ namespace DataGridForms
         private DevExpress.XtraEditors.SimpleButton ddBtn_添加;
         private DevExpress.XtraEditors.DateEdit endDateEdit;
         private DevExpress.XtraEditors.LabelControl endDateLabel;
-        private DevExpress.XtraEditors.PanelControl testpanelControl1;
+        private DevExpress.XtraEditors.PanelControl toolbarPanel;
     }
 }

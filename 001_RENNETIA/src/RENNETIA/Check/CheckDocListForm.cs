@@ -250,44 +250,44 @@ namespace RENNETIA.Check
                             // numbered one past it; the result stays null when that table has no
                             // rows.
                             object maxXH = NHDBHelper.GetObjectMaxXH("select max(XH) from KBXSLJCSJLXXXB");
-                            CheckRecord test = new CheckRecord();
+                            CheckRecord newCheckRecord = new CheckRecord();
                             // A freshly constructed CheckRecord is checked for an ID before a new
                             // one is assigned, so any ID the constructor already set is kept.
-                            if (string.IsNullOrEmpty(test.ID))
+                            if (string.IsNullOrEmpty(newCheckRecord.ID))
                             {
                                 // The ID comes from a new GUID with the looked-up text removed
                                 // from it, and the product row below builds its ID the same way.
-                                test.ID = Guid.NewGuid().ToString().Replace(LookupText(21422), "");
+                                newCheckRecord.ID = Guid.NewGuid().ToString().Replace(LookupText(21422), "");
                             }
-                            test.SrcDocID = doc.ID;
-                            test.XZQHJC = SysPublicObj.DWInfo.XZQHJC;
-                            test.CFJGJC = SysPublicObj.DWInfo.CFJGJC;
-                            test.NF = doc.CheckNum1;
+                            newCheckRecord.SrcDocID = doc.ID;
+                            newCheckRecord.XZQHJC = SysPublicObj.DWInfo.XZQHJC;
+                            newCheckRecord.CFJGJC = SysPublicObj.DWInfo.CFJGJC;
+                            newCheckRecord.NF = doc.CheckNum1;
                             if (maxXH != null)
                             {
                                 // Example: if the largest stored XH is 41, the new record gets 42.
                                 // An empty table goes to the else branch and starts at 0.
-                                test.XH = (int)maxXH + 1;
+                                newCheckRecord.XH = (int)maxXH + 1;
                             }
                             else
                             {
-                                test.XH = 0;
+                                newCheckRecord.XH = 0;
                             }
                             if (obj!=null)
                             {
                                 // The new record points at the inspected party's ID, and the
                                 // CheckObject saved further down reuses that same ID, so the two
                                 // stay linked.
-                                test.DSRID = obj.ID;
+                                newCheckRecord.DSRID = obj.ID;
                             }
-                            test.DWID =doc.DWID;
-                            test.CreatedBy =SysPublicObj.CurrentUser.UserName;
-                            test.CreatedDate = DateTime.Now;
-                            test.ModifiedBy = SysPublicObj.CurrentUser.UserName;
-                            test.ModifiedDate = DateTime.Now;
+                            newCheckRecord.DWID =doc.DWID;
+                            newCheckRecord.CreatedBy =SysPublicObj.CurrentUser.UserName;
+                            newCheckRecord.CreatedDate = DateTime.Now;
+                            newCheckRecord.ModifiedBy = SysPublicObj.CurrentUser.UserName;
+                            newCheckRecord.ModifiedDate = DateTime.Now;
                             // The main record is saved before the product and party copies, which
                             // reference its ID or the party ID.
-                            NHDBHelper.SaveOrUpdate<CheckRecord>(test);
+                            NHDBHelper.SaveOrUpdate<CheckRecord>(newCheckRecord);
 
                             if (product!=null)
                             {
@@ -296,7 +296,7 @@ namespace RENNETIA.Check
                                 // The copied product is tied to the new CheckRecord, not to the
                                 // source document, so it belongs only to the new sampling-check
                                 // record.
-                                productForRecord.DocID = test.ID;
+                                productForRecord.DocID = newCheckRecord.ID;
                                 productForRecord.ProductType = product.ProductType;
                                 productForRecord.ProductName = product.ProductName;
                                 productForRecord.SCDW = product.SCDW;

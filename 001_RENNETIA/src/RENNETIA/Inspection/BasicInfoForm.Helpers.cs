@@ -412,52 +412,52 @@ namespace RENNETIA.Inspection
             ((ProductForXCJC)product).SB = (string)value;
         }
 
-        internal static void SetProductField1(object product, object value)
+        internal static void SetProductCfzb(object product, object value)
         {
             ((ProductForXCJC)product).CFZB = (string)value;
         }
 
-        internal static void SetProductField2(object product, object value)
+        internal static void SetProductZxbz(object product, object value)
         {
             ((ProductForXCJC)product).ZXBZ = (string)value;
         }
 
-        internal static void SetProductField3(object product, object value)
+        internal static void SetProductZh(object product, object value)
         {
             ((ProductForXCJC)product).ZH = (string)value;
         }
 
-        internal static void SetProductField4(object product, object value)
+        internal static void SetProductGgxh(object product, object value)
         {
             ((ProductForXCJC)product).GGXH = (string)value;
         }
 
-        internal static void SetProductField5(object product, object value)
+        internal static void SetProductScrqph(object product, object value)
         {
             ((ProductForXCJC)product).SCRQPH = (string)value;
         }
 
-        internal static void SetProductField6(object product, object value)
+        internal static void SetProductTxdz(object product, object value)
         {
             ((ProductForXCJC)product).TXDZ = (string)value;
         }
 
-        internal static void SetProductField7(object product, object value)
+        internal static void SetProductYb(object product, object value)
         {
             ((ProductForXCJC)product).YB = (string)value;
         }
 
-        internal static void SetProductField8(object product, object value)
+        internal static void SetProductLxr(object product, object value)
         {
             ((ProductForXCJC)product).LXR = (string)value;
         }
 
-        internal static void SetProductField9(object product, object value)
+        internal static void SetProductDh(object product, object value)
         {
             ((ProductForXCJC)product).DH = (string)value;
         }
 
-        internal static void SetProductField10(object product, object value)
+        internal static void SetProductCz(object product, object value)
         {
             ((ProductForXCJC)product).CZ = (string)value;
         }
@@ -517,52 +517,52 @@ namespace RENNETIA.Inspection
             return ((CheckProduct)product).SB;
         }
 
-        internal static object GetCheckProductField1(object product)
+        internal static object GetCheckProductCfzb(object product)
         {
             return ((CheckProduct)product).CFZB;
         }
 
-        internal static object GetCheckProductField2(object product)
+        internal static object GetCheckProductZxbz(object product)
         {
             return ((CheckProduct)product).ZXBZ;
         }
 
-        internal static object GetCheckProductField3(object product)
+        internal static object GetCheckProductZh(object product)
         {
             return ((CheckProduct)product).ZH;
         }
 
-        internal static object GetCheckProductField4(object product)
+        internal static object GetCheckProductGgxh(object product)
         {
             return ((CheckProduct)product).GGXH;
         }
 
-        internal static object GetCheckProductField5(object product)
+        internal static object GetCheckProductScrqph(object product)
         {
             return ((CheckProduct)product).SCRQPH;
         }
 
-        internal static object GetCheckProductField6(object product)
+        internal static object GetCheckProductTxdz(object product)
         {
             return ((CheckProduct)product).TXDZ;
         }
 
-        internal static object GetCheckProductField7(object product)
+        internal static object GetCheckProductYb(object product)
         {
             return ((CheckProduct)product).YB;
         }
 
-        internal static object GetCheckProductField8(object product)
+        internal static object GetCheckProductLxr(object product)
         {
             return ((CheckProduct)product).LXR;
         }
 
-        internal static object GetCheckProductField9(object product)
+        internal static object GetCheckProductDh(object product)
         {
             return ((CheckProduct)product).DH;
         }
 
-        internal static object GetCheckProductField10(object product)
+        internal static object GetCheckProductCz(object product)
         {
             return ((CheckProduct)product).CZ;
         }

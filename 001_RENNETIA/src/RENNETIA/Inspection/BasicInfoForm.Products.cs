@@ -76,16 +76,16 @@ namespace RENNETIA.Inspection
                 SetProductName(product, GetCheckProductName(checkProduct));
                 SetProductScdw(product, GetCheckProductScdw(checkProduct));
                 SetProductSb(product, GetCheckProductSb(checkProduct));
-                SetProductField1(product, GetCheckProductField1(checkProduct));
-                SetProductField2(product, GetCheckProductField2(checkProduct));
-                SetProductField3(product, GetCheckProductField3(checkProduct));
-                SetProductField4(product, GetCheckProductField4(checkProduct));
-                SetProductField5(product, GetCheckProductField5(checkProduct));
-                SetProductField6(product, GetCheckProductField6(checkProduct));
-                SetProductField7(product, GetCheckProductField7(checkProduct));
-                SetProductField8(product, GetCheckProductField8(checkProduct));
-                SetProductField9(product, GetCheckProductField9(checkProduct));
-                SetProductField10(product, GetCheckProductField10(checkProduct));
+                SetProductCfzb(product, GetCheckProductCfzb(checkProduct));
+                SetProductZxbz(product, GetCheckProductZxbz(checkProduct));
+                SetProductZh(product, GetCheckProductZh(checkProduct));
+                SetProductGgxh(product, GetCheckProductGgxh(checkProduct));
+                SetProductScrqph(product, GetCheckProductScrqph(checkProduct));
+                SetProductTxdz(product, GetCheckProductTxdz(checkProduct));
+                SetProductYb(product, GetCheckProductYb(checkProduct));
+                SetProductLxr(product, GetCheckProductLxr(checkProduct));
+                SetProductDh(product, GetCheckProductDh(checkProduct));
+                SetProductCz(product, GetCheckProductCz(checkProduct));
                 // Creator and modifier start as the same current user and time, because a new
                 // product has not yet been changed by anyone else.
                 SetProductCreatedBy(product, GetUserCode(GetCurrentUser()));

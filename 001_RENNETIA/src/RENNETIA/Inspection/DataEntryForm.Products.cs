@@ -66,16 +66,16 @@ namespace RENNETIA.Inspection
                 SetProductName(xcjcProduct, GetCheckProductName(product));
                 SetProductScdw(xcjcProduct, GetCheckProductScdw(product));
                 SetProductSb(xcjcProduct, GetCheckProductSb(product));
-                SetProductField1(xcjcProduct, GetCheckProductField1(product));
-                SetProductField2(xcjcProduct, GetCheckProductField2(product));
-                SetProductField3(xcjcProduct, GetCheckProductField3(product));
-                SetProductField4(xcjcProduct, GetCheckProductField4(product));
-                SetProductField5(xcjcProduct, GetCheckProductField5(product));
-                SetProductField6(xcjcProduct, GetCheckProductField6(product));
-                SetProductField7(xcjcProduct, GetCheckProductField7(product));
-                SetProductField8(xcjcProduct, GetCheckProductField8(product));
-                SetProductField9(xcjcProduct, GetCheckProductField9(product));
-                SetProductField10(xcjcProduct, GetCheckProductField10(product));
+                SetProductCfzb(xcjcProduct, GetCheckProductCfzb(product));
+                SetProductZxbz(xcjcProduct, GetCheckProductZxbz(product));
+                SetProductZh(xcjcProduct, GetCheckProductZh(product));
+                SetProductGgxh(xcjcProduct, GetCheckProductGgxh(product));
+                SetProductScrqph(xcjcProduct, GetCheckProductScrqph(product));
+                SetProductTxdz(xcjcProduct, GetCheckProductTxdz(product));
+                SetProductYb(xcjcProduct, GetCheckProductYb(product));
+                SetProductLxr(xcjcProduct, GetCheckProductLxr(product));
+                SetProductDh(xcjcProduct, GetCheckProductDh(product));
+                SetProductCz(xcjcProduct, GetCheckProductCz(product));
                 // Created and modified are given the same user and time, so a new row reads as
                 // never changed since creation.
                 SetProductCreatedBy(xcjcProduct, GetUserCode(GetCurrentUser()));
