@@ -181,7 +181,7 @@ namespace Tests
                     Assert.StartsWith("System.ArgumentException: Item has already been added. Key in dictionary: ''", error);
                     Assert.Contains("BasicInfoQueryForm.SaveRecord", error);
                     // The case is not saved, so a document cannot be made for it yet.
-                    var boxes = Ui.Boxes(() => Menu(editor, Node(editor, "文书制作", "立案审批表"), "FBdo5gSAKT"), DialogResult.OK);
+                    var boxes = Ui.Boxes(() => Menu(editor, Node(editor, "文书制作", "立案审批表"), "addMenuItem"), DialogResult.OK);
                     Assert.Equal(new[] { "系统提示|请先保存基本信息" }, boxes);
                 }
                 finally { editor?.Close(); }
@@ -202,7 +202,7 @@ namespace Tests
             {
                 // 新增 on the template's node: the picker lists the templates of that category and
                 // name; the one picked makes the document, which opens in the field editor.
-                Ui.Modal<TemplatePicker.TemplatePickerForm>(() => Menu(editor, Node(editor, "文书制作", "立案审批表"), "FBdo5gSAKT"), picker =>
+                Ui.Modal<TemplatePicker.TemplatePickerForm>(() => Menu(editor, Node(editor, "文书制作", "立案审批表"), "addMenuItem"), picker =>
                 {
                     Assert.Equal(new[] { "通用" }, Ui.Named<ListBox>(picker, "templateList").Items.Cast<string>());
                     Ui.Named<Button>(picker, "buttonOK").PerformClick();

@@ -4,7 +4,7 @@ namespace AppBootstrap
 {
     public static class Bootstrapper
     {
-        public static void MPfhHrEzVmBpD()
+        public static void Prepare()
         {
         }
     }

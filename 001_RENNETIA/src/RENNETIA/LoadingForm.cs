@@ -15,14 +15,14 @@ namespace RENNETIA
         public LoadingForm()
         {
             Startup.Startup2.Prepare();
-            rpPJCIuJxBM7u41pelu(this);
+            PrepareForm(this);
             InitializeComponent();
         }
 
         /// <summary>
         /// Stand-in for the obfuscator's hook, which is not in the repository: it does nothing.
         /// </summary>
-        private static void rpPJCIuJxBM7u41pelu(object form)
+        private static void PrepareForm(object form)
         {
         }
 

@@ -4,7 +4,7 @@ namespace ServiceLocator
 {
     public static class ResourceStrings
     {
-        public static object RCuNkVYa857(int id)
+        public static object Resolve(int id)
         {
             return string.Empty;
         }

@@ -25,7 +25,7 @@ namespace WcfUploadClient
 
         public UploadServiceClient()
         {
-            AppBootstrap.Bootstrapper.MPfhHrEzVmBpD();
+            AppBootstrap.Bootstrapper.Prepare();
             this.loadingForm = new RENNETIA.LoadingForm();
             NetTcpBinding binding = new NetTcpBinding();
             binding.Security.Mode = SecurityMode.None;
@@ -48,7 +48,7 @@ namespace WcfUploadClient
 
         internal static string GetLocalizedString(int id)
         {
-            return (string)ServiceLocator.ResourceStrings.RCuNkVYa857(id);
+            return (string)ServiceLocator.ResourceStrings.Resolve(id);
         }
 
         private static string ReadStringProperty(object target, int propertyNameId)

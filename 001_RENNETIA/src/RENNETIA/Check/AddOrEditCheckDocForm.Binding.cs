@@ -46,7 +46,7 @@ namespace RENNETIA.Check
             this.DocStatusCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, (string)ResolveLookup(112660)));
             this.ObjectButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "SCRQPH"));
             this.LocationButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "ZLBZQ"));
-            this.Sc2PmBEsttF.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "ZLDJ"));
+            this.QualityGradeButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "ZLDJ"));
             this.ReferenceButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "CheckObjectMainName"));
             this.DepartmentButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, "ProduceFactoryName"));
             this.SiteCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.currentDoc, (string)ResolveLookup(112726)));

@@ -141,7 +141,7 @@ namespace RENNETIA.Check
         {
             ZLDJForm frm = new ZLDJForm();
             if (frm.ShowDialog() != DialogResult.OK) return;
-            Sc2PmBEsttF.Text = frm.SelectedValue;
+            QualityGradeButton.Text = frm.SelectedValue;
         }
 
         private void OnPickZlbzqPressed(object sender, ButtonPressedEventArgs e)

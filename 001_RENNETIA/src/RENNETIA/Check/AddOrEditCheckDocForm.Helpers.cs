@@ -721,7 +721,7 @@ namespace RENNETIA.Check
         }
 
         private DevExpress.XtraEditors.ComboBoxEdit mmsPmilNhDY;
-        private DevExpress.XtraEditors.ButtonEdit Sc2PmBEsttF;
+        private DevExpress.XtraEditors.ButtonEdit QualityGradeButton;
         private DevExpress.XtraGrid.Columns.GridColumn OkpP9maia9I;
 
         private void InitializeComponent()
@@ -745,7 +745,7 @@ namespace RENNETIA.Check
             this.DocStatusCombo = new ComboBoxEdit();
             this.ObjectButton = new ButtonEdit();
             this.LocationButton = new ButtonEdit();
-            this.Sc2PmBEsttF = new ButtonEdit();
+            this.QualityGradeButton = new ButtonEdit();
             this.ReferenceButton = new ButtonEdit();
             this.DepartmentButton = new ButtonEdit();
             this.SiteCombo = new ComboBoxEdit();
@@ -789,7 +789,7 @@ namespace RENNETIA.Check
             this.checkGridView2.GridControl = this.ProductGrid;
             SetColumnViewReadOnly(this.checkGridView2.OptionsBehavior, true);
             AddButtonEditClick(this.ObjectButton, new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnPickDateButtonPressed));
-            AddButtonEditClick(this.Sc2PmBEsttF, new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnPickZldjPressed));
+            AddButtonEditClick(this.QualityGradeButton, new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnPickZldjPressed));
             AddButtonEditClick(this.LocationButton, new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnPickZlbzqPressed));
             AddButtonEditClick(this.AttachmentButton, new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnPickReturnPressed));
             AddButtonEditClick(this.StandardButton, new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnPickYpwgPressed));
@@ -803,7 +803,7 @@ namespace RENNETIA.Check
                 this.ApprovalCombo, this.NoteEdit, this.IsActiveCombo, this.InspectorCombo, this.SampleCombo, this.DocTypeCombo,
                 this.DocCategoryCombo, this.TypeCombo, this.DocSiteCombo, this.AttachmentButton, this.CheckMethodCombo,
                 this.DocOwnerCombo, this.StandardButton, this.DocStatusCombo, this.ObjectButton, this.LocationButton,
-                this.Sc2PmBEsttF, this.ReferenceButton, this.DepartmentButton, this.SiteCombo, this.BatchCombo,
+                this.QualityGradeButton, this.ReferenceButton, this.DepartmentButton, this.SiteCombo, this.BatchCombo,
                 this.ValidToDateEdit, this.ResultCombo, this.RemarkText, this.ReferenceText, this.UnitCombo, this.RemarkCombo,
                 this.PriorityCombo, this.TemplateCombo, this.ClassCombo, this.MethodCombo, this.TagsCheckedCombo,
                 this.QuantityText, this.ValidFromDateEdit, this.ScopeCheckedCombo };

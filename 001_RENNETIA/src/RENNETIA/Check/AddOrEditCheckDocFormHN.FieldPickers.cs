@@ -150,7 +150,7 @@ namespace RENNETIA.Check
             ZXSLForm form = new ZXSLForm();
             ShowFormDialog(form);
             SetControlText(GridButtonEdit, form.returnStr);
-            SetControlText(BbIPUY4PyCc, form.returnUnit);
+            SetControlText(QuantityUnitCombo, form.returnUnit);
         }
 
         private void OpenGgxhDialog(object sender, ButtonPressedEventArgs e)

@@ -123,13 +123,13 @@ namespace RENNETIA.Check
             CheckProductForm.ShowDialog();
             // Clearing the source first makes the grid rebind even though the list holds the same
             // producer object.
-            this.NWiPozy9A4L.DataSource = null;
-            this.NWiPozy9A4L.DataSource = new List<CheckProduct>() { currentProduct };
+            this.productGrid.DataSource = null;
+            this.productGrid.DataSource = new List<CheckProduct>() { currentProduct };
         }
 
         private void RefreshProductSelection(object sender, EventArgs e)
         {
-            this.NWiPozy9A4L.DataSource = null;
+            this.productGrid.DataSource = null;
             CheckProduct product = new CheckProduct();
             // Only the id is carried into the blank producer. The next save then updates the same
             // row instead of adding a new one.

@@ -109,16 +109,16 @@ namespace RENNETIA.Archive.Editing
             treeNode50});
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(YBCXWSEditForm));
             this.treeContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.FBdo5gSAKT = new System.Windows.Forms.ToolStripMenuItem();
+            this.addMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dockManager = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.toolbar = new DevExpress.XtraBars.Bar();
             this.rywoKFB6WH = new DevExpress.XtraBars.BarStaticItem();
-            this.pCookkP2UO = new DevExpress.XtraBars.Bar();
+            this.mainMenuBar = new DevExpress.XtraBars.Bar();
             this.addButton = new DevExpress.XtraBars.BarButtonItem();
             this.editButton = new DevExpress.XtraBars.BarButtonItem();
             this.openButton = new DevExpress.XtraBars.BarButtonItem();
-            this.LTjotI6c7g = new DevExpress.XtraBars.BarButtonItem();
+            this.importButton = new DevExpress.XtraBars.BarButtonItem();
             this.printButton = new DevExpress.XtraBars.BarButtonItem();
             this.refreshButton = new DevExpress.XtraBars.BarButtonItem();
             this.rightBarDock = new DevExpress.XtraBars.BarDockControl();
@@ -146,17 +146,17 @@ namespace RENNETIA.Archive.Editing
             // treeContextMenu
             // 
             this.treeContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.FBdo5gSAKT});
+            this.addMenuItem});
             this.treeContextMenu.Name = "treeContextMenu";
             this.treeContextMenu.Size = new System.Drawing.Size(119, 34);
             // 
-            // FBdo5gSAKT
+            // addMenuItem
             // 
-            this.FBdo5gSAKT.Font = new System.Drawing.Font("宋体", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.FBdo5gSAKT.Name = "FBdo5gSAKT";
-            this.FBdo5gSAKT.Size = new System.Drawing.Size(118, 30);
-            this.FBdo5gSAKT.Text = "新增";
-            this.FBdo5gSAKT.Click += new System.EventHandler(this.AddRecord);
+            this.addMenuItem.Font = new System.Drawing.Font("宋体", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.addMenuItem.Name = "addMenuItem";
+            this.addMenuItem.Size = new System.Drawing.Size(118, 30);
+            this.addMenuItem.Text = "新增";
+            this.addMenuItem.Click += new System.EventHandler(this.AddRecord);
             // 
             // dockManager
             // 
@@ -177,7 +177,7 @@ namespace RENNETIA.Archive.Editing
             // 
             this.barManager.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
             this.toolbar,
-            this.pCookkP2UO});
+            this.mainMenuBar});
             this.barManager.DockControls.Add(this.rightBarDock);
             this.barManager.DockControls.Add(this.leftBarDock);
             this.barManager.DockControls.Add(this.topBarDock);
@@ -190,7 +190,7 @@ namespace RENNETIA.Archive.Editing
             this.editButton,
             this.refreshButton,
             this.printButton,
-            this.LTjotI6c7g,
+            this.importButton,
             this.openButton});
             this.barManager.MaxItemId = 11;
             this.barManager.StatusBar = this.toolbar;
@@ -216,24 +216,24 @@ namespace RENNETIA.Archive.Editing
             this.rywoKFB6WH.Name = "rywoKFB6WH";
             this.rywoKFB6WH.TextAlignment = System.Drawing.StringAlignment.Near;
             // 
-            // pCookkP2UO
+            // mainMenuBar
             // 
-            this.pCookkP2UO.BarName = "自定义 3";
-            this.pCookkP2UO.CanDockStyle = DevExpress.XtraBars.BarCanDockStyle.Top;
-            this.pCookkP2UO.DockCol = 0;
-            this.pCookkP2UO.DockRow = 0;
-            this.pCookkP2UO.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
-            this.pCookkP2UO.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.mainMenuBar.BarName = "自定义 3";
+            this.mainMenuBar.CanDockStyle = DevExpress.XtraBars.BarCanDockStyle.Top;
+            this.mainMenuBar.DockCol = 0;
+            this.mainMenuBar.DockRow = 0;
+            this.mainMenuBar.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.mainMenuBar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.addButton),
             new DevExpress.XtraBars.LinkPersistInfo(this.editButton, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.openButton, true),
-            new DevExpress.XtraBars.LinkPersistInfo(this.LTjotI6c7g),
+            new DevExpress.XtraBars.LinkPersistInfo(this.importButton),
             new DevExpress.XtraBars.LinkPersistInfo(this.printButton, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.refreshButton, true)});
-            this.pCookkP2UO.OptionsBar.AllowQuickCustomization = false;
-            this.pCookkP2UO.OptionsBar.DrawDragBorder = false;
-            this.pCookkP2UO.OptionsBar.UseWholeRow = true;
-            this.pCookkP2UO.Text = "自定义 3";
+            this.mainMenuBar.OptionsBar.AllowQuickCustomization = false;
+            this.mainMenuBar.OptionsBar.DrawDragBorder = false;
+            this.mainMenuBar.OptionsBar.UseWholeRow = true;
+            this.mainMenuBar.Text = "自定义 3";
             // 
             // addButton
             // 
@@ -265,15 +265,15 @@ namespace RENNETIA.Archive.Editing
             this.openButton.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
             this.openButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CreateArchiveFromRecord);
             // 
-            // LTjotI6c7g
+            // importButton
             // 
-            this.LTjotI6c7g.Caption = "置为删除";
-            this.LTjotI6c7g.Glyph = ((System.Drawing.Image)(resources.GetObject("LTjotI6c7g.Glyph")));
-            this.LTjotI6c7g.Id = 5;
-            this.LTjotI6c7g.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("LTjotI6c7g.LargeGlyph")));
-            this.LTjotI6c7g.Name = "LTjotI6c7g";
-            this.LTjotI6c7g.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.LTjotI6c7g.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ImportFromArchiveSelection);
+            this.importButton.Caption = "置为删除";
+            this.importButton.Glyph = ((System.Drawing.Image)(resources.GetObject("LTjotI6c7g.Glyph")));
+            this.importButton.Id = 5;
+            this.importButton.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("LTjotI6c7g.LargeGlyph")));
+            this.importButton.Name = "importButton";
+            this.importButton.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            this.importButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ImportFromArchiveSelection);
             // 
             // printButton
             // 

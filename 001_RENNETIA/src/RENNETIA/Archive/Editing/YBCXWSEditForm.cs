@@ -35,13 +35,13 @@ namespace RENNETIA.Archive.Editing
         private DevExpress.XtraBars.Bar toolbar;
         private DevExpress.XtraBars.BarStaticItem rywoKFB6WH;
         private System.Windows.Forms.ContextMenuStrip treeContextMenu;
-        private System.Windows.Forms.ToolStripMenuItem FBdo5gSAKT;
+        private System.Windows.Forms.ToolStripMenuItem addMenuItem;
         private System.Windows.Forms.TreeView treeView;
         private System.Windows.Forms.ContextMenuStrip contextMenu;
-        private DevExpress.XtraBars.Bar pCookkP2UO;
+        private DevExpress.XtraBars.Bar mainMenuBar;
         private DevExpress.XtraBars.BarButtonItem addButton;
         private DevExpress.XtraBars.BarButtonItem editButton;
-        private DevExpress.XtraBars.BarButtonItem LTjotI6c7g;
+        private DevExpress.XtraBars.BarButtonItem importButton;
         private DevExpress.XtraBars.BarButtonItem printButton;
         private DevExpress.XtraBars.BarButtonItem refreshButton;
         private System.Windows.Forms.ToolStripMenuItem expandAllMenuItem;
