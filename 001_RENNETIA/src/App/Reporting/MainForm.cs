@@ -66,6 +66,8 @@ namespace App.Reporting
         private void RefreshReport(object sender, EventArgs e)
         {
             LoadingForm.Show();
+            try
+            {
             string strSQL = "";
             if (string.IsNullOrEmpty(SelectedNodeKey) || string.IsNullOrEmpty(SelectedName))
             {
@@ -82,7 +84,11 @@ namespace App.Reporting
                 dt.Rows[i - 1][numberColumn] = i;
             }
             resultGrid.DataSource = dt;
-            LoadingForm.Hide();
+            }
+            finally
+            {
+                LoadingForm.Hide();
+            }
         }
         /// <summary>
         /// 打开选中行
