@@ -255,6 +255,7 @@ namespace Tests
         [Fact]
         public void ADeclinedUpdateOfTheInstalledFilesKeepsThem()
         {
+            const string Prompt = "消息|您确定现在更新飞利浦液晶组态吗？";
             TestDb.Create();
             int filePort = Ui.FreePort();
             string served = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
@@ -270,13 +271,14 @@ namespace Tests
                 using (var files = Services.Program.ServeFiles(filePort, served))
                 using (var main = (Form)Activator.CreateInstance(MainForm, true))
                 {
-                    var boxes = Ui.Boxes(() =>
+                    var boxes = new System.Collections.Generic.List<string>();
+                    Ui.Boxes(() =>
                     {
                         main.Show();
                         var watch = System.Diagnostics.Stopwatch.StartNew();
-                        while (watch.Elapsed < TimeSpan.FromSeconds(5)) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                    }, DialogResult.Cancel);
-                    Assert.Contains("消息|您确定现在更新飞利浦液晶组态吗？", boxes);
+                        while (!boxes.Contains(Prompt) && watch.Elapsed < TimeSpan.FromSeconds(30)) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    }, DialogResult.Cancel, boxes);
+                    Assert.Contains(Prompt, boxes);
                 }
                 Assert.True(Directory.Exists(installed));
             }

@@ -12,11 +12,11 @@ namespace Tests
     static class Ui
     {
         /// <summary>
-        /// Runs act on this thread; each message box it shows is recorded as "caption|text" and answered.
+        /// Runs act on this thread; each message box it shows is recorded as "caption|text" (into seen, when given) and answered.
         /// </summary>
-        public static List<string> Boxes(Action act, DialogResult answer = DialogResult.Cancel)
+        public static List<string> Boxes(Action act, DialogResult answer = DialogResult.Cancel, List<string> seen = null)
         {
-            var seen = new List<string>();
+            seen = seen ?? new List<string>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
