@@ -30,16 +30,16 @@ namespace ClientUpdater
             this.unitInfoItem = new DevExpress.XtraBars.BarButtonItem();
             this.upgradeItem = new DevExpress.XtraBars.BarButtonItem();
             this.aboutItem = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot28 = new DevExpress.XtraBars.BarSubItem();
-            this.spareSlot29 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot30 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot31 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot32 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot33 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot34 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot35 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot36 = new DevExpress.XtraBars.BarButtonItem();
-            this.spareSlot37 = new DevExpress.XtraBars.BarButtonItem();
+            this.externalProgramsSubItem = new DevExpress.XtraBars.BarSubItem();
+            this.externalProgram1Item = new DevExpress.XtraBars.BarButtonItem();
+            this.externalProgram2Item = new DevExpress.XtraBars.BarButtonItem();
+            this.externalProgram3Item = new DevExpress.XtraBars.BarButtonItem();
+            this.externalProgram4Item = new DevExpress.XtraBars.BarButtonItem();
+            this.externalProgram5Item = new DevExpress.XtraBars.BarButtonItem();
+            this.externalProgram6Item = new DevExpress.XtraBars.BarButtonItem();
+            this.externalProgram7Item = new DevExpress.XtraBars.BarButtonItem();
+            this.externalProgram8Item = new DevExpress.XtraBars.BarButtonItem();
+            this.externalProgram9Item = new DevExpress.XtraBars.BarButtonItem();
             this.reportsSubItem = new DevExpress.XtraBars.BarSubItem();
             this.dateRangeReport2Item = new DevExpress.XtraBars.BarButtonItem();
             this.dateRangeReportItem = new DevExpress.XtraBars.BarButtonItem();
@@ -107,16 +107,16 @@ namespace ClientUpdater
             this.unitInfoItem,
             this.upgradeItem,
             this.aboutItem,
-            this.spareSlot28,
-            this.spareSlot29,
-            this.spareSlot30,
-            this.spareSlot31,
-            this.spareSlot32,
-            this.spareSlot33,
-            this.spareSlot34,
-            this.spareSlot35,
-            this.spareSlot36,
-            this.spareSlot37,
+            this.externalProgramsSubItem,
+            this.externalProgram1Item,
+            this.externalProgram2Item,
+            this.externalProgram3Item,
+            this.externalProgram4Item,
+            this.externalProgram5Item,
+            this.externalProgram6Item,
+            this.externalProgram7Item,
+            this.externalProgram8Item,
+            this.externalProgram9Item,
             this.reportsSubItem,
             this.dateRangeReport2Item,
             this.dateRangeReportItem,
@@ -298,96 +298,96 @@ namespace ClientUpdater
             this.aboutItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
             this.aboutItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowAboutForm);
             // 
-            // spareSlot28
+            // externalProgramsSubItem
             // 
-            this.spareSlot28.Caption = "";
-            this.spareSlot28.Id = 27;
-            this.spareSlot28.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot28;
-            this.spareSlot28.LargeWidth = 70;
-            this.spareSlot28.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot29),
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot30),
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot31),
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot32),
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot33),
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot34),
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot35),
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot36),
-            new DevExpress.XtraBars.LinkPersistInfo(this.spareSlot37)});
-            this.spareSlot28.Name = "spareSlot28";
-            this.spareSlot28.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            this.externalProgramsSubItem.Caption = "";
+            this.externalProgramsSubItem.Id = 27;
+            this.externalProgramsSubItem.LargeGlyph = global::RENNETIA.Properties.Resources.ImageSlot28;
+            this.externalProgramsSubItem.LargeWidth = 70;
+            this.externalProgramsSubItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.externalProgram1Item),
+            new DevExpress.XtraBars.LinkPersistInfo(this.externalProgram2Item),
+            new DevExpress.XtraBars.LinkPersistInfo(this.externalProgram3Item),
+            new DevExpress.XtraBars.LinkPersistInfo(this.externalProgram4Item),
+            new DevExpress.XtraBars.LinkPersistInfo(this.externalProgram5Item),
+            new DevExpress.XtraBars.LinkPersistInfo(this.externalProgram6Item),
+            new DevExpress.XtraBars.LinkPersistInfo(this.externalProgram7Item),
+            new DevExpress.XtraBars.LinkPersistInfo(this.externalProgram8Item),
+            new DevExpress.XtraBars.LinkPersistInfo(this.externalProgram9Item)});
+            this.externalProgramsSubItem.Name = "externalProgramsSubItem";
+            this.externalProgramsSubItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
             // 
-            // spareSlot29
+            // externalProgram1Item
             // 
-            this.spareSlot29.Caption = "";
-            this.spareSlot29.Id = 28;
-            this.spareSlot29.LargeWidth = 70;
-            this.spareSlot29.Name = "spareSlot29";
-            this.spareSlot29.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ValidateAndApplyFirst);
+            this.externalProgram1Item.Caption = "";
+            this.externalProgram1Item.Id = 28;
+            this.externalProgram1Item.LargeWidth = 70;
+            this.externalProgram1Item.Name = "externalProgram1Item";
+            this.externalProgram1Item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.StartExternalProgram1);
             // 
-            // spareSlot30
+            // externalProgram2Item
             // 
-            this.spareSlot30.Caption = "";
-            this.spareSlot30.Id = 29;
-            this.spareSlot30.LargeWidth = 70;
-            this.spareSlot30.Name = "spareSlot30";
-            this.spareSlot30.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ValidateAndApplySecond);
+            this.externalProgram2Item.Caption = "";
+            this.externalProgram2Item.Id = 29;
+            this.externalProgram2Item.LargeWidth = 70;
+            this.externalProgram2Item.Name = "externalProgram2Item";
+            this.externalProgram2Item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.StartExternalProgram2);
             // 
-            // spareSlot31
+            // externalProgram3Item
             // 
-            this.spareSlot31.Caption = "";
-            this.spareSlot31.Id = 30;
-            this.spareSlot31.LargeWidth = 70;
-            this.spareSlot31.Name = "spareSlot31";
-            this.spareSlot31.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ValidateAndApplyThird);
+            this.externalProgram3Item.Caption = "";
+            this.externalProgram3Item.Id = 30;
+            this.externalProgram3Item.LargeWidth = 70;
+            this.externalProgram3Item.Name = "externalProgram3Item";
+            this.externalProgram3Item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.StartExternalProgram3);
             // 
-            // spareSlot32
+            // externalProgram4Item
             // 
-            this.spareSlot32.Caption = "";
-            this.spareSlot32.Id = 31;
-            this.spareSlot32.LargeWidth = 70;
-            this.spareSlot32.Name = "spareSlot32";
-            this.spareSlot32.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ValidateAndApplyFourth);
+            this.externalProgram4Item.Caption = "";
+            this.externalProgram4Item.Id = 31;
+            this.externalProgram4Item.LargeWidth = 70;
+            this.externalProgram4Item.Name = "externalProgram4Item";
+            this.externalProgram4Item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.StartExternalProgram4);
             // 
-            // spareSlot33
+            // externalProgram5Item
             // 
-            this.spareSlot33.Caption = "";
-            this.spareSlot33.Id = 32;
-            this.spareSlot33.LargeWidth = 70;
-            this.spareSlot33.Name = "spareSlot33";
-            this.spareSlot33.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ValidateAndApplyFifth);
+            this.externalProgram5Item.Caption = "";
+            this.externalProgram5Item.Id = 32;
+            this.externalProgram5Item.LargeWidth = 70;
+            this.externalProgram5Item.Name = "externalProgram5Item";
+            this.externalProgram5Item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.StartExternalProgram5);
             // 
-            // spareSlot34
+            // externalProgram6Item
             // 
-            this.spareSlot34.Caption = "";
-            this.spareSlot34.Id = 33;
-            this.spareSlot34.LargeWidth = 70;
-            this.spareSlot34.Name = "spareSlot34";
-            this.spareSlot34.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ValidateAndApplySixth);
+            this.externalProgram6Item.Caption = "";
+            this.externalProgram6Item.Id = 33;
+            this.externalProgram6Item.LargeWidth = 70;
+            this.externalProgram6Item.Name = "externalProgram6Item";
+            this.externalProgram6Item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.StartExternalProgram6);
             // 
-            // spareSlot35
+            // externalProgram7Item
             // 
-            this.spareSlot35.Caption = "";
-            this.spareSlot35.Id = 34;
-            this.spareSlot35.LargeWidth = 70;
-            this.spareSlot35.Name = "spareSlot35";
-            this.spareSlot35.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ValidateAndApplySeventh);
+            this.externalProgram7Item.Caption = "";
+            this.externalProgram7Item.Id = 34;
+            this.externalProgram7Item.LargeWidth = 70;
+            this.externalProgram7Item.Name = "externalProgram7Item";
+            this.externalProgram7Item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.StartExternalProgram7);
             // 
-            // spareSlot36
+            // externalProgram8Item
             // 
-            this.spareSlot36.Caption = "";
-            this.spareSlot36.Id = 35;
-            this.spareSlot36.LargeWidth = 70;
-            this.spareSlot36.Name = "spareSlot36";
-            this.spareSlot36.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ValidateAndApplyEighth);
+            this.externalProgram8Item.Caption = "";
+            this.externalProgram8Item.Id = 35;
+            this.externalProgram8Item.LargeWidth = 70;
+            this.externalProgram8Item.Name = "externalProgram8Item";
+            this.externalProgram8Item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.StartExternalProgram8);
             // 
-            // spareSlot37
+            // externalProgram9Item
             // 
-            this.spareSlot37.Caption = "";
-            this.spareSlot37.Id = 36;
-            this.spareSlot37.LargeWidth = 70;
-            this.spareSlot37.Name = "spareSlot37";
-            this.spareSlot37.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ValidateAndApplyNinth);
+            this.externalProgram9Item.Caption = "";
+            this.externalProgram9Item.Id = 36;
+            this.externalProgram9Item.LargeWidth = 70;
+            this.externalProgram9Item.Name = "externalProgram9Item";
+            this.externalProgram9Item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.StartExternalProgram9);
             // 
             // reportsSubItem
             // 
@@ -644,7 +644,7 @@ namespace ClientUpdater
             this.spareSlot26.AllowMinimize = false;
             this.spareSlot26.AllowTextClipping = false;
             this.spareSlot26.ItemLinks.Add(this.spareSlot64, true);
-            this.spareSlot26.ItemLinks.Add(this.spareSlot28);
+            this.spareSlot26.ItemLinks.Add(this.externalProgramsSubItem);
             this.spareSlot26.ItemLinks.Add(this.upgradeItem, true);
             this.spareSlot26.ItemLinks.Add(this.skinListItem, true);
             this.spareSlot26.ItemLinks.Add(this.aboutItem, true);

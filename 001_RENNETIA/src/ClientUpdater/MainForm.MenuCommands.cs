@@ -94,7 +94,7 @@ namespace ClientUpdater
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ValidateAndApplyFirst(object a, DevExpress.XtraBars.ItemClickEventArgs b)
+        private void StartExternalProgram1(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
             string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1266));
             if (FileExists(c))
@@ -108,7 +108,7 @@ namespace ClientUpdater
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ValidateAndApplySecond(object a, DevExpress.XtraBars.ItemClickEventArgs b)
+        private void StartExternalProgram2(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
             string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1348));
             if (FileExists(c))
@@ -122,7 +122,7 @@ namespace ClientUpdater
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ValidateAndApplyThird(object a, DevExpress.XtraBars.ItemClickEventArgs b)
+        private void StartExternalProgram3(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
             string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1404));
             if (FileExists(c))
@@ -136,7 +136,7 @@ namespace ClientUpdater
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ValidateAndApplyFourth(object a, DevExpress.XtraBars.ItemClickEventArgs b)
+        private void StartExternalProgram4(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
             string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1456));
             if (FileExists(c))
@@ -150,7 +150,7 @@ namespace ClientUpdater
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ValidateAndApplyFifth(object a, DevExpress.XtraBars.ItemClickEventArgs b)
+        private void StartExternalProgram5(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
             string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1490));
             if (FileExists(c))
@@ -164,7 +164,7 @@ namespace ClientUpdater
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ValidateAndApplySixth(object a, DevExpress.XtraBars.ItemClickEventArgs b)
+        private void StartExternalProgram6(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
             string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1528));
             if (FileExists(c))
@@ -178,7 +178,7 @@ namespace ClientUpdater
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ValidateAndApplySeventh(object a, DevExpress.XtraBars.ItemClickEventArgs b)
+        private void StartExternalProgram7(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
             string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1562));
             if (FileExists(c))
@@ -192,7 +192,7 @@ namespace ClientUpdater
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ValidateAndApplyEighth(object a, DevExpress.XtraBars.ItemClickEventArgs b)
+        private void StartExternalProgram8(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
             string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1596));
             if (FileExists(c))
@@ -206,7 +206,7 @@ namespace ClientUpdater
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ValidateAndApplyNinth(object a, DevExpress.XtraBars.ItemClickEventArgs b)
+        private void StartExternalProgram9(object a, DevExpress.XtraBars.ItemClickEventArgs b)
         {
             string c = (string)ConcatStrings(GetStartupPath(), LookupItem(1632));
             if (FileExists(c))
