@@ -3,7 +3,7 @@ using RENNETIA;
 namespace DWWSDB
 {
     /// <summary>
-    /// Plain SQL on the client's database. Written from its caller (YBCXWSEditForm.3, renaming a
+    /// Plain SQL on the client's database. Written from its caller (YBCXWSEditForm.NodeEditing, renaming a
     /// document): runs the statement through DBHelper on DBHelper.connectionString.
     /// </summary>
     public static class SQLHelper

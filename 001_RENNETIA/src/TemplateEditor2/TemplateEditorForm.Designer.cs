@@ -15,7 +15,7 @@ namespace TemplateEditor2
         private StatusStrip mainStatus;
         private Panel treePanel;
         private ElementEventTemplate fieldEventTemplate;
-        // The editor as the code of .3.cs names it: the same control as DataBinder.
+        // The editor as the code of TemplateEditorForm.TemplateChooser.cs names it: the same control as DataBinder.
         private WriterControl wControler;
         private ToolStripButton closeButton;
 

@@ -43,9 +43,9 @@ namespace TemplateEditor2
 
         #endregion
 
-        #region 模板选择（.3.cs）
+        #region 模板选择（TemplateEditorForm.TemplateChooser.cs）
 
-        // Called by the template-choosing part of .3.cs; what they did is not in the repository,
+        // Called by the template-choosing part of TemplateEditorForm.TemplateChooser.cs; what they did is not in the repository,
         // so each does only what its call shows.
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace RENNETIA.Check
     /// Form A's helpers that no file of its own holds: the first group is taken from the HN copy
     /// (AddOrEditCheckDocFormHN.Helpers.cs), where they stand for the same document; the second is
     /// written from the callers in the same manner. Last, the plainest InitializeComponent that
-    /// creates the controls the code uses, through the setters of .2.Designer.cs (form A's
+    /// creates the controls the code uses, through the setters of AddOrEditCheckDocForm.DesignerSetters.cs (form A's
     /// designer is not in the repository). The handlers whose control the code itself names are
     /// wired to it, the save and close handlers to the OK and cancel buttons. The product dialog
     /// and the party picker take EventHandlers, so a designer wired them to buttons' Click; this

@@ -27,7 +27,7 @@ namespace RENNETIA.Inspection
 
     /// <summary>
     /// The same match for the documents copied in from a stored case. Written from its caller
-    /// (XCJCWSEditForm.2, refilling the tree after 下发).
+    /// (XCJCWSEditForm.DocumentTree, refilling the tree after 下发).
     /// </summary>
     public class TreeNodeFilter2
     {

@@ -7,8 +7,8 @@ namespace App.Check.Doc
 
     /// <summary>
     /// The plainest InitializeComponent for this form, whose designer is not in the repository:
-    /// it creates the controls the code uses, through the setters of .3.cs. Four editors the
-    /// bindings of .2.cs name are declared nowhere in the first commit; they are declared here as
+    /// it creates the controls the code uses, through the setters of CheckDocumentForm2.Helpers.cs. Four editors the
+    /// bindings of CheckDocumentForm2.Actions.cs name are declared nowhere in the first commit; they are declared here as
     /// TextEdit, the type of the editors bound beside them (only their DataBindings are used).
     /// The first commit names no button for the save, close and report handlers; each is wired
     /// to one of the form's three buttons, named after what its handler does.

@@ -9,7 +9,7 @@ namespace RENNETIA.Template.DXAJ
     /// 选择案件: lists the stored cases (DXAJ, DocumentInfo) of one category (FL, e.g. "下发")
     /// and picks one; after DialogResult.OK the caller reads returnID, the picked case's ID, and
     /// copies its documents (DXAJWS, DXAJID = returnID). Written from its callers
-    /// (YBCXWSEditForm.2, XCJCWSEditForm.2).
+    /// (YBCXWSEditForm.MenuActions, XCJCWSEditForm.DocumentTree).
     /// </summary>
     public class DXAJSelectForm : DevExpress.XtraEditors.XtraForm
     {
