@@ -256,6 +256,14 @@ namespace Tests
         public void ADeclinedUpdateOfTheInstalledFilesKeepsThem()
         {
             const string Prompt = "消息|您确定现在更新飞利浦液晶组态吗？";
+            // The background checks of the windows earlier tests opened read the same settings and
+            // version file: they end first.
+            var idle = System.Diagnostics.Stopwatch.StartNew();
+            for (int free = 0, max = 1; free < max && idle.Elapsed < TimeSpan.FromSeconds(30); System.Threading.Thread.Sleep(50))
+            {
+                System.Threading.ThreadPool.GetAvailableThreads(out free, out _);
+                System.Threading.ThreadPool.GetMaxThreads(out max, out _);
+            }
             TestDb.Create();
             int filePort = Ui.FreePort();
             string served = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
