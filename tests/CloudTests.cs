@@ -143,8 +143,7 @@ namespace Tests
                 // A window closed while its run goes on leaves the program running.
                 Ui.Named<Button>(hub, "btnYBCXSync").PerformClick();
                 Application.OpenForms.OfType<App.Sync.Cloud.YBCXSyncForm>().Single().Close();
-                var watch = System.Diagnostics.Stopwatch.StartNew();
-                while (watch.Elapsed < TimeSpan.FromSeconds(3)) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                Ui.Pump(TimeSpan.FromSeconds(3));
             }
         }
 

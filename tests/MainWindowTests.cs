@@ -232,8 +232,7 @@ namespace Tests
                 var boxes = Ui.Boxes(() => Ui.Modal<ShowErrorForm>(() =>
                 {
                     main.Show();
-                    var watch = System.Diagnostics.Stopwatch.StartNew();
-                    while (!stopped && watch.Elapsed < TimeSpan.FromSeconds(30)) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    Ui.Pump(TimeSpan.FromSeconds(30), () => stopped);
                 }, error => stopped = true), DialogResult.OK);
                 Assert.Single(boxes);
                 Assert.Equal("update package", File.ReadAllText(downloaded));
@@ -283,8 +282,7 @@ namespace Tests
                     Ui.Boxes(() =>
                     {
                         main.Show();
-                        var watch = System.Diagnostics.Stopwatch.StartNew();
-                        while (!boxes.Contains(Prompt) && watch.Elapsed < TimeSpan.FromSeconds(30)) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                        Ui.Pump(TimeSpan.FromSeconds(30), () => boxes.Contains(Prompt));
                     }, DialogResult.Cancel, boxes);
                     Assert.Contains(Prompt, boxes);
                 }

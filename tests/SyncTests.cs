@@ -504,8 +504,7 @@ namespace Tests
                 Ui.Boxes(() =>
                 {
                     foreach (var window in windows) { window.Show(); window.Close(); }
-                    var watch = Stopwatch.StartNew();
-                    while (watch.Elapsed < TimeSpan.FromSeconds(5)) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    Ui.Pump(TimeSpan.FromSeconds(5));
                 }, DialogResult.OK);
             }
         }

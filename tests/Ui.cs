@@ -103,6 +103,15 @@ namespace Tests
             throw new TimeoutException("no PDF was printed");
         }
 
+        /// <summary>
+        /// Pumps messages until done (where given) answers true or at most the time given has passed.
+        /// </summary>
+        public static void Pump(TimeSpan most, Func<bool> done = null)
+        {
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (!(done?.Invoke() ?? false) && watch.Elapsed < most) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
+
         // The form Mono's file and print dialogs show (not a public type, so Modal cannot name it).
         const string CommonDialogForm = "System.Windows.Forms.CommonDialog+DialogForm";
 
