@@ -88,9 +88,6 @@ namespace WorkSync.SyncNet
                         setTextBox("数据同步异常");
                     }
                 }
-                catch (ObjectDisposedException)
-                {
-                }
                 catch (InvalidOperationException)
                 {
                 }

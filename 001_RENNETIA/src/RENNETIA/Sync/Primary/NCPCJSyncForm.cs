@@ -61,9 +61,6 @@ namespace RENNETIA.Sync.Primary
            {
                this.Invoke(ss, new object[] { Key });
            }
-           catch (ObjectDisposedException)
-           {
-           }
            catch (InvalidOperationException)
            {
            }

@@ -50,8 +50,6 @@ namespace RENNETIA.Sync.Remote
         {
             // 显示文本
 
-            if (IsDisposed)
-                return;
             try
             {
                 Invoke(setInfo, new object[] { a });

@@ -61,9 +61,6 @@ namespace RENNETIA.Sync.Secondary
             {
                 this.Invoke(setInfoFunc, new object[] { a });
             }
-            catch (ObjectDisposedException)
-            {
-            }
             catch (InvalidOperationException)
             {
             }
