@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -33,6 +34,20 @@ namespace RENNETIA.Common
                 whereSql += string.Format(" and {{0}} like '%{0}%'", keyArr2[keyArr2.Length - 1].Replace("'", "''"));
             }
             return whereSql;
+        }
+
+        /// <summary>
+        /// The title of a new document made from the template named name when count documents of it
+        /// stand already: the name followed by count, or by the next number no title in titles uses.
+        /// </summary>
+        public static string NextDocumentTitle(string name, int count, IEnumerable<string> titles)
+        {
+            int number = count;
+            while (titles.Contains(name + number))
+            {
+                number++;
+            }
+            return name + number;
         }
 
         public static void ShowDBCountInfo(LabelControl lblMsg, int count)

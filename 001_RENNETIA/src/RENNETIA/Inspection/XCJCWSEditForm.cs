@@ -147,12 +147,7 @@ namespace RENNETIA.Inspection
                 // name followed by 2, or the next number not already used as a title.
                 if (templateList.Count > 0)
                 {
-                    int number = templateList.Count;
-                    while (templateList.Any(r => (string)GetWsRecordSlmc(r) == string.Concat(GetTemplateMc(template), number)))
-                    {
-                        number++;
-                    }
-                    SetWsRecordSlmc(obj, string.Concat(GetTemplateMc(template), number));
+                    SetWsRecordSlmc(obj, RENNETIA.Common.PublicObj.NextDocumentTitle((string)GetTemplateMc(template), templateList.Count, templateList.Select(r => (string)GetWsRecordSlmc(r))));
                 }
                 else
                 {

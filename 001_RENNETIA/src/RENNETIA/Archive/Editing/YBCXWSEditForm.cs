@@ -159,14 +159,7 @@ namespace RENNETIA.Archive.Editing
                 // followed by "2", or the next number not already used as a title.
                 IList<AttachmentRecord> multi = NHDBHelper.GetAllByProperty<AttachmentRecord>(new Hashtable { { "DocID", jbxxId }, { "WSFL", t.WSFL }, { "WSMC", t.WSMC } });
                 if (multi.Count > 0)
-                {
-                    int number = multi.Count;
-                    while (multi.Any(x => x.WSSLMC == t.WSMC + number))
-                    {
-                        number++;
-                    }
-                    ws.WSSLMC = t.WSMC + number;
-                }
+                    ws.WSSLMC = RENNETIA.Common.PublicObj.NextDocumentTitle(t.WSMC, multi.Count, multi.Select(x => x.WSSLMC));
                 else
                     ws.WSSLMC = t.WSMC;
 

@@ -114,12 +114,7 @@ namespace RENNETIA.Template.DXAJ
                 // the first one gets the plain WSMC.
                 if (list.Count > 0)
                 {
-                    int number = list.Count;
-                    while (list.Any(x => x.WSSLMC == template.WSMC + number))
-                    {
-                        number++;
-                    }
-                    dxajws.WSSLMC = template.WSMC + number;
+                    dxajws.WSSLMC = RENNETIA.Common.PublicObj.NextDocumentTitle(template.WSMC, list.Count, list.Select(x => x.WSSLMC));
                 }
                 else
                 {
