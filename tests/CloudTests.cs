@@ -317,11 +317,12 @@ namespace Tests
                 using (var fs = File.OpenRead(xls))
                 {
                     var sheet = new HSSFWorkbook(fs).GetSheetAt(0);
-                    Assert.Equal("日期", sheet.GetRow(0).GetCell(0).StringCellValue);
+                    Assert.Equal("对象类别", sheet.GetRow(0).GetCell(0).StringCellValue);
+                    Assert.Equal("GPS", sheet.GetRow(0).GetCell(10).StringCellValue);
                     Assert.Equal(3, sheet.LastRowNum);
                     Assert.Equal("类别3", sheet.GetRow(3).GetCell(0).StringCellValue);
                     Assert.Equal("企业1", sheet.GetRow(1).GetCell(2).StringCellValue);
-                    Assert.Equal("GPS2", sheet.GetRow(2).GetCell(11).StringCellValue);
+                    Assert.Equal("GPS2", sheet.GetRow(2).GetCell(10).StringCellValue);
                 }
                 File.Delete(xls);
             }

@@ -154,19 +154,18 @@ namespace DataUploadApp
                 Worksheet worksheet = null;
                 workbook = new Workbook();
                 worksheet = workbook.Worksheets[0];
-                worksheet.Cells[0, 0].PutValue("日期");
-                worksheet.Cells[0, 1].PutValue("姓名");
-                worksheet.Cells[0, 2].PutValue("身份证");
-                worksheet.Cells[0, 3].PutValue("电话");
-                worksheet.Cells[0, 4].PutValue("计划安排");
-                worksheet.Cells[0, 5].PutValue("检查地点");
-                worksheet.Cells[0, 6].PutValue("检查类型");
-                worksheet.Cells[0, 7].PutValue("和风险等级");
-                worksheet.Cells[0, 8].PutValue("检查结果");
-                worksheet.Cells[0, 9].PutValue("检查人");
-                worksheet.Cells[0, 10].PutValue("备注");
-                worksheet.Cells[0, 11].PutValue("总得分(检考核)");
-                worksheet.Cells[0, 12].PutValue("是否通过(检考核)");
+                worksheet.Cells[0, 0].PutValue("对象类别");
+                worksheet.Cells[0, 1].PutValue("经营范围");
+                worksheet.Cells[0, 2].PutValue("企业名称");
+                worksheet.Cells[0, 3].PutValue("法人/负责人");
+                worksheet.Cells[0, 4].PutValue("性别");
+                worksheet.Cells[0, 5].PutValue("身份证号");
+                worksheet.Cells[0, 6].PutValue("电话");
+                worksheet.Cells[0, 7].PutValue("传真");
+                worksheet.Cells[0, 8].PutValue("地址");
+                worksheet.Cells[0, 9].PutValue("邮编");
+                worksheet.Cells[0, 10].PutValue("GPS");
+                worksheet.Cells[0, 11].PutValue("联系人");
                 var flag = false;
                 var num = 1;
                 for (var i = 0; ; i++)
@@ -189,8 +188,8 @@ namespace DataUploadApp
                         worksheet.Cells[num, 7].PutValue(current.CZ);
                         worksheet.Cells[num, 8].PutValue(current.DZ);
                         worksheet.Cells[num, 9].PutValue(current.YB);
-                        worksheet.Cells[num, 11].PutValue(current.GPS);
-                        worksheet.Cells[num, 12].PutValue(current.LXR);
+                        worksheet.Cells[num, 10].PutValue(current.GPS);
+                        worksheet.Cells[num, 11].PutValue(current.LXR);
                         num++;
                     }
                 }

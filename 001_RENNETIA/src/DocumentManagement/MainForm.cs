@@ -161,6 +161,10 @@ namespace DocumentManagement
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void CheckForUpdates(object sender, EventArgs e)
         {
+            showUpdateDataHandler = new UpdateCallback(ShowUpdateDialog);
+            softUpdateHandler = new UpdateCallback(ConfirmVersionUpdate);
+            flfgyUpdateHandler = new UpdateCallback(ConfirmAndUpdateData);
+            finishUpdateHandler = new UpdateCallback(PromptAndUpdateData);
             try
             {
                 WebClient webClient = new WebClient();
@@ -172,13 +176,6 @@ namespace DocumentManagement
                 XmlNode versionNode = document.SelectSingleNode("").SelectSingleNode("");
                 AddSkinMenuItems();
                 this.Text = string.Concat("", RENNETIA.Common.ClientManager.SoftVersionType);
-                if (new Version(versionNode.InnerText) > new Version(RENNETIA.Common.ClientManager.SoftVersion))
-                {
-                    showUpdateDataHandler = new UpdateCallback(ShowUpdateDialog);
-                    softUpdateHandler = new UpdateCallback(ConfirmVersionUpdate);
-                    flfgyUpdateHandler = new UpdateCallback(ConfirmAndUpdateData);
-                    finishUpdateHandler = new UpdateCallback(PromptAndUpdateData);
-                }
             }
             catch
             {

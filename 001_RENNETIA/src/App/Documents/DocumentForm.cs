@@ -209,7 +209,7 @@ namespace App.Documents
         /// <summary>
         /// Builds the form for one item: ID and Type select the template, and obj supplies the Id
         /// that links the record to the item. If obj is null, no lookup by DocId is made, and the
-        /// template path then reads obj.ID on a null dynamic, which throws at run time.
+        /// record built from the template is linked to no item.
         /// </summary>
         public DocumentForm(string ID, string Type, dynamic obj)
         {
@@ -251,7 +251,10 @@ namespace App.Documents
                 // The template's MbText is copied as it is. It is read later as Base64 XML, so it
                 // must be in the same encoding that SaveAsTemplate writes.
                 templateRecord.WSNR = tbTemplate.MBText;
-                templateRecord.DocID = obj.ID;
+                if (obj != null)
+                {
+                    templateRecord.DocID = obj.ID;
+                }
                 templateRecord.ModifiedBy = (string)GetUserName(GetCurrentUser());
                 templateRecord.ModifiedDate = DateTime.Now;
                 templateRecord.CreatedBy = (string)GetUserName(GetCurrentUser());

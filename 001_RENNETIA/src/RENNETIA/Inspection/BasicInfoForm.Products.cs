@@ -68,9 +68,11 @@ namespace RENNETIA.Inspection
             {
                 CheckProduct checkProduct;
                 checkProduct = new CheckProduct();
-                // The dialog's result is not checked, so a product is added even if the dialog is
-                // cancelled, carrying whatever values checkProduct holds.
-                new CheckProductForm(checkProduct, ownerComboBox.Text).ShowDialog();
+                // A cancelled dialog adds no product.
+                if (new CheckProductForm(checkProduct, ownerComboBox.Text).ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
                 product = new ProductForXCJC();
                 SetProductType(product, GetCheckProductType(checkProduct));
                 SetProductName(product, GetCheckProductName(checkProduct));

@@ -221,6 +221,7 @@ namespace RENNETIA.Inspection
         {
             // The party id is set to an empty string rather than null.
             SetDsrId(basicInfo, "");
+            checkObject = null;
 
             this.checkGrid.DataSource = null;
         }

@@ -58,9 +58,11 @@ namespace RENNETIA.Inspection
                 || string.Equals(productSelectCombo.Text, GetItemByIndex(1804)))
             {
                 CheckProduct product = new CheckProduct();
-                // The dialog result is not checked. Its fields are copied even if the user
-                // cancels, so the row is still added.
-                new RENNETIA.Public.Product.CheckProductForm(product, productSelectCombo.Text).ShowDialog();
+                // A cancelled dialog adds no row.
+                if (new RENNETIA.Public.Product.CheckProductForm(product, productSelectCombo.Text).ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
                 ProductForXCJC xcjcProduct = new ProductForXCJC();
                 SetProductTypeValue(xcjcProduct, GetCheckProductType(product));
                 SetProductName(xcjcProduct, GetCheckProductName(product));

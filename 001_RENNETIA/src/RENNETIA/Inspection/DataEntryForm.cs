@@ -195,13 +195,14 @@ namespace RENNETIA.Inspection
         }
 
         /// <summary>
-        /// Clearing blanks the party id on the record and empties the grid, but leaves the
-        /// checkObject field as it was.
+        /// Clearing blanks the party id on the record and the checkObject field, and empties the
+        /// grid.
         /// </summary>
         private void OnClearClick(object sender, EventArgs e)
         {
             // An empty string marks the record as having no inspected party.
             SetHandlerId(this.currentRecord, "");
+            this.checkObject = null;
             this.checkObjectGrid.DataSource = null;  
         }
     }

@@ -131,9 +131,8 @@ namespace App.Check.Doc
                 WriteDocCz(currentDoc, ReadRecordCz(GetDwInfo()));
                 WriteDocEmail(currentDoc, ReadRecordEmail(GetDwInfo()));
                 WriteDocDh(currentDoc, ReadRecordDh(GetDwInfo()));
-                // The current user's name is written into the contact phone field (Lxdh). The form
-                // shows it there as it stands.
-                WriteDocLxdh(currentDoc, ReadUserName(GetCurrentUser()));
+                // The contact person is the current user; the phone above is the unit's.
+                WriteDocLxr(currentDoc, ReadUserName(GetCurrentUser()));
                 WriteDocDwmc(currentDoc, ReadRecordDwmc(GetDwInfo()));
                 WriteDocTxdz(currentDoc, ReadRecordDz(GetDwInfo()));
                 WriteDocYb(currentDoc, ReadRecordYb(GetDwInfo()));

@@ -31,6 +31,7 @@ namespace App.Enforcement.Inspection
         {
             // Unlinks the party from the case by blanking its id in basicInfo.
             SetPartyId(basicInfo, "");
+            checkObject = null;
             checkObjectGrid.DataSource = null;
         }
         private void InspectionInfoForm_Load(object sender, EventArgs e)

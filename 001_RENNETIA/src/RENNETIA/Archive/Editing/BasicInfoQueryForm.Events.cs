@@ -263,7 +263,10 @@ namespace RENNETIA.Archive.Editing
             {
                 CheckProduct cp = new CheckProduct();
                 CheckProductForm checkProductForm = new CheckProductForm(cp, (string)cmbSearchItem.Text);
-                checkProductForm.ShowDialog();
+                if (checkProductForm.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
 
                 ProductForYBCX p = new ProductForYBCX();
                 SetProductType(p, GetCheckProductType(cp));

@@ -288,7 +288,10 @@ namespace RENNETIA.Archive.Editing
                 AreTextEqual(productComboBox.Text, GetFactoryObject(1804)))
             {
                 checkproduct = new CheckProduct();
-                ShowFormDialog(new RENNETIA.Public.Product.CheckProductForm(checkproduct, (string)productComboBox.Text));
+                if (ShowFormDialog(new RENNETIA.Public.Product.CheckProductForm(checkproduct, (string)productComboBox.Text)) != DialogResult.OK)
+                {
+                    return;
+                }
 
                 mJianChaProductNew = new ProductForYBCX();
                 SetProductType(mJianChaProductNew, GetCheckProductType(checkproduct));

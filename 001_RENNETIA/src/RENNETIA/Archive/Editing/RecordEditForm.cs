@@ -208,13 +208,13 @@ namespace RENNETIA.Archive.Editing
         }
 
         /// <summary>
-        /// Clears the party by setting the record's party id to an empty string and emptying the
-        /// grid. The party field still holds the old object, and the product list is left as it
-        /// was.
+        /// Clears the party by setting the record's party id to an empty string, emptying the
+        /// party field and the grid. The product list is left as it was.
         /// </summary>
         private void OnClearClick(object sender, EventArgs e)
         {
             SetBasicInfoDsrId(currentRecord, "");
+            currentCheckObject = null;
             checkObjectGrid.DataSource = null;
         }
 
