@@ -80,7 +80,7 @@ namespace Tests
         {
             SignIn();
             string body = Body(e => { e.ExecuteCommand("InsertString", false, "当事人："); e.ExecuteCommand("InsertInputField", false, Field("fn", "DSR")); });
-            var template = new TelriRa.Template { WSFL = "ZHI_ZHAO", WSMC = "现场检查笔录", MBMC = "通用", MBText = body, Version = 1 };
+            var template = new TelriRa.Template { WSFL = "ZHI_ZHAO", WSMC = "现场检查笔录", MBMC = "通用", MBText = body, Version = 1, CreatedBy = "u02", CreatedByName = "李四" };
             NHDBHelper.SaveOrUpdate((object)template);
 
             using (var form = Open("TemplateEditor.TemplateEditForm", template.ID))
@@ -100,6 +100,8 @@ namespace Tests
             Assert.True(string.IsNullOrEmpty(saved.MBText));
             Assert.Equal("u01", saved.ModifiedBy);
             Assert.Equal("张三", saved.ModifiedByName);
+            // Its creator stays the one who made it.
+            Assert.Equal("u02", saved.CreatedBy);
             Assert.Equal(SysPublicObj.DWInfo.ID, saved.DWID);
         }
         [Fact]
@@ -126,6 +128,17 @@ namespace Tests
                 var editor = form.MdiChildren.Single();
                 Assert.Equal("文书1-1", editor.Text);
                 Assert.Equal("DSR", Fields(Ui.Named<WriterControl>(editor, "editorControl")).Single().Attributes.GetValue("fn"));
+                // A new document from a template opens beside it, though the open one bears the type's name.
+                NHDBHelper.SaveOrUpdate((object)new TelriRa.Template { WSFL = "分类一", WSMC = "文书1-1", MBMC = "通用", MBText = body, Version = 1 });
+                tree.SelectedNode = tree.Nodes["分类一"].Nodes["文书1-1"];
+                Ui.Modal<TemplatePicker.TemplatePickerForm>(() => form.GetType().GetMethod("createFromTemplateMenuItem_Click", flags).Invoke(form, new object[] { null, EventArgs.Empty }), picker =>
+                {
+                    Ui.Named<ListBox>(picker, "templateList").SelectedIndex = 0;
+                    Ui.Named<Button>(picker, "buttonOK").PerformClick();
+                });
+                var added = form.MdiChildren.Single(f => f != editor);
+                Assert.Equal(2, NHDBHelper.GetAll<DXAJWS>().Count);
+                added.Close();
                 // Renamed, the record keeps the new name and the open window takes it.
                 Ui.Modal<RENNETIA.Template.Common.EditWSMCForm>(() => Menu("renameMenuItem"), dialog =>
                 {
@@ -137,7 +150,7 @@ namespace Tests
                 // Deleted, once the user agrees: its window closes and the record goes.
                 Assert.Single(Ui.Boxes(() => Menu("deleteMenuItem"), DialogResult.OK));
                 Assert.Empty(form.MdiChildren);
-                Assert.Empty(tree.Nodes["分类一"].Nodes["文书1-1"].Nodes);
+                Assert.Null(tree.Nodes["分类一"].Nodes["文书1-1"].Nodes[record.ID]);
                 form.Close();
             }
             Assert.Null(NHDBHelper.FindById<DXAJWS>(record.ID));

@@ -329,11 +329,13 @@ namespace TemplateEditor {
                     ExecuteWriterCommand(writerControl, ResolveLookupValue(38896), false, writer);
                     string content = (string)EncodeBase64(ToByteArray(stream));
                     SetTemplateMbText(template, content);
-                    // The created-by, created-name and created-date fields are set on every save,
-                    // in the same way as the modified fields below.
-                    SetTemplateCreatedBy(template, GetUserCode(GetCurrentUser()));
-                    SetTemplateCreatedByName(template, GetUserName(GetCurrentUser()));
-                    SetTemplateCreatedDate(template, GetCurrentDateTime());
+                    // The created-by, created-name and created-date fields are set only on a
+                    // template that has no creator yet; the modified fields below on every save.
+                    if (IsNullOrEmptyString(((TelriRa.Template)template).CreatedBy)) {
+                        SetTemplateCreatedBy(template, GetUserCode(GetCurrentUser()));
+                        SetTemplateCreatedByName(template, GetUserName(GetCurrentUser()));
+                        SetTemplateCreatedDate(template, GetCurrentDateTime());
+                    }
                     SetTemplateModifiedByName(template, GetUserName(GetCurrentUser()));
                     SetTemplateModifiedBy(template, GetUserCode(GetCurrentUser()));
                     SetTemplateModifiedDate(template, GetCurrentDateTime());

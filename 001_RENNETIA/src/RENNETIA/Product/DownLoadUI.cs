@@ -259,8 +259,6 @@ namespace RENNETIA.Product
                     
                     if (File.Exists(path) && File.Exists(path))//存在则执行
                     {
-                        NHDBHelper.ExecuteNonQuery("TRUNCATE TABLE FLFGY");
-                        NHDBHelper.ExecuteNonQuery("TRUNCATE TABLE FLFGY_TreeInfo");
                         SqlCeConnection conn_FLFGY = new SqlCeConnection("Data Source = " + path + ";Persist Security Info=False");
                         try
                         {
@@ -269,12 +267,15 @@ namespace RENNETIA.Product
                             SqlCeDataAdapter dap_FLFGY = new SqlCeDataAdapter(comm_FLFGY);
                             DataTable dtFLFGY = new DataTable();
                             dap_FLFGY.Fill(dtFLFGY);
-                            UpdateWSDB.InsertDataTable(dtFLFGY, "FLFGY");
-                            dtFLFGY = new DataTable();
+                            DataTable dtTreeInfo = new DataTable();
                             comm_FLFGY.CommandText = "SELECT * FROM FLFGY_TreeInfo";
                             dap_FLFGY.SelectCommand = comm_FLFGY;
-                            dap_FLFGY.Fill(dtFLFGY);
-                            UpdateWSDB.InsertDataTable(dtFLFGY, "FLFGY_TreeInfo");
+                            dap_FLFGY.Fill(dtTreeInfo);
+                            // Both downloaded tables are read before the local ones are emptied.
+                            NHDBHelper.ExecuteNonQuery("TRUNCATE TABLE FLFGY");
+                            NHDBHelper.ExecuteNonQuery("TRUNCATE TABLE FLFGY_TreeInfo");
+                            UpdateWSDB.InsertDataTable(dtFLFGY, "FLFGY");
+                            UpdateWSDB.InsertDataTable(dtTreeInfo, "FLFGY_TreeInfo");
                         }
                         finally
                         {

@@ -267,12 +267,11 @@ namespace App.Enforcement.Inspection
         }
 
         /// <summary>
-        /// Reads ModifiedByName from the user, not UserName, so the name recorded as modifier can
-        /// differ from the creator name.
+        /// The name a record is stamped with as modifier: the user's own name, as for the creator.
         /// </summary>
         internal static object GetModifiedByName(object user)
         {
-            return ((User)user).ModifiedByName;
+            return ((User)user).UserName;
         }
 
         internal static void SetModifiedByName(object info, object value)

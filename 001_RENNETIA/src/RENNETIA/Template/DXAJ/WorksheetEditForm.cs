@@ -120,6 +120,7 @@ namespace RENNETIA.Template.DXAJ
                 {
                     dxajws.WSSLMC = template.WSMC;
                 }
+                dxajws.ID = Guid.NewGuid().ToString();
                 dxajws.WSNR = template.MBText;
                 dxajws.DXAJID = dxajID;
                 dxajws.ModifiedBy = RENNETIA.Public.SysPublicObj.CurrentUser.UserName;
@@ -267,9 +268,9 @@ namespace RENNETIA.Template.DXAJ
             TemplatePickerForm editWSSLForm = new TemplatePickerForm(this.documentTree.SelectedNode.Parent.Name, documentTree.SelectedNode.Name);
             if (editWSSLForm.ShowDialog() == DialogResult.OK)
             {
-                // The type node's Name is passed as the window title, so an open window with that
-                // title is activated instead of creating a record.
-                this.save_WS(documentTree.SelectedNode.Name, editWSSLForm.SelectedTemplateId, "");
+                // No window title is passed: no open window, even one titled with the type's name,
+                // stands in for the record created here.
+                this.save_WS(null, editWSSLForm.SelectedTemplateId, "");
             }
         }
         /// <summary>
