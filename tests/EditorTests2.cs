@@ -138,6 +138,7 @@ namespace Tests
                 });
                 var added = form.MdiChildren.Single(f => f != editor);
                 Assert.Equal(2, NHDBHelper.GetAll<DXAJWS>().Count);
+                string addedTitle = added.Text;
                 added.Close();
                 // Renamed, the record keeps the new name and the open window takes it.
                 Ui.Modal<RENNETIA.Template.Common.EditWSMCForm>(() => Menu("renameMenuItem"), dialog =>
@@ -150,7 +151,7 @@ namespace Tests
                 // Deleted, once the user agrees: its window closes and the record goes.
                 Assert.Single(Ui.Boxes(() => Menu("deleteMenuItem"), DialogResult.OK));
                 Assert.Empty(form.MdiChildren);
-                Assert.Null(tree.Nodes["分类一"].Nodes["文书1-1"].Nodes[record.ID]);
+                Assert.Equal(addedTitle, Assert.Single(tree.Nodes["分类一"].Nodes["文书1-1"].Nodes.Cast<TreeNode>()).Text);
                 form.Close();
             }
             Assert.Null(NHDBHelper.FindById<DXAJWS>(record.ID));
